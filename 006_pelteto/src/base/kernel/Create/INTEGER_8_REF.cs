@@ -1,0 +1,29 @@
+using EiffelSoftware.Runtime;
+using pelteto.@base.kernel.Impl;
+
+namespace pelteto.@base.kernel.Create
+{
+	public class INTEGER_8_REF 
+	{
+
+
+
+	/// <summary>
+	/// The only way to create this integer wrapper is default creation through ANY.
+	/// </summary>
+	public static  kernel.INTEGER_8_REF default_create()
+	{ 
+	
+			kernel.INTEGER_8_REF answer = new Impl.INTEGER_8_REF();
+			
+			((base_net.kernel.dotnet.ANY)answer).default_create();
+
+			return answer; 
+		}
+
+	
+
+  }
+}
+
+#pragma warning restore 0108

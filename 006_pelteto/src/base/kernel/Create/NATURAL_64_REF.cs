@@ -1,0 +1,29 @@
+using EiffelSoftware.Runtime;
+using pelteto.@base.kernel.Impl;
+
+namespace pelteto.@base.kernel.Create
+{
+	public class NATURAL_64_REF 
+	{
+
+
+
+	/// <summary>
+	/// The only way to create this natural wrapper is default creation through ANY.
+	/// </summary>
+	public static  kernel.NATURAL_64_REF default_create()
+	{ 
+	
+			kernel.NATURAL_64_REF answer = new Impl.NATURAL_64_REF();
+			
+			((base_net.kernel.dotnet.ANY)answer).default_create();
+
+			return answer; 
+		}
+
+	
+
+  }
+}
+
+#pragma warning restore 0108

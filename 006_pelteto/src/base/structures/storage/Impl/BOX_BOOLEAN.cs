@@ -1,0 +1,312 @@
+namespace pelteto.@base.structures.storage.Impl {
+    using System;
+    using EiffelSoftware.Runtime.Types;
+    using pelteto.@base.kernel;
+    using pelteto.@base.structures.access;
+    using pelteto.base_net.support.dotnet;
+    using pelteto.base_net.kernel.dotnet;
+    using pelteto.base_net.kernel.dotnet.Impl;
+    using EiffelSoftware.Runtime;
+
+    
+    /// <summary>
+    /// Abstract base that carries the runtime plumbing for a box of bool values. Container
+    /// behaviour such as emptiness and comparison mode comes from the CONTAINER_BOOLEAN helpers,
+    /// and general object behaviour comes from the ANY helpers. Each helper receives this instance
+    /// as its first argument.
+    /// </summary>
+    [System.Serializable, EiffelSoftware.Runtime.CA.INTERFACE_TYPE_ATTRIBUTE(typeof(pelteto.@base.structures.storage.BOX_BOOLEAN))]
+    [EiffelSoftware.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("BOX", new System.Type[] { typeof(bool) })]
+    public abstract class BOX_BOOLEAN : pelteto.@base.structures.access.CONTAINER_BOOLEAN, pelteto.@base.structures.storage.BOX_BOOLEAN {
+        // Backing flag for object_comparison. It is public, so callers can change it directly
+        // without going through compare_objects or compare_references.
+        [EiffelSoftware.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("object_comparison")]
+        public bool dmk;
+        
+        // Runtime generic type descriptor. It is written only through ____set_type and read
+        // through ____type, and it stays null until the runtime sets it.
+        [System.CLSCompliant(false)]
+        protected EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE dml;
+        
+        // Reports the actual generic parameter of this box as a basic runtime type built from the
+        // bool type handle. The BOX_CHAR and BOX_BYTE variants differ only in that handle.
+        [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
+        public virtual RT_TYPE __n45667eba9e65e8f9caa783b8() {
+            return new RT_BASIC_TYPE() { type = typeof(bool).TypeHandle };
+        }
+        
+        // Emptiness is decided entirely by the shared container helper; this class holds no count
+        // of its own.
+        public virtual bool empty() {
+            bool Result = default(bool);
+            Result = pelteto.@base.structures.access.Impl.CONTAINER_BOOLEAN.dcg(this);
+            return Result;
+        }
+        
+        public virtual bool object_comparison() {
+            bool Result = default(bool);
+            Result = this.dmk;
+            return Result;
+        }
+        
+        [CLSCompliant(false)]
+        public virtual void _set_object_comparison(System.Boolean a) {
+            this.dmk = a;
+        }
+        
+        public virtual bool changeable_comparison_criterion() {
+            bool Result = default(bool);
+            Result = pelteto.@base.structures.access.Impl.CONTAINER_BOOLEAN.dch(this);
+            return Result;
+        }
+        
+        // Switches to object comparison through the container helper, which receives this
+        // instance.
+        public virtual void compare_objects() {
+            pelteto.@base.structures.access.Impl.CONTAINER_BOOLEAN.dci(this);
+        }
+        
+        public virtual void compare_references() {
+            pelteto.@base.structures.access.Impl.CONTAINER_BOOLEAN.dcj(this);
+        }
+        
+        public virtual pelteto.@base.kernel.STRING generator() {
+            pelteto.@base.kernel.STRING Result = default(pelteto.@base.kernel.STRING);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.z(this);
+            return Result;
+        }
+        
+        public virtual pelteto.@base.kernel.STRING generating_type() {
+            pelteto.@base.kernel.STRING Result = default(pelteto.@base.kernel.STRING);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.aa(this);
+            return Result;
+        }
+        
+        public virtual bool conforms_to([System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            bool Result = default(bool);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.ab(this, other);
+            return Result;
+        }
+        
+        public virtual bool same_type([System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            bool Result = default(bool);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.ac(this, other);
+            return Result;
+        }
+        
+        public virtual bool is_equal([System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            bool Result = default(bool);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.ad(this, other);
+            return Result;
+        }
+        
+        public virtual bool standard_is_equal([System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            bool Result = default(bool);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.ae(this, other);
+            return Result;
+        }
+        
+        public virtual bool equal([System.Runtime.InteropServices.InAttribute()] System.Object some, [System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            bool Result = default(bool);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.af(this, some, other);
+            return Result;
+        }
+        
+        public virtual bool standard_equal([System.Runtime.InteropServices.InAttribute()] System.Object some, [System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            bool Result = default(bool);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.ag(this, some, other);
+            return Result;
+        }
+        
+        public virtual bool deep_equal([System.Runtime.InteropServices.InAttribute()] System.Object some, [System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            bool Result = default(bool);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.ah(this, some, other);
+            return Result;
+        }
+        
+        // twin goes through the ANY helper, while standard_twin below clones directly.
+        public virtual System.Object twin() {
+            System.Object Result = default(System.Object);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.ai(this);
+            return Result;
+        }
+        
+        public virtual void copy([System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            pelteto.base_net.kernel.dotnet.Impl.ANY.aj(this, other);
+        }
+        
+        public virtual void standard_copy([System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            pelteto.base_net.kernel.dotnet.Impl.ANY.ak(this, other);
+        }
+        
+        public virtual System.Object clone([System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            System.Object Result = default(System.Object);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.al(this, other);
+            return Result;
+        }
+        
+        public virtual System.Object standard_clone([System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            System.Object Result = default(System.Object);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.an(this, other);
+            return Result;
+        }
+        
+        // Shallow field copy. The clone shares the dml descriptor reference and keeps the same dmk
+        // flag as the original.
+        public virtual System.Object standard_twin() {
+            System.Object Result = default(System.Object);
+            Result = (pelteto.@base.structures.storage.BOX_BOOLEAN)this.MemberwiseClone();
+            return Result;
+        }
+        
+        public virtual System.Object deep_twin() {
+            System.Object Result = default(System.Object);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.ao(this);
+            return Result;
+        }
+        
+        public virtual System.Object deep_clone([System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            System.Object Result = default(System.Object);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.ap(this, other);
+            return Result;
+        }
+        
+        public virtual void deep_copy([System.Runtime.InteropServices.InAttribute()] System.Object other) {
+            pelteto.base_net.kernel.dotnet.Impl.ANY.aq(this, other);
+        }
+        
+        public virtual void internal_correct_mismatch() {
+            pelteto.base_net.kernel.dotnet.Impl.ANY.ar(this);
+        }
+        
+        public virtual pelteto.@base.kernel.STD_FILES io() {
+            pelteto.@base.kernel.STD_FILES Result = default(pelteto.@base.kernel.STD_FILES);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.at(this);
+            return Result;
+        }
+        
+        public virtual pelteto.@base.kernel.STRING @out() {
+            pelteto.@base.kernel.STRING Result = default(pelteto.@base.kernel.STRING);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.au(this);
+            return Result;
+        }
+        
+        public virtual pelteto.@base.kernel.STRING tagged_out() {
+            pelteto.@base.kernel.STRING Result = default(pelteto.@base.kernel.STRING);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.av(this);
+            return Result;
+        }
+        
+        public virtual void print([System.Runtime.InteropServices.InAttribute()] System.Object some) {
+            pelteto.base_net.kernel.dotnet.Impl.ANY.aw(this, some);
+        }
+        
+        public virtual pelteto.base_net.support.dotnet.OPERATING_ENVIRONMENT operating_environment() {
+            pelteto.base_net.support.dotnet.OPERATING_ENVIRONMENT Result = default(pelteto.base_net.support.dotnet.OPERATING_ENVIRONMENT);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.ax(this);
+            return Result;
+        }
+        
+        public virtual void default_create() {
+            pelteto.base_net.kernel.dotnet.Impl.ANY.ay(this);
+        }
+        
+        public virtual void default_rescue() {
+            pelteto.base_net.kernel.dotnet.Impl.ANY.az(this);
+        }
+        
+        public virtual void do_nothing() {
+            pelteto.base_net.kernel.dotnet.Impl.ANY.ba(this);
+        }
+        
+        public virtual System.Object @default() {
+            System.Object Result = default(System.Object);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.bb(this);
+            return Result;
+        }
+        
+        public virtual System.IntPtr default_pointer() {
+            System.IntPtr Result = default(System.IntPtr);
+            Result = pelteto.base_net.kernel.dotnet.Impl.ANY.bc(this);
+            return Result;
+        }
+        
+        // Runtime class name reported for this box. It is the .NET name of the element type, not
+        // the box's own name.
+        [CLSCompliant(false)]
+        public string ____class_name() {
+            string Result = default(string);
+            Result = "System.Boolean";
+            return Result;
+        }
+        
+        [CLSCompliant(false)]
+        public void ____set_type(EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE a) {
+            this.dml = a;
+        }
+        
+        [CLSCompliant(false)]
+        public EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE ____type() {
+            EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE Result = default(EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE);
+            Result = this.dml;
+            return Result;
+        }
+        
+        // Same shallow MemberwiseClone as standard_twin. It is exposed under the runtime's
+        // reserved name.
+        public object ____standard_twin() {
+            object Result = default(object);
+            Result = (pelteto.@base.structures.storage.BOX_BOOLEAN)this.MemberwiseClone();
+            return Result;
+        }
+        
+        // Dispatches through the ANY interface, so any override of copy in a subclass is honoured.
+        public void ____copy(object a) {
+            ((pelteto.base_net.kernel.dotnet.ANY)this).copy(a);
+        }
+        
+        public bool ____is_equal(object a) {
+            bool Result = default(bool);
+            Result = ((pelteto.base_net.kernel.dotnet.ANY)this).is_equal(a);
+            return Result;
+        }
+        
+        // Null input or a non-BOX_BOOLEAN object yields false without calling is_equal. Otherwise
+        // equality is whatever is_equal decides. GetHashCode is not overridden alongside this.
+        public override bool Equals(object a) {
+            BOX_BOOLEAN Current = this;
+            pelteto.@base.structures.storage.BOX_BOOLEAN l_a = a as pelteto.@base.structures.storage.BOX_BOOLEAN;
+            bool Result = default(bool);
+            if (a is pelteto.@base.structures.storage.BOX_BOOLEAN) {
+                Result = ((pelteto.base_net.kernel.dotnet.ANY)Current).is_equal(l_a);
+            } else {
+                Result = false;
+            }
+            return Result;
+        }
+        
+        // Converts the result of out to a .NET string, so ToString follows any override of out.
+        public override string ToString() {
+            string Result = default(string);
+            Result = ((pelteto.base_net.kernel.dotnet.ANY)this).@out().to_cil();
+            return Result;
+        }
+        
+        // Invariant check. It defers to the container invariant only when the runtime reports that
+        // checking is not already under way for this type. This guard stops the check from
+        // re-entering itself when the container invariant calls back into features of this object.
+        public static void dmm(pelteto.@base.structures.storage.BOX_BOOLEAN a) {
+            if (!(EiffelSoftware.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(pelteto.@base.structures.storage.BOX_BOOLEAN).TypeHandle))) {
+                pelteto.@base.structures.access.Impl.CONTAINER_BOOLEAN.dck(a);
+            }
+        }
+        
+        // Instance entry point the runtime calls to evaluate this class's invariant.
+        public virtual void _invariant() {
+            pelteto.@base.structures.storage.Impl.BOX_BOOLEAN.dmm(this);
+        }
+        
+        public BOX_BOOLEAN() {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+#pragma warning disable 109
+using EiffelSoftware.Library.Base.Kernel;
+using EiffelSoftware.Library.Base.Kernel.Routines;
+using EiffelSoftware.Runtime.Types;
+using pelteto.base_net.kernel.dotnet;
+using pelteto.kl_kernel_spec;
+namespace pelteto.kl_kernel.basic {
+/// <summary>
+/// Mixin that gives access to shared string helpers.
+/// </summary>
+public interface KL_IMPORTED_STRING_ROUTINES:ANY {
+
+	KL_STRING_ROUTINES string_();
+
+}
+}

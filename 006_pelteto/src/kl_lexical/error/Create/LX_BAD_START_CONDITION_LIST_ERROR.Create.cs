@@ -1,0 +1,15 @@
+namespace pelteto.kl_lexical.error.Create
+{
+	public class LX_BAD_START_CONDITION_LIST_ERROR
+	{
+		/// <summary>
+		/// Error tied to a file and line only.
+		/// </summary>
+		public static global::pelteto.kl_lexical.error.LX_BAD_START_CONDITION_LIST_ERROR make(global::pelteto.@base.kernel.STRING a_filename, int a_line)
+		{
+			var r = new global::pelteto.kl_lexical.error.Impl.LX_BAD_START_CONDITION_LIST_ERROR();
+			r.make(a_filename, a_line);
+			return r;
+		} // make
+	} // LX_BAD_START_CONDITION_LIST_ERROR
+} // NS

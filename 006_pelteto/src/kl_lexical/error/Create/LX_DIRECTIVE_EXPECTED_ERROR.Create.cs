@@ -1,0 +1,15 @@
+namespace pelteto.kl_lexical.error.Create
+{
+	public class LX_DIRECTIVE_EXPECTED_ERROR
+	{
+		/// <summary>
+		/// Error tied to a file and line only.
+		/// </summary>
+		public static global::pelteto.kl_lexical.error.LX_DIRECTIVE_EXPECTED_ERROR make(global::pelteto.@base.kernel.STRING a_filename, int a_line)
+		{
+			var r = new global::pelteto.kl_lexical.error.Impl.LX_DIRECTIVE_EXPECTED_ERROR();
+			r.make(a_filename, a_line);
+			return r;
+		} // make
+	} // LX_DIRECTIVE_EXPECTED_ERROR
+} // NS

@@ -1,0 +1,15 @@
+namespace pelteto.kl_lexical.error.Create
+{
+	public class LX_START_CONDITION_DECLARED_TWICE_ERROR
+	{
+		/// <summary>
+		/// Detail carries the repeated start condition.
+		/// </summary>
+		public static global::pelteto.kl_lexical.error.LX_START_CONDITION_DECLARED_TWICE_ERROR make(global::pelteto.@base.kernel.STRING a_filename, int a_line, global::pelteto.@base.kernel.STRING a_detail)
+		{
+			var r = new global::pelteto.kl_lexical.error.Impl.LX_START_CONDITION_DECLARED_TWICE_ERROR();
+			r.make(a_filename, a_line, a_detail);
+			return r;
+		} // make
+	} // LX_START_CONDITION_DECLARED_TWICE_ERROR
+} // NS

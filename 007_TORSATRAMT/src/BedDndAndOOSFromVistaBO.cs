@@ -1,0 +1,21 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using ePractice.Common;
+using ePractice.Data;
+using ePractice.MiddleTier;
+using ePractice.Common.Security;
+using ePractice.Common.Util;
+
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// Adds no members, so every field and behaviour comes from BedDNDAndOOSFromVistaPO.
+    /// </summary>
+    public class BedDndAndOOSFromVistaBO : BedDNDAndOOSFromVistaPO
+    {
+        public BedDndAndOOSFromVistaBO()
+        {
+        }        
+    }
+}

@@ -1,0 +1,18 @@
+using ePractice.MiddleTier;
+using DataAccessLayer;
+
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// Business object for BedUnavailableHistory table.
+    /// </summary>
+    public class BedUnavailableHistoryBO : BedUnavailableHistoryPO
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public BedUnavailableHistoryBO()
+        {
+        }
+    }
+}

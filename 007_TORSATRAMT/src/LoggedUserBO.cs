@@ -1,0 +1,17 @@
+using ePractice.MiddleTier;
+using ePractice.MiddleTier.Validation;
+using TORSATRA.Common;
+
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// Adds nothing to LoggedUserPO, so every member and rule comes from that base type.
+    /// </summary>
+    public class LoggedUserBO : LoggedUserPO
+    {
+        public LoggedUserBO()
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using ePractice.Common;
+using ePractice.Common.Formatter;
+using ePractice.Framework;
+using ePractice.MiddleTier;
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// Business-object layer over SpecialtyTransferPO with no members of its own.
+    /// </summary>
+    public class SpecialtyTransferBO : SpecialtyTransferPO
+    {
+        public SpecialtyTransferBO()
+        {
+        }
+    }
+     
+}

@@ -1,0 +1,18 @@
+using ePractice.Common;
+using ePractice.Common.Formatter;
+using ePractice.Framework;
+using ePractice.MiddleTier;
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// Business-object layer over UpdatingPatientPO; it adds no members, so all fields come from
+    /// the base type.
+    /// </summary>
+    public class UpdatingPatientBO : UpdatingPatientPO
+    {
+        public UpdatingPatientBO()
+        {
+        }
+    }
+     
+}

@@ -1,0 +1,247 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Diagnostics;
+using System.Reflection;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using System.Text;
+using TORSATRA.Facade.Fault;
+using TORSATRA.Utils;
+using System.Runtime.DurableInstancing;
+using MinoTia.Tracing;
+using TORSATRA.Utils.Properties;
+
+namespace TORSATRA.Workflows.CustomActivities.Utils
+{
+	/// <summary>
+	/// WCF service behavior that installs itself as the error handler on every channel dispatcher.
+	/// It converts workflow exceptions into GenericWFServiceFault messages.
+	/// </summary>
+	public class WFErrorHandler : IErrorHandler, IServiceBehavior
+	{
+		public void AddBindingParameters(ServiceDescription serviceDescription, ServiceHostBase serviceHostBase, Collection<ServiceEndpoint> endpoints, BindingParameterCollection bindingParameters)
+		{
+		}
+
+		public void ApplyDispatchBehavior(ServiceDescription serviceDescription, ServiceHostBase serviceHostBase)
+		{
+			DateTime utcNow = DateTime.UtcNow;
+			if (IWTrace.IsEntryEnabled)
+			{
+				IWTrace.Entry(MethodBase.GetCurrentMethod(), utcNow);
+			}
+			try
+			{
+				// One shared handler instance is added to all dispatchers, so the handler must
+				// hold no per-call state.
+				IErrorHandler item = new WFErrorHandler();
+				foreach (ChannelDispatcherBase current in serviceHostBase.ChannelDispatchers)
+				{
+                    // Only ChannelDispatcher exposes ErrorHandlers; other dispatcher kinds are
+                    // skipped.
+                    ChannelDispatcher channelDispatcher = current as ChannelDispatcher;
+                    if (channelDispatcher != null)
+					{
+						channelDispatcher.ErrorHandlers.Add(item);
+					}
+				}
+			}
+			finally
+			{
+				if (IWTrace.IsExitEnabled)
+				{
+					IWTrace.Exit(MethodBase.GetCurrentMethod(), DateTime.UtcNow, utcNow);
+				}
+			}
+		}
+
+        //Return True indicates that the exception has been handled already, 
+        //so that the instance will not be aborted, 
+        //and the transaction will not be rolled back.
+		public bool HandleError(Exception error)
+		{
+			DateTime utcNow = DateTime.UtcNow;
+			if (IWTrace.IsEntryEnabled)
+			{
+				IWTrace.Entry(MethodBase.GetCurrentMethod(), utcNow);
+			}
+			try
+			{
+				Tracer.TraceException(error);
+				return true;
+			}
+			finally
+			{
+				if (IWTrace.IsExitEnabled)
+				{
+					IWTrace.Exit(MethodBase.GetCurrentMethod(), DateTime.UtcNow, utcNow);
+				}
+			}
+		}
+
+		public void Validate(ServiceDescription serviceDescription, ServiceHostBase serviceHostBase)
+		{
+        }
+
+		/// <summary>
+		/// Builds the fault returned to the client. A rejected operation on a persisted instance
+		/// gets a friendly WFInvalidOperation; everything else becomes WfOtherException.
+		/// </summary>
+		public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
+		{
+            DateTime utcNow = DateTime.UtcNow;
+            if(IWTrace.IsEntryEnabled)
+            {
+                IWTrace.Entry(MethodBase.GetCurrentMethod(), utcNow);
+            }
+            try
+            {
+                WFInvalidOperation serviceFault = null;
+                FaultException<GenericWFServiceFault> fault2 = null;
+                WfOtherException serviceFault2 = null;
+                MessageFault messageFault = null;
+
+                // if error is invalid operation exception we need to return a user friendly message
+                // Invalid Operation exceptions are OperationCanceledException with an Inner Exception 
+                // typeof DurableInstancingException
+                if (error is OperationCanceledException)
+                {
+                    if (error.InnerException != null && (error.InnerException is InstancePersistenceCommandException))
+                    {
+                        // The message text must contain the WF_ERROR_INSTANCE_PART resource to
+                        // count as an invalid operation.
+                        if (error.InnerException.Message.Contains(Resources.WF_ERROR_INSTANCE_PART))
+                        {
+                            serviceFault = new WFInvalidOperation
+                            {
+                                ErrorMessage = GetExceptionMessage(error),
+                                StackTrace = GetStackTrace(error),
+                                FriendlyMessage = GetFriendlyMessage(error)
+                            };
+
+                            fault2 = new FaultException<GenericWFServiceFault>(new GenericWFServiceFault { ServiceFault = serviceFault });
+
+                            messageFault = fault2.CreateMessageFault();
+                            fault = Message.CreateMessage(version, messageFault, fault2.Action);
+                        }
+
+                        // This returns for every persistence-command inner exception. When the
+                        // message does not match, the fault is left as WCF supplied it rather than
+                        // falling through to WfOtherException.
+                        return;
+                    }
+                }
+
+                serviceFault2 = new WfOtherException
+                {
+                    ErrorMessage = GetExceptionMessage(error),
+                    StackTrace = GetStackTrace(error)
+                };
+
+                fault2 = new FaultException<GenericWFServiceFault>(new GenericWFServiceFault { ServiceFault = serviceFault2 });
+
+                messageFault = fault2.CreateMessageFault();
+                fault = Message.CreateMessage(version, messageFault, fault2.Action);
+            }
+            finally
+            {
+                if(IWTrace.IsExitEnabled)
+                {
+                    IWTrace.Exit(MethodBase.GetCurrentMethod(), DateTime.UtcNow, utcNow);
+                }
+            }
+        }
+
+        //try to get a human friendly message so the web user has an idea of what was the problem
+        internal string GetFriendlyMessage(Exception ex)
+        {
+            var stackTrace = new StackTrace(ex, false);
+
+            var frames = stackTrace.GetFrames();
+            for (int i = 0; i < frames.Length; i++)
+            {
+                StackFrame frame = frames[i];
+                var method = frame.GetMethod();
+                // Dynamic or global methods have no declaring type and cannot match.
+                if (method.DeclaringType == null) continue;
+
+                if (method.DeclaringType.FullName == typeof(ServicesWrapper.Proxy.WF.TORSATRAWorkflowsWFIBedUnavailableFlowClient).FullName)
+                {
+                    return Resources.WF_INVALID_OPERATION_BED;
+                }
+            }
+
+
+            return Resources.WF_INVALID_OPERATION;
+        }
+
+		/// <summary>
+		/// Joins every message down the inner-exception chain, one per line. A null exception gives
+		/// an empty string.
+		/// </summary>
+		internal string GetExceptionMessage(Exception ex)
+		{
+			DateTime utcNow = DateTime.UtcNow;
+			if (IWTrace.IsEntryEnabled)
+			{
+				IWTrace.Entry(MethodBase.GetCurrentMethod(), utcNow);
+			}
+			try
+			{
+				StringBuilder stringBuilder = new StringBuilder();
+				if (ex != null)
+				{
+					Exception ex2 = ex;
+					while (ex2 != null)
+					{
+						stringBuilder.AppendLine(ex2.Message);
+						ex2 = ex2.InnerException;
+					}
+				}
+				return stringBuilder.ToString();
+			}
+			finally
+			{
+				if (IWTrace.IsExitEnabled)
+				{
+					IWTrace.Exit(MethodBase.GetCurrentMethod(), DateTime.UtcNow, utcNow);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Falls back to the first inner exception's trace when the outer one has none, for example
+		/// an exception created but never thrown.
+		/// </summary>
+		internal string GetStackTrace(Exception ex)
+		{
+			DateTime utcNow = DateTime.UtcNow;
+			if (IWTrace.IsEntryEnabled)
+			{
+				IWTrace.Entry(MethodBase.GetCurrentMethod(), utcNow);
+			}
+			try
+			{
+				if (ex != null)
+				{
+					if (string.IsNullOrEmpty(ex.StackTrace))
+					{
+						return (ex.InnerException == null) ? string.Empty : ex.InnerException.StackTrace;
+					}
+					return ex.StackTrace;
+				}
+				return string.Empty;
+			}
+			finally
+			{
+				if (IWTrace.IsExitEnabled)
+				{
+					IWTrace.Exit(MethodBase.GetCurrentMethod(), DateTime.UtcNow, utcNow);
+				}
+			}
+		}
+
+    }
+}
