@@ -5,25 +5,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
-using TORSATRA.Facade.Contracts;
 using TORSATRA.Facade.Data;
 using TORSATRA.Facade.Data.Util;
 using TORSATRA.ServicesWrapper.RS;
 using MinoTia.HL7.ITS;
-using MinoTia.HL7.RIM;
 using Microsoft.Reporting.WebForms;
-using RSC = TORSATRA.Facade.ReportingServices.Contracts;
-using TORSATRA.ServicesWrapper.Auth;
-using TORSATRA.Security;
-using TORSATRA.Security.Data;
-using TORSATRA.Security.ConfigDataCache;
 using EVSTermServerRef = TORSATRA.ServicesWrapper.EVS;
-using TORSATRA.ServicesWrapper.Util;
 
 using System.Security.Cryptography;
-using TORSATRA.ServicesWrapper.config;
 using MinoTia.EVS.CTSMAPI;
-using MinoTia.Utils;
+
 using iwp = MinoTia.Tracing.IWTrace;
 
 public class FacadeUtil

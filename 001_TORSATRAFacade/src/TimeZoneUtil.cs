@@ -9,9 +9,7 @@ using MinoTia.HL7.ITS;
 using TORSATRA.Authentication;
 using TORSATRA.Facade.Data;
 using System.ServiceModel;
-using MinoTia.HL7.DataTypes.CDataType;
 using MinoTia.Tracing;
-using HL7DataTypes.RIM.Interface;
 using TORSATRA.Facade;
 using TORSATRA.Facade.Fault;
 

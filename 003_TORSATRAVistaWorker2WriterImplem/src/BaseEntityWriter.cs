@@ -195,13 +195,13 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete
         #region Common Methods
 
         /// <summary>
-        /// Converts the entity's dates from the site's time zone; ignoreKind is false, so the
-        /// DateTime kind is taken into account.
+        /// Converts the entity's dates from the site's time zone; fromUTC is false, so the dates
+        /// are converted to UTC.
         /// </summary>
         protected void ConvertToUtc<E>(E entity)
             where E : class
         {
-            TORSATRA.Facade.TimeZoneUtil.ConvertObjectDates(entity, ignoreKind: false, tz: VistATimeZone);
+            TORSATRA.Facade.TimeZoneUtil.ConvertObjectDates(entity, fromUTC: false, timeZoneInfo: VistATimeZone);
         }
 
         public virtual void Dispose()

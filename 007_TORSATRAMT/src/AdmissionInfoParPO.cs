@@ -1,5 +1,4 @@
 using System;
-using DataAccessLayer;
 using ePractice.MiddleTier;
 
 namespace TORSATRA.MT

@@ -3,9 +3,7 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 
 using ePractice.Common;
-using ePractice.Data;
 using ePractice.MiddleTier;
-using ePractice.Common.Security;
 
 namespace TORSATRA.MT
 {

@@ -1,6 +1,5 @@
 using System;
 using ePractice.MiddleTier;
-using DataAccessLayer;
 namespace TORSATRA.MT
 {
     /// <summary>

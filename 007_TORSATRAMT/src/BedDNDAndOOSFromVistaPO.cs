@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using ePractice.MiddleTier;
-using DataAccessLayer;
 namespace TORSATRA.MT
 {
     /// <summary>

@@ -2,10 +2,7 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 
 using ePractice.Common;
-using ePractice.Data;
 using ePractice.MiddleTier;
-using ePractice.Common.Security;
-using ePractice.Common.Util;
 
 namespace TORSATRA.MT
 {

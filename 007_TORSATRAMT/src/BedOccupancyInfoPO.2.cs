@@ -1,7 +1,7 @@
 using System;
 
-using cyteTra.MiddleTier;
-using cyteTra.Common;
+using ePractice.MiddleTier;
+using ePractice.Common;
 
 namespace TORSATRA.MT
 {

@@ -1,5 +1,5 @@
-using cyteTra.Common;
-using cyteTra.MiddleTier;
+using ePractice.Common;
+using ePractice.MiddleTier;
 
 namespace TORSATRA.MT
 {

@@ -1,9 +1,6 @@
 using System;
 using ePractice.Common;
-using ePractice.Common.BusinessDesign;
 using ePractice.MiddleTier;
-using ePractice.MiddleTier.Common;
-using MiddleTier.BusinessDataObjects;
 
 namespace TORSATRA.MT
 {	/// <summary>

@@ -1,5 +1,4 @@
 using ePractice.MiddleTier;
-using DataAccessLayer;
 
 namespace TORSATRA.MT
 {

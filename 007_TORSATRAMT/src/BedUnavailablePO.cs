@@ -1,5 +1,5 @@
 using System;
-using cyteTra.MiddleTier;
+using ePractice.MiddleTier;
 
 namespace TORSATRA.MT
 {

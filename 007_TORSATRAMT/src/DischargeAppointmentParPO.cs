@@ -1,6 +1,6 @@
 using System;
-using cyteTra.MiddleTier;
-using cyteTra.Common;
+using ePractice.MiddleTier;
+using ePractice.Common;
 using System.Data.Common;
 
 namespace TORSATRA.MT

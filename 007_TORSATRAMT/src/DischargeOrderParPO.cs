@@ -1,8 +1,5 @@
 using ePractice.Common;
-using ePractice.Common.BusinessDesign;
 using ePractice.MiddleTier;
-using ePractice.MiddleTier.Common;
-using MiddleTier.BusinessDataObjects;
 
 namespace TORSATRA.MT
 {	/// <summary>

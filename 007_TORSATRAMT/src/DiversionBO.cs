@@ -1,9 +1,6 @@
 using System.Data.Common;
-using cyteTra.Common;
-using cyteTra.Common.Data;
-using cyteTra.Common.Web;
-using cyteTra.MiddleTier;
-using cyteTra.MiddleTier.Data;
+using ePractice.Common;
+using ePractice.MiddleTier;
 using MT = TORSATRA.MT;
 
 

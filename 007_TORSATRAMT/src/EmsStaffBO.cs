@@ -1,7 +1,5 @@
 using ePractice.Common;
 using ePractice.MiddleTier;
-using ePractice.MiddleTier.BusinessObject;
-using ePractice.MiddleTier.BusinessRule;
 
 namespace TORSATRA.MT
 {

@@ -1,7 +1,6 @@
 using System;
 using ePractice.MiddleTier;
 using ePractice.Common;
-using ePractice.MiddleTier.SqlMapper;
 
 namespace TORSATRA.MT
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Data.Common;
-using cyteTra.Common;
-using cyteTra.Common.Data;
-using cyteTra.Common.Web;
-using cyteTra.MiddleTier;
-using cyteTra.MiddleTier.Data;
+using ePractice.Common;
+using ePractice.MiddleTier;
 using MT = TORSATRA.MT;
 
 

@@ -1,6 +1,4 @@
 using ePractice.MiddleTier;
-using ePractice.MiddleTier.Validation;
-using TORSATRA.Common;
 
 namespace TORSATRA.MT
 {

@@ -1,6 +1,5 @@
 using System;
 using ePractice.MiddleTier;
-using ePractice.MiddleTier.Validation;
 
 namespace TORSATRA.MT
 {

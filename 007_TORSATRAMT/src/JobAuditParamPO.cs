@@ -1,11 +1,6 @@
 using System.Xml.Serialization;
-using ePractice.Platform;
 using ePractice.Common;
-using ePractice.Security;
-using ePractice.Platform.Data.types;
-using ePractice.Platform.Data;
 using ePractice.MiddleTier;
-using TORSATRA.MT.Properties;
 namespace TORSATRA.MT
 {
 	/// <summary>

@@ -1,9 +1,4 @@
 using System.Data.SqlClient;
-using Staffing;
-using Common;
-using Hr;
-using CPS;
-using Telestaff;
 using System.Data.Sql;
 
 namespace TORSATRA.MT

@@ -1,7 +1,5 @@
 using System;
 using ePractice.Common;
-using ePractice.Common.Formatter;
-using ePractice.Framework;
 using ePractice.MiddleTier;
 namespace TORSATRA.MT
 {

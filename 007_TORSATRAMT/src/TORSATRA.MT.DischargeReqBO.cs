@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using Framework.Data.OM;
-using Framework.Data.OM.Metadata;
 
 namespace TORSATRA.MT
 {

@@ -1,8 +1,6 @@
 using System;
 using ePractice.MiddleTier;
 using ePractice.Common;
-using ePractice.MiddleTier.StoredProcedure;
-using ePractice.MiddleTier.Operators;
 
 namespace TORSATRA.MT
 {

@@ -1,6 +1,6 @@
 using System;
-using cyteTra.Common;
-using cyteTra.MiddleTier;
+using ePractice.Common;
+using ePractice.MiddleTier;
 
 namespace TORSATRA.MT
 {

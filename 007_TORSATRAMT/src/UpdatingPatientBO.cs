@@ -1,6 +1,4 @@
 using ePractice.Common;
-using ePractice.Common.Formatter;
-using ePractice.Framework;
 using ePractice.MiddleTier;
 namespace TORSATRA.MT
 {

@@ -2,7 +2,6 @@
 
 using System;
 using ePractice.MiddleTier;
-using ePractice.MiddleTier.MetaData;
 using ePractice.Common;
 
 #endregion

@@ -2,19 +2,7 @@ namespace TORSATRA.MT {
     using System;
     
     
-    [global::System.Serializable()]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("WaitingListItem")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::ePractice.MiddleTier.MainDataTable("WAITING_LIST_ITEM")]
-    [global::ePractice.MiddleTier.EntityName("WaitingListItem")]
-    [global::ePractice.MiddleTier.ParametersAttribute(typeof(WaitingListItemPar))]
-    [global::ePractice.MiddleTier.COClass(typeof(WaitingListItemBO))]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class WaitingListItem : global::System.Data.DataSet {
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WAITING_LIST_ITEMDataTable : global::System.Data.TypedTableBase<WAITING_LIST_ITEMRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

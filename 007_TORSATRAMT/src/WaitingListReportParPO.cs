@@ -1,4 +1,4 @@
-using cyteTra.MiddleTier;
+using ePractice.MiddleTier;
 
 namespace TORSATRA.MT
 {

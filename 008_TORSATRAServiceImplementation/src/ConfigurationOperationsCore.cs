@@ -12,7 +12,7 @@ using MinoTia.Tracing;
 using TORSATRA.ServiceContracts;
 using TORSATRA.Utils;
 using TORSATRA.MT;
-using cyteTra.MiddleTier;
+using ePractice.MiddleTier;
 using TORSATRA.DataContracts;
 using TORSATRA.FaultContracts;
 using TORSATRA.Translators;

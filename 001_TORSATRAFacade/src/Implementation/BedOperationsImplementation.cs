@@ -15,7 +15,7 @@ using TORSATRA.FaultContracts;
 using TORSATRA.ServicesWrapper.BMService;
 using TORSATRA.ServicesWrapper.EIS;
 using TORSATRA.Utils;
-using HL7DataTypes;
+using MinoTia.HL7.ITS;
 using Division = TORSATRA.Facade.Data.Division;
 using Facility = TORSATRA.Facade.Data.Facility;
 using Patient = TORSATRA.Facade.Data.Patient;
@@ -27,6 +27,7 @@ using BedStaffHistory = TORSATRA.Facade.Data.BedStaffHistory;
 using BedUnavailable = TORSATRA.Facade.Data.BedUnavailable;
 using IconAssociation = TORSATRA.Facade.Data.IconAssociation;
 using OccupiedBedInfo = TORSATRA.Facade.Data.OccupiedBedInfo;
+using Module = TORSATRA.Facade.Data.Module;
 using System.Web;
 using System.Security.Permissions;
 using System.Resources;
@@ -1258,9 +1259,9 @@ namespace TORSATRA.Facade.Implementation
                 {
                     ActIEN = obi.ActIEN,
                     PatientUID = obi.PatientUID.ToString(),
-                    BedIEN = bed != null ? bed.Ien : (int?)null,
+                    BedIEN = bed != null ? bed.Ien : (string)null,
                     BedName = bed != null ? bed.Name : null,
-                    WardIEN = ward != null ? ward.Ien : (int?)null,
+                    WardIEN = ward != null ? ward.Ien : (string)null,
                     WardName = ward != null ? ward.Name : null,
                     EnteredDate = obi.EnteredDate,
                     EventDate = obi.EventDate,
@@ -1492,9 +1493,9 @@ namespace TORSATRA.Facade.Implementation
             try
             {
                 StringBuilder wardExtensionListAsCommaDelimitedString = new StringBuilder();
-                foreach (var ward in wardList)
+                foreach (var wardItem in wardList)
                 {
-                    wardExtensionListAsCommaDelimitedString.Append(ward.Id.extension);
+                    wardExtensionListAsCommaDelimitedString.Append(wardItem.Id.extension);
                     wardExtensionListAsCommaDelimitedString.Append(",");
                 }
 

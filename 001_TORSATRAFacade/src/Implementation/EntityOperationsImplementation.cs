@@ -9,7 +9,6 @@ using MinoTia.HL7.ITS;
 using TORSATRA.Utils;
 using TORSATRA.Facade.Data;
 using TORSATRA.Facade.Service;
-using TORSATRA.Facade.Data.Enumeration;
 using TORSATRA.Facade.Translators;
 using TORSATRA.ServicesWrapper;
 

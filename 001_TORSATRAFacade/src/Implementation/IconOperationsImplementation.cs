@@ -12,7 +12,7 @@ using TORSATRA.ServicesWrapper.Security;
 using TORSATRA.Utils;
 using MinoTia.HL7.ITS;
 using MinoTia.Tracing;
-using MinoTia.Utils;
+
 using BMService = TORSATRA.ServicesWrapper.BMService;
 
 namespace TORSATRA.Facade.Implementation

@@ -7,6 +7,8 @@ using TORSATRA.Facade.Service;
 using TORSATRA.Utils;
 using TORSATRA.ServicesWrapper.BMService;
 using System.Reflection;
+using NewEvent = TORSATRA.Utils.NewEvent;
+using Module = TORSATRA.Facade.Data.Module;
 #endregion
 
 namespace TORSATRA.Facade.Implementation

@@ -1,7 +1,7 @@
 using System.Reflection;
 using MinoTia.HL7.ITS;
 using MinoTia.HL7.ITS.Extension.EIS;
-using TORSATRA.Exceptions;
+
 using TORSATRA.Utils;
 using TORSATRA.Facade.Data;
 using MinoTia.Tracing;

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.Threading;
 
 using TORSATRA.Facade.Data;
-using TORSATRA.Facade.Contracts;
 using TORSATRA.ServicesWrapper.Proxy.EIS;
 using TORSATRA.Utils;
 

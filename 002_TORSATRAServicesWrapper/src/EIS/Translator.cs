@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using MinoTia.HL7.ITS;
 using TORSATRA.Facade.Data;
 using TORSATRA.Facade.Data.Util;
-using TORSATRA.Patterns;
+
 using ITS = MinoTia.HL7.ITS.Extension.EIS;
 using TORSATRA.Utils;
 using MinoTia.Tracing;
@@ -736,9 +736,9 @@ namespace TORSATRA.ServicesWrapper.EIS
                 if (place.PersonContactName != null)
                     entity.TraitList.Add(TraitManager.CreateIdentifier("POINT_OF_CONTACT", place.PersonContactName));
                 if (place.PersonContactEmail != null)
-                    entity.TraitList.Add(TraitManager.CreateIdentifier("CONTACT2", place.PersonContactEmail, ContactType.ContactType_Email));
+                    entity.TraitList.Add(TraitManager.CreateIdentifier("CONTACT2", place.PersonContactEmail, ContactType.Email));
                 if (place.PersonContactPhone != null)
-                    entity.TraitList.Add(TraitManager.CreateIdentifier("CONTACT3", place.PersonContactPhone, ContactType.ContactType_Phone));
+                    entity.TraitList.Add(TraitManager.CreateIdentifier("CONTACT3", place.PersonContactPhone, ContactType.Phone));
             }
             finally
             {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Linq;
 using System.ServiceModel;
-using TORSATRA.Facade.Contracts;
 using MinoTia.HL7.ITS;
 using TORSATRA.ServicesWrapper.EVS;
 using TORSATRA.Facade.Data;

@@ -1,5 +1,4 @@
 using TORSATRA.VistaIntegration.Data;
-using Wf = TORSATRA.VistaIntegration.Data.WF;
 using Fd = TORSATRA.Facade.Data;
 using TORSATRA.ServicesWrapper.EIS;
 using TORSATRA.ServicesWrapper;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using TORSATRA.VistaIntegration.Data;
 using TORSATRA.Facade.Data;
-using TORSATRA.Facade.Contracts;
 
 namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.DalCached
 {

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Collections.Generic;
 using TORSATRA.VistaWorker2.Writer.Implementation.Concrete.Dal;
 using TORSATRA.Facade.Data;
-using TORSATRA.Facade.Contracts;
 
 namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.DalCached
 {

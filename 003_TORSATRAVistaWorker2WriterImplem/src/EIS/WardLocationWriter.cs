@@ -1,5 +1,4 @@
 using TORSATRA.VistaIntegration.Data;
-using TORSATRA.Facade.Contracts;
 using TORSATRA.VistaWorker2.Writer.Implementation.Concrete.Dal;
 using MinoTia.HL7.ITS;
 

@@ -7,7 +7,6 @@ using TORSATRA.ServicesWrapper.BMService;
 using TORSATRA.ServicesWrapper.EIS;
 using TORSATRA.ServicesWrapper.EVS;
 using TORSATRA.ServicesWrapper.WF;
-using TORSATRA.ServicesWrapper.DAO;
 using TORSATRA.DataContracts;
 using TORSATRA.Facade;
 using TORSATRA.Facade.Data;
@@ -18,6 +17,8 @@ using MinoTia.HL7.ITS;
 using MinoTia.Tracing;
 using TORSATRA.VistaIntegration.Data;
 using TORSATRA.Facade.Translators;
+using BedUnavailable = TORSATRA.DataContracts.BedUnavailable;
+using Patient = TORSATRA.Facade.Data.Patient;
 
 namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
 {

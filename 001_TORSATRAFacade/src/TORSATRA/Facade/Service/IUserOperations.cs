@@ -1,0 +1,15 @@
+namespace TORSATRA.Facade.Service
+{
+    using System;
+    using System.Collections.Generic;
+    using MinoTia.HL7.ITS;
+    using TORSATRA.Facade.Data;
+
+    /// <summary>
+    /// The user operations of the facade.
+    /// </summary>
+    public interface IUserOperations
+    {
+        User GetProfile();
+    }
+}

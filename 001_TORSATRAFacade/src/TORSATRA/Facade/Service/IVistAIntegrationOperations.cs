@@ -1,0 +1,14 @@
+namespace TORSATRA.Facade.Service
+{
+    using System;
+    using System.Collections.Generic;
+    using MinoTia.HL7.ITS;
+    using TORSATRA.Facade.Data;
+
+    /// <summary>
+    /// The VistA integration operations of the facade.
+    /// </summary>
+    public interface IVistAIntegrationOperations
+    {
+    }
+}

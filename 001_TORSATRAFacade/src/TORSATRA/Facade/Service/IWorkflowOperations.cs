@@ -1,0 +1,14 @@
+namespace TORSATRA.Facade.Service
+{
+    using System;
+    using System.Collections.Generic;
+    using MinoTia.HL7.ITS;
+    using TORSATRA.Facade.Data;
+
+    /// <summary>
+    /// The workflow operations of the facade.
+    /// </summary>
+    public interface IWorkflowOperations
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TORSATRA.Utils
+{
+    /// <summary>
+    /// The status of a job (JobLogInfo.Status); no caller names a value.
+    /// </summary>
+    public enum JobStatus
+    {
+    }
+}

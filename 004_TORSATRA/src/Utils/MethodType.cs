@@ -1,0 +1,12 @@
+namespace TORSATRA.Utils
+{
+    /// <summary>
+    /// The kind of operation a fault was raised in.
+    /// </summary>
+    public enum MethodType
+    {
+        Get,
+        Post,
+        Delete
+    }
+}

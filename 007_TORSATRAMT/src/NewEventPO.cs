@@ -1,0 +1,12 @@
+using ePractice.MiddleTier;
+
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// Persistent object for NewEvent; declares no fields of its own (nothing reads any), its values are
+    /// reached through the inherited Fields.
+    /// </summary>
+    public class NewEventPO : EntityBase
+    {
+    }
+}

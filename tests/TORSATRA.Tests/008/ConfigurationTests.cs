@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using TORSATRA.DataContracts;
+using TORSATRA.FaultContracts;
+using TORSATRA.ServiceContracts;
+using TORSATRA.ServiceImplementation;
+using Xunit;
+
+namespace TORSATRA.Tests.Configuration
+{
+    /// <summary>Opens the configuration service as TORSATRA.Host does: ConfigurationOperationsCore on basicHttpBinding at 127.0.0.1:8700.</summary>
+    public sealed class ConfigurationServiceFixture : IDisposable
+    {
+        readonly ServiceHost host;
+
+        public ConfigurationServiceFixture()
+        {
+            host = new ServiceHost(typeof(ConfigurationOperationsCore));
+            host.AddServiceEndpoint(typeof(IConfigurationOperations), new BasicHttpBinding(), "http://127.0.0.1:8700/ConfigurationOperations");
+            host.Open();
+        }
+
+        public void Dispose()
+        {
+            try { host.Close(); } catch (CommunicationException) { host.Abort(); } catch (TimeoutException) { host.Abort(); }
+        }
+    }
+
+    public class ConfigurationTests : IClassFixture<ConfigurationServiceFixture>, IDisposable
+    {
+        readonly ChannelFactory<IConfigurationOperations> factory = new ChannelFactory<IConfigurationOperations>("ConfigurationOperations");
+        readonly IConfigurationOperations service;
+        // A domain and sections of their own, so that nothing another test stored or cached is seen.
+        readonly string domain = "domain-" + Guid.NewGuid().ToString("N");
+        readonly string home = "Home-" + Guid.NewGuid().ToString("N");
+        readonly string facility = "Facility-" + Guid.NewGuid().ToString("N");
+
+        public ConfigurationTests()
+        {
+            service = factory.CreateChannel();
+        }
+
+        public void Dispose()
+        {
+            try { factory.Close(); } catch (CommunicationException) { factory.Abort(); } catch (TimeoutException) { factory.Abort(); }
+        }
+
+        DataContracts.Configuration Config(ConfigType type, string userName, string section, string key, string value)
+        {
+            return new DataContracts.Configuration
+            {
+                ConfigType = type,
+                Domain = domain,
+                UserName = userName,
+                SectionList = new Dictionary<string, List<Element>> { { section, new List<Element> { new Element { Key = key, Value = value } } } }
+            };
+        }
+
+        static string Value(DataContracts.Configuration config, string section, string key)
+        {
+            return config.SectionList[section].Find(e => e.Key == key).Value;
+        }
+
+        [Fact]
+        public void SetsReadsAndResetsUserProfileAndApplicationConfiguration()
+        {
+            service.SetUserProfile(Config(ConfigType.DefaultUserProfile, "", home, "Theme", "Light"));
+            service.SetUserProfile(Config(ConfigType.UserProfile, "alice", home, "Theme", "Dark"));
+            Assert.Equal("Dark", Value(service.GetUserProfile("alice", domain), home, "Theme"));
+            // A user without a profile of their own gets the domain's default profile.
+            Assert.Equal("Light", Value(service.GetUserProfile("bob", domain), home, "Theme"));
+
+            service.SetApplicationConfiguration(Config(ConfigType.DefaultApplication, "", facility, "Name", "Default"), string.Empty, string.Empty);
+            service.SetApplicationConfiguration(Config(ConfigType.Application, null, facility, "Name", "North"), home, facility);
+            // The whole parent section and its child section come from the per-section cache.
+            Assert.Equal("North", Value(service.GetApplicationConfiguration(domain, home, string.Empty), facility, "Name"));
+            Assert.Equal("North", Value(service.GetApplicationConfiguration(domain, home, facility), facility, "Name"));
+
+            DataContracts.Configuration profile = service.ResetUserProfile("alice", domain);
+            Assert.Equal(ConfigType.UserProfile, profile.ConfigType);
+            Assert.Equal("Light", Value(service.GetUserProfile("alice", domain), home, "Theme"));
+
+            Assert.Equal("Default", Value(service.ResetApplicationConfiguration(domain), facility, "Name"));
+            DataContracts.Configuration application = service.GetApplicationConfiguration(domain, home, facility);
+            Assert.Equal(ConfigType.Application, application.ConfigType);
+            Assert.Equal("Default", Value(application, facility, "Name"));
+        }
+
+        [Fact]
+        public void NullParameterGivesNullParameterFault()
+        {
+            var fault = Assert.Throws<FaultException<NullParameterException>>(() => service.GetUserProfile("alice", null));
+            Assert.Equal("domainId", fault.Detail.ParameterName);
+            fault = Assert.Throws<FaultException<NullParameterException>>(() => service.SetUserProfile(null));
+            Assert.Equal("config", fault.Detail.ParameterName);
+        }
+
+        [Fact]
+        public void MissingDefaultGivesDefaultConfigFault()
+        {
+            var fault = Assert.Throws<FaultException<DefaultConfigException>>(() => service.GetUserProfile("bob", domain));
+            Assert.Equal("bob", fault.Detail.UserName);
+            Assert.Throws<FaultException<DefaultConfigException>>(() => service.ResetApplicationConfiguration(domain));
+        }
+    }
+}
