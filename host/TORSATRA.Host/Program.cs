@@ -22,6 +22,11 @@ namespace TORSATRA.Host
                 {
                     Type type = typeof(TORSATRA.ServiceImplementation.ConfigurationOperationsCore).Assembly.GetType(service.Name, true);
                     var host = new ServiceHost(type);
+                    // Service behaviours given as attributes of the service class ([ErrorHandler]); Mono's
+                    // ServiceHost applies only ServiceBehaviorAttribute by itself.
+                    foreach (IServiceBehavior behavior in type.GetCustomAttributes(typeof(IServiceBehavior), true))
+                        if (!host.Description.Behaviors.Contains(behavior.GetType()))
+                            host.Description.Behaviors.Add(behavior);
                     host.Open();
                     hosts.Add(host);
                     foreach (ServiceEndpoint endpoint in host.Description.Endpoints)

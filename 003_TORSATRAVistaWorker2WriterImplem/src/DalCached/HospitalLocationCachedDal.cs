@@ -5,7 +5,6 @@ using System.ServiceModel;
 using Fd = TORSATRA.Facade.Data;
 using TORSATRA.ServicesWrapper.EIS;
 using TORSATRA.VistaWorker2.Writer.Implementation.Concrete.Dal;
-using IEisService = TORSATRA.ServicesWrapper.Proxy.IEISService;
 
 namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.DalCached
 {

@@ -50,7 +50,7 @@ namespace TORSATRA.ServiceImplementation.Utils
         {
             if (error is FaultException)
                 return;
-            FaultException faultException = new FaultException(error.Message);
+            FaultException faultException = new FaultException(new FaultReason(error.Message), FaultCode.CreateReceiverFaultCode("InternalServiceFault", "urn:TORSATRA"));
             fault = Message.CreateMessage(version, faultException.CreateMessageFault(), faultException.Action);
         }
     }

@@ -120,6 +120,18 @@ namespace TORSATRA.StandIns
             return BedCleanings.LastOrDefault(a => Same(a.BedId, bedId));
         }
 
+        /// <summary>A copy of a data contract, so that what one caller is given does not change the store.</summary>
+        public static T Copy<T>(T value)
+        {
+            var serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(T));
+            using (var stream = new MemoryStream())
+            {
+                serializer.WriteObject(stream, value);
+                stream.Position = 0;
+                return (T)serializer.ReadObject(stream);
+            }
+        }
+
         public static string Join(params string[] lists)
         {
             return string.Join(",", lists.Where(a => !string.IsNullOrEmpty(a)).SelectMany(a => List(a)).Distinct(StringComparer.OrdinalIgnoreCase));
@@ -188,7 +200,7 @@ namespace TORSATRA.StandIns
                         MovementDate = location != null ? location.EventDate : (DateTime?)null,
                         AdmissionDate = location != null && location.Admission != null ? location.Admission.AdmissionDate : null,
                         BedCleanRequestedDate = cleaning != null ? cleaning.RequestedDate : null,
-                        BedCleanAcceptedDate = cleaning != null ? cleaning.AcceptedDate : null,
+                        BedCleanAcceptedDate = cleaning != null && !string.IsNullOrEmpty(cleaning.LastEditedBy) ? cleaning.LastEditDate : null,
                         BedCleanCompletedDate = cleaning != null ? cleaning.CompletedDate : null,
                         IsVacated = cleaning != null && cleaning.VacatedDate != null && cleaning.CompletedDate == null,
                         IconFlagIdsOfBed = bedIcons != null ? bedIcons[0] : null,
@@ -273,13 +285,14 @@ namespace TORSATRA.StandIns
                     .Select(ToBedCleanInfo).ToList();
         }
 
-        /// <summary>The open requests of the wards that the given person accepted or that nobody accepted yet.</summary>
+        /// <summary>The open requests of the wards that the given person accepted (the last one who edited an open request
+        /// accepted it) or that nobody accepted yet.</summary>
         public List<BedCleanInfo> FilterBedCleanAssignedAndPending(string wardList, string acceptedBy)
         {
             var wards = BedManagementStore.List(wardList);
             lock (BedManagementStore.Lock)
                 return BedManagementStore.BedCleanings
-                    .Where(a => BedManagementStore.In(wards, a.WardId) && a.CompletedDate == null && (string.IsNullOrEmpty(a.AcceptedBy) || string.Equals(a.AcceptedBy, acceptedBy, StringComparison.OrdinalIgnoreCase)))
+                    .Where(a => BedManagementStore.In(wards, a.WardId) && a.CompletedDate == null && (string.IsNullOrEmpty(a.LastEditedBy) || string.Equals(a.LastEditedBy, acceptedBy, StringComparison.OrdinalIgnoreCase)))
                     .Select(ToBedCleanInfo).ToList();
         }
 
@@ -289,9 +302,9 @@ namespace TORSATRA.StandIns
             return new BedCleanInfo
             {
                 Id = a.Id, BedId = a.BedId, WardId = a.WardId, ManualRequest = a.ManualRequest, VacatedDate = a.VacatedDate, RequestedDate = a.RequestedDate,
-                AcceptedBy = a.AcceptedBy, AcceptedDate = a.AcceptedDate, CompletedBy = a.CompletedBy, CompletedDate = a.CompletedDate,
+                AcceptedBy = a.LastEditedBy, AcceptedDate = string.IsNullOrEmpty(a.LastEditedBy) ? null : a.LastEditDate, CompletedBy = a.CompletedBy, CompletedDate = a.CompletedDate,
                 LastEditedBy = a.LastEditedBy, LastEditDate = a.LastEditDate, UnavailableType = unavailable != null ? unavailable.Type : null,
-                EMSNotify = a.EMSNotify, Comment = a.Comment, EventIen = a.EventIen
+                EMSNotify = a.EMSNotify, EventIen = a.EventIen
             };
         }
 
@@ -364,8 +377,8 @@ namespace TORSATRA.StandIns
                     + BedManagementStore.Discharges.Count(a => BedManagementStore.In(wards, a.WardId) && isNew(a.EnteredDate));
                 counts[NewEventKind.DischargeAppointment] = BedManagementStore.DischargeAppointments.Count(a => BedManagementStore.In(wards, a.WardId) && isNew(a.EnteredDate));
                 var cleanings = BedManagementStore.BedCleanings.Where(a => BedManagementStore.In(wards, a.WardId)).ToList();
-                counts[NewEventKind.NewBedCleaningNeeded] = cleanings.Count(a => a.CompletedDate == null && a.AcceptedDate == null && isNew(a.RequestedDate) && !IsManual(a));
-                counts[NewEventKind.NewRequestForBedCleaning] = cleanings.Count(a => a.CompletedDate == null && a.AcceptedDate == null && isNew(a.RequestedDate) && IsManual(a));
+                counts[NewEventKind.NewBedCleaningNeeded] = cleanings.Count(a => a.CompletedDate == null && string.IsNullOrEmpty(a.LastEditedBy) && isNew(a.RequestedDate) && !IsManual(a));
+                counts[NewEventKind.NewRequestForBedCleaning] = cleanings.Count(a => a.CompletedDate == null && string.IsNullOrEmpty(a.LastEditedBy) && isNew(a.RequestedDate) && IsManual(a));
                 counts[NewEventKind.NewBedCleaned] = cleanings.Count(a => isNew(a.CompletedDate));
                 var unavailables = BedManagementStore.BedUnavailables.Concat(BedManagementStore.BedUnavailableHistory).Where(a => BedManagementStore.List(a.WardList).Overlaps(wards)).ToList();
                 counts[NewEventKind.BedsOutOfService] = BedManagementStore.BedUnavailables.Count(a => BedManagementStore.List(a.WardList).Overlaps(wards) && isNew(a.CreationDate));
@@ -607,6 +620,7 @@ namespace TORSATRA.StandIns
                 IconDetail icon;
                 if (!BedManagementStore.Icons.TryGetValue(iconId, out icon))
                     throw BedManagementStore.NotFound("Icon " + iconId);
+                icon = BedManagementStore.Copy(icon);
                 int order;
                 if (facilityId != null && BedManagementStore.FacilityIconOrder.TryGetValue(BedManagementStore.Key(facilityId) + "|" + iconId, out order))
                     icon.FacilityOrderIndex = order;
@@ -724,8 +738,8 @@ namespace TORSATRA.StandIns
                 BedManagementStore.Locations[BedManagementStore.Key(admissionEvent.PatientId)] = new PatientLocation
                 {
                     Admission = admissionEvent, PatientId = admissionEvent.PatientId, BedId = admissionEvent.BedId, WardId = admissionEvent.WardId,
-                    VistaSiteId = admissionEvent.VistaSiteId, ActIEN = admissionEvent.Ien, EnteredDate = admissionEvent.EnteredDate ?? DateTime.UtcNow,
-                    EventDate = admissionEvent.AdmissionDate ?? admissionEvent.EnteredDate ?? DateTime.UtcNow, IsAdmission = true
+                    VistaSiteId = admissionEvent.VistaSiteId, ActIEN = admissionEvent.Ien, EnteredDate = admissionEvent.EnteredDate,
+                    EventDate = admissionEvent.AdmissionDate ?? admissionEvent.EnteredDate, IsAdmission = true
                 };
             }
         }
@@ -774,8 +788,8 @@ namespace TORSATRA.StandIns
                 BedManagementStore.Locations[BedManagementStore.Key(admission.PatientId)] = new PatientLocation
                 {
                     Admission = admission, PatientId = admission.PatientId, BedId = movementEvent.BedId, WardId = movementEvent.WardId,
-                    VistaSiteId = movementEvent.VistaSiteId, ActIEN = movementEvent.Ien, EnteredDate = movementEvent.EnteredDate ?? DateTime.UtcNow,
-                    EventDate = movementEvent.MovementDate ?? movementEvent.EnteredDate ?? DateTime.UtcNow, IsAdmission = false
+                    VistaSiteId = movementEvent.VistaSiteId, ActIEN = movementEvent.Ien, EnteredDate = movementEvent.EnteredDate,
+                    EventDate = movementEvent.MovementDate ?? movementEvent.EnteredDate, IsAdmission = false
                 };
                 return movementEvent.Id;
             }

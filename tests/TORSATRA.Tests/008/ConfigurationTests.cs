@@ -5,25 +5,46 @@ using TORSATRA.DataContracts;
 using TORSATRA.FaultContracts;
 using TORSATRA.ServiceContracts;
 using TORSATRA.ServiceImplementation;
+using TORSATRA.ServiceImplementation.Utils;
 using Xunit;
 
 namespace TORSATRA.Tests.Configuration
 {
-    /// <summary>Opens the configuration service as TORSATRA.Host does: ConfigurationOperationsCore on basicHttpBinding at 127.0.0.1:8700.</summary>
+    /// <summary>
+    /// Opens the configuration service as TORSATRA.Host does: ConfigurationOperationsCore on basicHttpBinding at
+    /// 127.0.0.1:8700. Test classes that use it may run at once: the first one opens the service, the last one closes it.
+    /// </summary>
     public sealed class ConfigurationServiceFixture : IDisposable
     {
-        readonly ServiceHost host;
+        static readonly object sync = new object();
+        static ServiceHost host;
+        static int users;
 
         public ConfigurationServiceFixture()
         {
-            host = new ServiceHost(typeof(ConfigurationOperationsCore));
-            host.AddServiceEndpoint(typeof(IConfigurationOperations), new BasicHttpBinding(), "http://127.0.0.1:8700/ConfigurationOperations");
-            host.Open();
+            lock (sync)
+            {
+                if (users == 0)
+                {
+                    host = new ServiceHost(typeof(ConfigurationOperationsCore));
+                    if (!host.Description.Behaviors.Contains(typeof(ErrorHandlerAttribute)))
+                        host.Description.Behaviors.Add(new ErrorHandlerAttribute());
+                    host.AddServiceEndpoint(typeof(IConfigurationOperations), new BasicHttpBinding(), "http://127.0.0.1:8700/ConfigurationOperations");
+                    host.Open();
+                }
+                users++;
+            }
         }
 
         public void Dispose()
         {
-            try { host.Close(); } catch (CommunicationException) { host.Abort(); } catch (TimeoutException) { host.Abort(); }
+            lock (sync)
+            {
+                if (--users == 0)
+                {
+                    try { host.Close(); } catch (CommunicationException) { host.Abort(); } catch (TimeoutException) { host.Abort(); }
+                }
+            }
         }
     }
 
