@@ -164,8 +164,9 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
             {
                 StackFrame frame = frames[i];
                 var method = frame.GetMethod();
-                // Dynamic or global methods have no declaring type and cannot match.
-                if (method.DeclaringType == null) continue;
+                // Dynamic or global methods have no declaring type and cannot match; frames of
+                // runtime wrappers (under Mono) have no method at all.
+                if (method == null || method.DeclaringType == null) continue;
 
                 if (method.DeclaringType.FullName == typeof(ServicesWrapper.Proxy.WF.TORSATRAWorkflowsWFIBedUnavailableFlowClient).FullName)
                 {

@@ -22,8 +22,11 @@ namespace TORSATRA.StandIns
     {
         static partial void OpenEvs(List<ServiceHost> hosts)
         {
-            Open(hosts, typeof(EvsMessageStandIn), "http://127.0.0.1:8720/CTSMAPI", typeof(MapiContracts.BrowserOperations), typeof(MapiContracts.RuntimeOperations));
-            Open(hosts, typeof(EvsVocabularyStandIn), "http://127.0.0.1:8721/CTSVAPI", typeof(VapiContracts.RuntimeOperations), typeof(EditContracts.CTSEditVocabulary));
+            // One host per contract (a second endpoint on one host does not answer under Mono).
+            Open(hosts, typeof(EvsMessageStandIn), "http://127.0.0.1:8720/CTSMAPI/BrowserOperations", typeof(MapiContracts.BrowserOperations));
+            Open(hosts, typeof(EvsMessageStandIn), "http://127.0.0.1:8720/CTSMAPI/RuntimeOperations", typeof(MapiContracts.RuntimeOperations));
+            Open(hosts, typeof(EvsVocabularyStandIn), "http://127.0.0.1:8721/CTSVAPI/RuntimeOperations", typeof(VapiContracts.RuntimeOperations));
+            Open(hosts, typeof(EvsVocabularyStandIn), "http://127.0.0.1:8721/CTSVAPI/CTSEditVocabulary", typeof(EditContracts.CTSEditVocabulary));
         }
     }
 

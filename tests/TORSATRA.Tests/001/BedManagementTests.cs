@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Web;
 using System.Web.SessionState;
 using MinoTia.HL7.ITS;
@@ -49,24 +50,18 @@ namespace TORSATRA.Tests.BedManagement
         }
 
         /// <summary>
-        /// A request with a new session, as the web host gives the facade. The host reads its settings from the
-        /// Web.config of its application folder: here that is a copy of the tests' configuration (under Mono, a
-        /// current HttpContext makes every configuration read go to the web configuration).
+        /// A request with a new session, as the web host gives the facade. Under Mono the first request makes
+        /// System.Web put its web configuration system in place of the process's one, and outside a web host
+        /// that one reads no settings; the tests' configuration system is put back.
         /// </summary>
         static void NewSession()
         {
-            File.WriteAllText("/tmp/h8scratch/cfg.txt", AppDomain.CurrentDomain.SetupInformation.ConfigurationFile + "\n" + typeof(BedManagementTests).Assembly.Location + "\n" + ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).FilePath);
-            if (AppDomain.CurrentDomain.GetData(".appPath") == null)
-            {
-                string application = Path.Combine(Path.GetTempPath(), "torsatra-web-" + System.Diagnostics.Process.GetCurrentProcess().Id);
-                Directory.CreateDirectory(application);
-                File.Copy(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, Path.Combine(application, "Web.config"), true);
-                AppDomain.CurrentDomain.SetData(".appPath", application + "/");
-                AppDomain.CurrentDomain.SetData(".appVPath", "/");
-            }
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(TextWriter.Null));
             SessionStateUtility.AddHttpSessionStateToContext(HttpContext.Current, new HttpSessionStateContainer(Guid.NewGuid().ToString(),
                 new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseUri, SessionStateMode.InProc, false));
+            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            if (configSystem != null && configSystem.GetValue(null).GetType().Name == "HttpConfigurationSystem")
+                configSystem.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
         static Fd.IconDetail Icon(string name, char patientOrRoomBed, int order)

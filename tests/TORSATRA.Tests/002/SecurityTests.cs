@@ -15,6 +15,8 @@ namespace TORSATRA.Tests.Security
         [Fact]
         public void UsersRolesDomainsAndPermissions()
         {
+            // Loads domains, permission definitions, policies and roles, as the services do on start.
+            Security.FillCache();
             string domain = Security.GetCurrentDomain();
             Assert.Contains(domain, Security.GetAvailableDomains());
             Assert.Contains(domain, Security.GetActiveDirectoryDomains());
