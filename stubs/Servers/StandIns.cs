@@ -17,6 +17,9 @@ namespace TORSATRA.StandIns
         /// <summary>Opens all stand-in services and returns their hosts.</summary>
         public static List<ServiceHost> OpenAll()
         {
+            // Under Mono every open listener holds a thread-pool thread: without enough threads ready
+            // the clients' calls wait for slow thread injection.
+            System.Threading.ThreadPool.SetMinThreads(200, 200);
             var hosts = new List<ServiceHost>();
             OpenEis(hosts);
             OpenEvs(hosts);

@@ -37,8 +37,9 @@ namespace TORSATRA.Facade.Implementation
     /// Reads the facility, VistA, module and notification settings from the application
     /// configuration of the configuration service. Each group is a parent section; the child
     /// section is the extension of the facility (or VistA site) id and the domain is its root.
-    /// An element's key names the property it sets. Notifications are lists: their keys are
-    /// "name.property", e.g. "ICU.EMSEmail".
+    /// An element's key names the property it sets. Notifications are lists: the keys of EMS
+    /// notifications are "location.property", e.g. "ICU.EMSEmail"; those of event notifications
+    /// "division.event.property".
     /// </summary>
     public class ConfigurationImplementation : IConfigurationOperations
     {
@@ -117,7 +118,8 @@ namespace TORSATRA.Facade.Implementation
         }
 
         /// <summary>
-        /// The notifications of the given name (the division).
+        /// The notifications of the given division, one per event: keys "division.event.property",
+        /// e.g. "3 North.BED_OOS.BedControllerEmailAddress"; Name is the event.
         /// </summary>
         public IList<EventNotification> GetEventNotification(string name, string domainId, II facilityId)
         {
@@ -125,8 +127,10 @@ namespace TORSATRA.Facade.Implementation
             if (IWTrace.IsEntryEnabled) IWTrace.Entry(MethodBase.GetCurrentMethod(), startTime);
             try
             {
+                string prefix = name + ".";
                 return GetElements(domainId, EVENT_NOTIFICATIONS, facilityId.extension)
-                    .Where(e => e.Key.LastIndexOf('.') > 0 && string.Equals(e.Key.Substring(0, e.Key.LastIndexOf('.')), name, StringComparison.InvariantCultureIgnoreCase))
+                    .Where(e => e.Key.StartsWith(prefix, StringComparison.InvariantCultureIgnoreCase) && e.Key.LastIndexOf('.') > prefix.Length)
+                    .Select(e => new Dc.Element { Key = e.Key.Substring(prefix.Length), Value = e.Value })
                     .GroupBy(e => e.Key.Substring(0, e.Key.LastIndexOf('.')), StringComparer.InvariantCultureIgnoreCase)
                     .Select(g => Fill(new EventNotification { Name = g.Key }, g.Select(e => new Dc.Element { Key = e.Key.Substring(e.Key.LastIndexOf('.') + 1), Value = e.Value })))
                     .ToList();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
 using MinoTia.HL7.ITS;
 using TORSATRA.DataContracts;
@@ -8,6 +9,7 @@ using TORSATRA.Facade;
 using TORSATRA.Facade.Data.Util;
 using TORSATRA.Facade.Fault;
 using TORSATRA.ServiceContracts;
+using TORSATRA.ServicesWrapper.EIS;
 using TORSATRA.Tests.Configuration;
 using Xunit;
 using Fd = TORSATRA.Facade.Data;
@@ -22,6 +24,47 @@ namespace TORSATRA.Tests.Facade
     public class FacadeTests : IClassFixture<ConfigurationServiceFixture>
     {
         const string Root = "2.16.840.1.113883.3.57.1.3.11.11.1";
+
+        /// <summary>
+        /// Stores a place in the EIS stand-in as the wrapper does (its private CreatePlace): the
+        /// facade reads the organisation chart but never creates regions, VISNs, VistA sites or
+        /// facilities, so the test makes them.
+        /// </summary>
+        static T Seed<T>(T place) where T : Fd.Place
+        {
+            place.Id = new II(Root, null);
+            EISFactory.Instance.GetType().GetMethod("CreatePlace", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(EISFactory.Instance, new object[] { place });
+            return place;
+        }
+
+        /// <summary>A region, VISN, VistA site and facility of their own.</summary>
+        static Fd.Facility SeedFacility(string n)
+        {
+            var region = Seed(new Fd.Region { Name = "Region " + n, Number = 7 });
+            var visn = Seed(new Fd.Visn { Name = "VISN " + n, Number = n, Region = region });
+            var site = Seed(new Fd.VistaSite { Name = "Site " + n, Code = n, Number = n, Visn = visn });
+            return Seed(new Fd.Facility { Name = "Facility " + n, Code = "F" + n, SiteNumber = n, Address1 = new AD { city = "Springfield" }, VistaSite = site });
+        }
+
+        /// <summary>Gives the current user a profile whose facility is the given one.</summary>
+        static void SetUserProfile(string facilityCode)
+        {
+            var factory = new ChannelFactory<IConfigurationOperations>("ConfigurationOperations");
+            try
+            {
+                factory.CreateChannel().SetUserProfile(new DataContracts.Configuration
+                {
+                    ConfigType = ConfigType.UserProfile,
+                    Domain = System.Configuration.ConfigurationManager.AppSettings["TORSATRA_Facade_Domain"],
+                    UserName = Environment.UserName,
+                    SectionList = new Dictionary<string, List<Element>> { { "Profile", new List<Element> { new Element { Key = "FacilityCode", Value = facilityCode } } } }
+                });
+            }
+            finally
+            {
+                factory.Close();
+            }
+        }
 
         /// <summary>Stores the application configuration of one group (facility settings, ...) of a facility.</summary>
         static void SetFacilitySettings(II facilityId, params string[] keysAndValues)
@@ -60,28 +103,73 @@ namespace TORSATRA.Tests.Facade
             public Stay Stay { get; set; }
         }
 
-        // Job 3: vocabularies, insert/update/delete of a concept, cache clear.
+        // Job 2: the organisation chart is read; divisions, wards, facilities, hospital locations
+        // and patients are created, updated and deleted through the facade and the EIS wrapper.
+        [Fact]
+        public void EntitiesAreReadCreatedUpdatedAndDeleted()
+        {
+            var entities = FacadeManager.EntityInterface;
+            string n = new Random().Next(100000, 999999).ToString();
+            Fd.Facility facility = SeedFacility(n);
+            Fd.VistaSite site = facility.VistaSite;
+            SetUserProfile(facility.Code);
+
+            Assert.Contains(entities.GetRegions(), r => r.Name == "Region " + n);
+            Assert.Equal("Region " + n, entities.GetVisn(site.Visn.Id).Region.Name);
+            Assert.Equal(n, entities.GetVistaSites(site.Visn.Id).Single().Code);
+            Assert.Equal("F" + n, entities.GetFacilities(site.Id).Single().Code);
+
+            var division = new Fd.Division { Name = "Division " + n, Ien = "0", Facility = facility };
+            EISFactory.Instance.CreateDivision(division);
+            var ward = new Fd.Ward { Name = "Ward " + n, Ien = "11", IsActive = true, VistaSite = site, DivisionList = new List<Fd.Division> { division } };
+            EISFactory.Instance.CreateWard(ward);
+            Assert.Equal("Ward " + n, entities.GetWardsByDivisionId(division.Id).Single().Name);
+            // The ward's division is the one of the user's facility.
+            Assert.Equal("Division " + n, entities.GetWardById(ward.Id).Division.Name);
+
+            division.WhiteboardReportPath = "/whiteboard/" + n;
+            entities.UpdateDivision(division);
+            Assert.Equal("/whiteboard/" + n, entities.GetDivisionById(division.Id).WhiteboardReportPath);
+            // Deleting the last ward of a division deletes the division.
+            entities.DeleteWard(ward.Id);
+            Assert.Empty(entities.GetDivisions(facility.Id));
+
+            facility.Telephone = "555-0100";
+            entities.SaveFacility(facility);
+            Assert.Equal("555-0100", entities.GetFacility(facility.Id).Telephone);
+
+            EISFactory.Instance.CreateHospitalLocation(new Fd.HospitalLocation { Name = "Clinic " + n, Ien = "44", Abbrevation = "CL", Telephone = "555-0101", VistaSite = site });
+            Assert.Equal("Clinic " + n, entities.GetHospitalLocations(site.Id).Single().Name);
+
+            var patient = new Fd.Patient { FirstName = "JANE", LastName = "DOE" + n, SSN = new II("SSN", "000" + n) };
+            entities.CreatePatient(patient);
+            patient.AdmittingDiagnosis = "FLU";
+            entities.UpdatePatient(patient);
+            Assert.Equal("FLU", entities.GetPatientById(patient.Id, null).AdmittingDiagnosis);
+            entities.DeletePatient(patient.Id);
+            Assert.Null(entities.GetPatientById(patient.Id, null));
+        }
+
+        // Job 3: insert, update and delete of a concept (an orderable item of the code system id
+        // the VistA writers use), read back through the site-code search; cache clear.
         [Fact]
         public void VocabularyConceptIsInsertedUpdatedAndDeleted()
         {
             var vocabulary = FacadeManager.VocabularyInterface;
-            string code = "T" + Guid.NewGuid().ToString("N");
-            var concept = new CD { code = code, codeSystemName = Vocabulary.Race.ToString(), displayName = "Zulu " + code };
+            string prefix = "T" + Guid.NewGuid().ToString("N");
+            string site = "500_" + prefix;
+            var concept = new CD { code = site, codeSystem = "2.12.24.38", codeSystemName = Vocabulary.OrderableItem.ToString(), displayName = prefix + " Zulu" };
 
             vocabulary.InsertConcept(concept);
-            Assert.Contains(vocabulary.GetVocabulary(Vocabulary.Race), c => c.code == code && c.displayName == "Zulu " + code);
+            Assert.Contains(vocabulary.GetOrderableItemsDB(site), c => c.code == concept.code && c.displayName == prefix + " Zulu");
 
-            concept.displayName = "Alpha " + code;
+            concept.displayName = prefix + " Alpha";
             vocabulary.UpdateConcept(concept);
             vocabulary.ClearCache();
-            Fd.CDList races = vocabulary.GetVocabulary(Vocabulary.Race);
-            Assert.Contains(races, c => c.code == code && c.displayName == "Alpha " + code);
-            // GetVocabulary orders by display name.
-            Assert.Equal(races.Select(c => c.displayName).OrderBy(n => n).ToList(), races.Select(c => c.displayName).ToList());
+            Assert.Equal(new[] { prefix + " Alpha" }, vocabulary.GetOrderableItemsDB(site).Select(c => c.displayName).ToArray());
 
             vocabulary.DeleteConcept(concept);
-            vocabulary.ClearCache();
-            Assert.DoesNotContain(vocabulary.GetVocabulary(Vocabulary.Race), c => c.code == code);
+            Assert.Empty(vocabulary.GetOrderableItemsDB(site));
         }
 
         // Job 10: the facility time zone is read from the facility settings, cached, and used to
@@ -121,6 +209,21 @@ namespace TORSATRA.Tests.Facade
             var unknown = new II(Root, Guid.NewGuid().ToString());
             Assert.Equal(TimeZoneInfo.Local, FacadeUtil.GetFacilityTimeZoneInfo(unknown));
             Assert.Null(TimeZoneUtil.GetCachedTimeZone(unknown));
+        }
+
+        // A facility whose settings have no time zone: the facade answers with a fault whose
+        // message names the facility (code, city, site number) and links to its admin page.
+        [Fact]
+        public void FacilityWithoutTimeZoneGivesConfigurationFault()
+        {
+            string n = new Random().Next(100000, 999999).ToString();
+            Fd.Facility facility = SeedFacility(n);
+            SetFacilitySettings(facility.Id, "FacilityName", "Facility " + n);
+
+            var fault = Assert.Throws<FaultException<GenericException>>(() =>
+                FacadeManager.BedInterface.GetBedsClean(string.Empty, null, facility.Id, DateTime.Today, DateTime.Today.AddDays(1), null));
+            Assert.Contains("F" + n + ", Springfield, " + n, fault.Detail.FriendlyMessage);
+            Assert.Contains("Admin/FacilityEdit.aspx", fault.Detail.FriendlyMessage);
         }
     }
 }

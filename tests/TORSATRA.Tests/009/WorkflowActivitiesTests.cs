@@ -1,24 +1,37 @@
 using System;
 using System.Activities;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using MinoTia.HL7.ITS;
+using MinoTia.HL7.ITS.Extension.EIS;
+using TORSATRA.DataContracts;
 using TORSATRA.Facade.Data;
 using TORSATRA.Facade.Fault;
+using TORSATRA.ServiceContracts;
+using TORSATRA.ServicesWrapper.EIS;
+using TORSATRA.ServicesWrapper.Proxy.EIS;
+using TORSATRA.ServicesWrapper.Security;
 using TORSATRA.ServicesWrapper.WF;
 using TORSATRA.StandIns;
+using TORSATRA.Tests.Configuration;
 using TORSATRA.Utils.Properties;
 using TORSATRA.Workflows.CustomActivities;
 using TORSATRA.Workflows.CustomActivities.Utils;
 using Xunit;
+using BedUnavailable = TORSATRA.Facade.Data.BedUnavailable;
+using Transfer = TORSATRA.Facade.Data.Transfer;
+using WaitingListItem = TORSATRA.Facade.Data.WaitingListItem;
 
 namespace TORSATRA.Tests.Workflow
 {
     /// <summary>Job 14: part 009's activities, run as the workflow runtime runs them, against the stand-ins.</summary>
     [Collection("StandIns")]
-    public class WorkflowActivitiesTests
+    public class WorkflowActivitiesTests : IClassFixture<ConfigurationServiceFixture>
     {
+        const string PickupFolder = "/tmp/torsatra-mail-pickup";
+
         static IDictionary<string, object> Run(Activity activity, params object[] nameValues)
         {
             var inputs = new Dictionary<string, object>();
@@ -41,8 +54,59 @@ namespace TORSATRA.Tests.Workflow
             };
         }
 
+        /// <summary>Stores one group of a facility's application configuration in the configuration service.</summary>
+        static void SetConfiguration(string domain, string group, string facility, params string[] keysAndValues)
+        {
+            var elements = new List<Element>();
+            for (int i = 0; i < keysAndValues.Length; i += 2)
+                elements.Add(new Element { Key = keysAndValues[i], Value = keysAndValues[i + 1] });
+            var factory = new ChannelFactory<IConfigurationOperations>("ConfigurationOperations");
+            factory.CreateChannel().SetApplicationConfiguration(new DataContracts.Configuration
+            {
+                ConfigType = ConfigType.Application,
+                Domain = domain,
+                SectionList = new Dictionary<string, List<Element>> { { facility, elements } }
+            }, group, facility);
+            factory.Close();
+        }
+
+        /// <summary>
+        /// An out-of-service bed in the EIS stand-in: its VistA site, ward and division, the division's
+        /// facility mailing its bed controller on BED_OOS.
+        /// </summary>
+        static BedUnavailable OutOfServiceBed(string bedName)
+        {
+            string domain = SecurityFactory.InstanceWindows.GetCurrentDomain();
+            var site = new Entity { DomainIdentifier = domain, EntityTypeIdentifier = "HL7-RIM-V3-Organization" };
+            site.TraitList.Add(new IdentifierValuePair("NAME", new ST("Workflow Site")));
+            var client = new EntityManagementClient("EIS.EntityManagement");
+            VistaSite vistaSite = new VistaSite { Id = new II(domain, client.CreateEntity(site)) };
+            client.Close();
+            IEISWrapper eis = EISFactory.InstanceWindows;
+            var ward = new Ward { Name = "3 WEST", VistaSite = vistaSite, IsActive = true };
+            eis.CreateWard(ward);
+            var division = new Division { Name = "MAIN", Facility = new Facility { Id = new II(domain, "F-" + Guid.NewGuid().ToString("N")) }, Ward = ward };
+            eis.CreateDivision(division);
+            var bed = new Bed { Name = bedName, VistaSite = vistaSite, WardList = new List<Ward> { ward }, CommentList = new List<BedComment> { new BedComment { Division = division, Comment = "" } } };
+            eis.CreateBed(bed);
+
+            string facility = division.Facility.Id.extension;
+            SetConfiguration(domain, "FacilitySettings", facility, "EventMailSender", "bms@127.0.0.1");
+            SetConfiguration(domain, "EventNotifications", facility,
+                "MAIN.BED_OOS.BedControllerNotification", "Yes", "MAIN.BED_OOS.BedControllerEmailAddress", "bed.control@127.0.0.1");
+            return new BedUnavailable
+            {
+                Bed = bed,
+                VistaSite = vistaSite,
+                Type = new CD { code = "OOS", displayName = "Out of service" },
+                Reason = new CD { code = "R1", displayName = "Broken rail" },
+                CreatedBy = "bed.controller",
+                CreationDate = DateTime.UtcNow
+            };
+        }
+
         [Fact]
-        public void ActivitiesRecordTransferAdmissionWaitingListAndBedUnavailableAndBuildTheFault()
+        public void ActivitiesRecordTransferAdmissionWaitingListAndBedUnavailableMailAndBuildTheFault()
         {
             Transfer request = NewTransfer(null);
             IDictionary<string, object> outputs = Run(new CreateTransferRequest(), "TransferRequest", request);
@@ -71,17 +135,18 @@ namespace TORSATRA.Tests.Workflow
             lock (BedManagementStore.Lock)
                 Assert.Equal("Pneumonia, stable", BedManagementStore.WaitingList.Single(w => w.FlowId == request.FlowId).Problem);
 
-            var bedUnavailable = new BedUnavailable
-            {
-                Bed = new Bed { Id = new II("TORSATRA", "B-" + Guid.NewGuid().ToString("N")), Name = "101-A" },
-                VistaSite = transferEvent.FacilityTo.VistaSite,
-                Type = new CD { code = "OOS", displayName = "Out of service" },
-                CreatedBy = "bed.controller",
-                CreationDate = DateTime.UtcNow
-            };
+            string bedName = "BED-" + Guid.NewGuid().ToString("N");
+            BedUnavailable bedUnavailable = OutOfServiceBed(bedName);
             Run(new UpdateBedUnavailableEvent(), "BedUnavailable", bedUnavailable);
             lock (BedManagementStore.Lock)
                 Assert.NotEqual(Guid.Empty, BedManagementStore.BedUnavailables.Single(b => BedManagementStore.Same(b.BedId, bedUnavailable.Bed.Id)).FlowId);
+
+            Directory.CreateDirectory(PickupFolder);
+            Run(new SendBedUnavailableNotifications(), "BedUnavailable", bedUnavailable);
+            string mail = Directory.GetFiles(PickupFolder, "*.eml").Select(File.ReadAllText).Single(m => m.Contains(bedName));
+            Assert.Contains("BED OUT OF SERVICE", mail);
+            Assert.Contains("bed.control@127.0.0.1", mail);
+            Assert.Contains("WARD: 3 WEST", mail);
 
             var fault = (FaultException<GenericWFServiceFault>)Run(new HandleInvalidOperationFault(),
                 "OperationName", "RemoveFromWaitingList", "SourceStateName", "Removed", "ErrorMessage", "The patient is no longer waiting.")["FaultResult"];
