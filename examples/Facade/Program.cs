@@ -55,12 +55,13 @@ namespace TORSATRA.Examples.Facade
                 entities.DeletePatient(patient.Id);
                 Console.WriteLine("Patient deleted.");
 
-                // A concept is added to a vocabulary, the vocabulary is listed and the concept removed.
+                // An orderable item of VistA site 500 is added to its vocabulary (the code system id
+                // the VistA writers use), the site's orderable items are listed and it is removed.
                 var vocabulary = FacadeManager.VocabularyInterface;
-                var concept = new CD { code = "EXAMPLE_" + Guid.NewGuid().ToString("N"), codeSystemName = Vocabulary.Race.ToString(), displayName = "Example race" };
+                var concept = new CD { code = "500_EXAMPLE", codeSystem = "2.12.24.38", codeSystemName = Vocabulary.OrderableItem.ToString(), displayName = "EXAMPLE ITEM" };
                 vocabulary.InsertConcept(concept);
-                Console.WriteLine("Vocabulary {0} (EVS):", Vocabulary.Race);
-                foreach (CD code in vocabulary.GetVocabulary(Vocabulary.Race))
+                Console.WriteLine("Vocabulary {0} of site 500 (EVS):", Vocabulary.OrderableItem);
+                foreach (CD code in vocabulary.GetOrderableItemsDB("500_"))
                     Console.WriteLine("  {0} = {1}", code.code, code.displayName);
                 vocabulary.DeleteConcept(concept);
                 Console.WriteLine("Concept deleted.");

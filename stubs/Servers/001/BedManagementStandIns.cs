@@ -196,13 +196,9 @@ namespace TORSATRA.StandIns
                         WardId = bedWard[bed.extension],
                         BedAvailabilityStatusCode = unavailable != null && unavailable.Type != null ? unavailable.Type.code : null,
                         Reason = unavailable != null && unavailable.Reason != null ? unavailable.Reason.code : null,
-                        IsUnavailableFromVista = unavailable != null && unavailable.IsUnavailableFromVista,
-                        MovementDate = location != null ? location.EventDate : (DateTime?)null,
-                        AdmissionDate = location != null && location.Admission != null ? location.Admission.AdmissionDate : null,
                         BedCleanRequestedDate = cleaning != null ? cleaning.RequestedDate : null,
                         BedCleanAcceptedDate = cleaning != null && !string.IsNullOrEmpty(cleaning.LastEditedBy) ? cleaning.LastEditDate : null,
                         BedCleanCompletedDate = cleaning != null ? cleaning.CompletedDate : null,
-                        IsVacated = cleaning != null && cleaning.VacatedDate != null && cleaning.CompletedDate == null,
                         IconFlagIdsOfBed = bedIcons != null ? bedIcons[0] : null,
                         IconFlagFacilityIdsOfBed = bedIcons != null ? bedIcons[1] : null,
                         IconFlagIdsOfPatient = patientIcons != null ? patientIcons[0] : null,
@@ -573,13 +569,12 @@ namespace TORSATRA.StandIns
         {
             lock (BedManagementStore.Lock)
             {
-                string bed = BedManagementStore.Key(bedStaff.BedId);
-                string transaction = BedManagementStore.BedStaffs.ContainsKey(bed) ? "UPDATE" : "INSERT";
-                BedManagementStore.BedStaffs[bed] = bedStaff;
-                AddStaffHistory(bedStaff, transaction);
+                BedManagementStore.BedStaffs[BedManagementStore.Key(bedStaff.BedId)] = bedStaff;
+                AddStaffHistory(bedStaff, bedStaff.Staff);
             }
         }
 
+        /// <summary>Removes the bed's staff; the history keeps an entry without staff.</summary>
         public void DeleteBedStaff(II bedId)
         {
             lock (BedManagementStore.Lock)
@@ -588,16 +583,16 @@ namespace TORSATRA.StandIns
                 if (!BedManagementStore.BedStaffs.TryGetValue(BedManagementStore.Key(bedId), out bedStaff))
                     throw BedManagementStore.NotFound("Bed staff");
                 BedManagementStore.BedStaffs.Remove(BedManagementStore.Key(bedId));
-                AddStaffHistory(bedStaff, "DELETE");
+                AddStaffHistory(bedStaff, null);
             }
         }
 
-        static void AddStaffHistory(BedStaff bedStaff, string transaction)
+        static void AddStaffHistory(BedStaff bedStaff, string staff)
         {
             BedManagementStore.BedStaffHistories.Add(new BedStaffHistory
             {
-                Id = BedManagementStore.NewId(bedStaff.BedId), BedId = bedStaff.BedId, DivisionId = bedStaff.DivisionId, Staff = bedStaff.Staff,
-                PatientId = bedStaff.PatientId, FacilityId = bedStaff.FacilityId, TransactionTypeCode = transaction,
+                Id = BedManagementStore.NewId(bedStaff.BedId), BedId = bedStaff.BedId, DivisionId = bedStaff.DivisionId, Staff = staff,
+                PatientId = bedStaff.PatientId, FacilityId = bedStaff.FacilityId,
                 CreatedDate = DateTime.UtcNow, CreatedBy = ServiceSecurityContext.Current != null && !ServiceSecurityContext.Current.IsAnonymous ? ServiceSecurityContext.Current.PrimaryIdentity.Name : null
             });
         }

@@ -4,13 +4,18 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel;
 using System.Web;
 using System.Web.SessionState;
 using MinoTia.HL7.ITS;
 using TORSATRA.DataContracts;
 using TORSATRA.Facade;
 using TORSATRA.Facade.Implementation;
+using TORSATRA.ServiceContracts;
 using TORSATRA.ServicesWrapper.BMService;
+using TORSATRA.ServicesWrapper.EIS;
+using TORSATRA.StandIns;
+using TORSATRA.Tests.Configuration;
 using Xunit;
 using Fd = TORSATRA.Facade.Data;
 using NewEvent = TORSATRA.Utils.NewEvent;
@@ -18,11 +23,12 @@ using NewEvent = TORSATRA.Utils.NewEvent;
 namespace TORSATRA.Tests.BedManagement
 {
     /// <summary>
-    /// The bed-management groups of the facade (part 001) through FacadeManager, against the bed-management
-    /// and reporting stand-ins: icons (job 7), new events (job 8), reports (job 9).
+    /// The bed-management groups of the facade (part 001) through FacadeManager, against the bed-management,
+    /// reporting, EIS and configuration stand-ins: beds (job 5), whiteboard export and clean/dirty bed mail
+    /// (job 6), icons (job 7), new events (job 8), reports (job 9).
     /// </summary>
     [Collection("StandIns")]
-    public class BedManagementTests : IDisposable
+    public class BedManagementTests : IClassFixture<ConfigurationServiceFixture>, IDisposable
     {
         public void Dispose()
         {
@@ -62,6 +68,161 @@ namespace TORSATRA.Tests.BedManagement
             FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
             if (configSystem != null && configSystem.GetValue(null).GetType().Name == "HttpConfigurationSystem")
                 configSystem.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+        }
+
+        /// <summary>Stores a place in the EIS stand-in as the EIS wrapper does (the facade never creates a facility).</summary>
+        static T Seed<T>(T place) where T : Fd.Place
+        {
+            place.Id = new II(Root, null);
+            EISFactory.Instance.GetType().GetMethod("CreatePlace", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(EISFactory.Instance, new object[] { place });
+            return place;
+        }
+
+        /// <summary>Stores one group of a facility's application configuration in the configuration service.</summary>
+        static void Configure(string group, II facilityId, params string[] keysAndValues)
+        {
+            var elements = new List<Element>();
+            for (int i = 0; i < keysAndValues.Length; i += 2)
+                elements.Add(new Element { Key = keysAndValues[i], Value = keysAndValues[i + 1] });
+            var factory = new ChannelFactory<IConfigurationOperations>("ConfigurationOperations");
+            factory.CreateChannel().SetApplicationConfiguration(new DataContracts.Configuration
+            {
+                ConfigType = ConfigType.Application, Domain = facilityId.root, SectionList = new Dictionary<string, List<Element>> { { facilityId.extension, elements } }
+            }, group, facilityId.extension);
+            factory.Close();
+        }
+
+        /// <summary>A facility (of its own region, VISN and VistA site) with a division, a ward and beds.</summary>
+        class Ward
+        {
+            public Fd.Facility Facility;
+            public Fd.Division Division;
+            public Fd.Ward Unit;
+            public Fd.Bed[] Beds;
+
+            public Ward(string n, string whiteboardPath, params string[] beds)
+            {
+                var region = Seed(new Fd.Region { Name = "Region " + n, Number = 5 });
+                var visn = Seed(new Fd.Visn { Name = "VISN " + n, Number = n, Region = region });
+                var site = Seed(new Fd.VistaSite { Name = "Site " + n, Code = n, Number = n, Visn = visn });
+                Facility = Seed(new Fd.Facility { Name = "Facility " + n, Code = "F" + n, SiteNumber = n, Address1 = new AD { city = "Springfield" }, VistaSite = site });
+                Division = new Fd.Division { Name = "Division " + n, Ien = "0", Facility = Facility, WhiteboardReportPath = whiteboardPath };
+                EISFactory.Instance.CreateDivision(Division);
+                Unit = new Fd.Ward { Name = "Ward " + n, Ien = "11", IsActive = true, VistaSite = site, DivisionList = new List<Fd.Division> { Division } };
+                EISFactory.Instance.CreateWard(Unit);
+                Beds = beds.Select(name => new Fd.Bed
+                {
+                    Name = name, VistaSite = site, WardList = new List<Fd.Ward> { Unit },
+                    CommentList = new List<Fd.BedComment> { new Fd.BedComment { Division = Division, Comment = "" } }
+                }).ToArray();
+                foreach (Fd.Bed bed in Beds)
+                    EISFactory.Instance.CreateBed(bed);
+                Configure("FacilitySettings", Facility.Id, "FacilitySiteTimeZone", "Etc/GMT+5", "LocalTimeAdjust", "0", "EMSMailSender", "ems@127.0.0.1");
+            }
+
+            /// <summary>The patient admitted to the bed, as the VistA writer records it.</summary>
+            public Fd.Patient Admit(Fd.Bed bed, string n)
+            {
+                var patient = new Fd.Patient { FirstName = "JANE", LastName = "DOE" + n, SSN = new II("SSN", "000" + n) };
+                FacadeManager.EntityInterface.CreatePatient(patient);
+                TORSATRAFactory.BedManagerOperationsClient.CreateAdmissionEvent(new AdmissionEvent
+                {
+                    Id = new II(Root, null), PatientId = patient.Id, BedId = bed.Id, WardId = Unit.Id, VistaSiteId = Facility.VistaSite.Id,
+                    Ien = "A" + n, EnteredDate = DateTime.UtcNow, AdmissionDate = DateTime.UtcNow
+                });
+                return patient;
+            }
+        }
+
+        static string Number()
+        {
+            return new Random().Next(100000, 999999).ToString();
+        }
+
+        // Job 5: bed info, occupancy, cleaning, unavailability and its history, bed staff.
+        [Fact]
+        public void BedsAreOccupiedCleanedMadeUnavailableAndStaffed()
+        {
+            string n = Number();
+            var ward = new Ward(n, null, "101-A", "101-B", "102-A");
+            Fd.Bed occupied = ward.Beds[0], outOfService = ward.Beds[1], dirty = ward.Beds[2];
+            var beds = FacadeManager.BedInterface;
+            var operations = TORSATRAFactory.BedManagerOperationsClient;
+            ward.Admit(occupied, n);
+            operations.UpdateBedUnavailable(new BedUnavailable
+            {
+                BedId = outOfService.Id, VistaSiteId = ward.Facility.VistaSite.Id, WardList = ward.Unit.Id.extension, Type = new CD { code = "BED_OOS" }, Reason = new CD { code = "BROKEN" }
+            });
+
+            Assert.Equal("101-B", beds.GetBedsDNDAndOOS(ward.Unit.Id.extension + ",", ward.Facility.Id).Single().Name);
+            Assert.Equal("BROKEN", beds.GetBedUnavailable(outOfService.Id, ward.Facility.Id).Reason.code);
+            // One of the two beds in service is occupied.
+            Assert.Equal(50, beds.GetPercentageOfOccupancy(ward.Facility.VistaSite.Id.extension, ward.Unit.Id.extension, new List<II> { ward.Facility.Id }).Single().OccupancyPercent);
+            beds.InsertBedUnavailableHistory(new Fd.BedUnavailableHistory
+            {
+                Bed = outOfService, VistaSite = ward.Facility.VistaSite, Type = new CD { code = "BED_OOS" }, Reason = new CD { code = "BROKEN" }, CompletedBy = "Fixer " + n
+            }, ward.Facility.Id);
+            lock (BedManagementStore.Lock)
+                Assert.Contains(BedManagementStore.BedUnavailableHistory, h => BedManagementStore.Same(h.BedId, outOfService.Id) && h.CompletedBy == "Fixer " + n);
+
+            // The vacated bed needs cleaning until the cleaning is completed.
+            operations.CreateBedCleaningOperation(new BedCleaningOperation
+            {
+                Id = new II(Root, null), BedId = dirty.Id, WardId = ward.Unit.Id, DivisionId = ward.Division.Id, VistaSiteId = ward.Facility.VistaSite.Id, RequestedDate = DateTime.UtcNow
+            });
+            Fd.BedClean cleaning = beds.GetBedCleanByBedId(dirty.Id, ward.Facility.Id);
+            Assert.Equal("102-A", cleaning.Bed.Name);
+            Assert.Equal("Division " + n, cleaning.Division.Name);
+            cleaning.CompletedBy = "EMS " + n;
+            cleaning.CompletedDate = DateTime.Now;
+            beds.UpdateBedCleaning(cleaning, ward.Facility.Id);
+            Assert.Null(beds.GetBedCleanByBedId(dirty.Id, ward.Facility.Id));
+            Assert.Equal("EMS " + n, beds.GetBedCleanById(cleaning.Id, ward.Facility.Id).CompletedBy);
+
+            // Staff is assigned, then removed: both are in the bed's history.
+            beds.ManageBedStaff(occupied, ward.Division, "Nurse " + n, null, ward.Facility);
+            beds.ManageBedStaff(occupied, ward.Division, string.Empty, null, ward.Facility);
+            List<Fd.BedStaffHistory> history = beds.GetBedStaffHistory(occupied.Id, ward.Facility.Id);
+            Assert.Equal(new[] { "Nurse " + n, null }, history.Select(h => h.StaffName));
+            Assert.All(history, h => Assert.Equal("101-A", h.Bed.Name));
+        }
+
+        // Job 6: the whiteboard of a ward group is exported as a report file, and a dirty bed is mailed to EMS.
+        [Fact]
+        public void WhiteboardIsExportedAndDirtyBedIsMailed()
+        {
+            string n = Number();
+            string whiteboards = Path.Combine(Path.GetTempPath(), "torsatra-whiteboard-" + n);
+            Directory.CreateDirectory(whiteboards);
+            var ward = new Ward(n, whiteboards, "201-A", "201-B");
+            Configure("Modules", ward.Facility.Id, "DISCH_ORD", "No", "ANTIC_DISCH", "No", "DISCH_APP", "No", "TRSF_ORD", "No", "BED_CLN", "Yes");
+            string location = ward.Division.Name;
+            Configure("EMSNotifications", ward.Facility.Id, location + ".EMSEmail", "ems.staff@127.0.0.1", location + ".EMSDirty", "Yes", location + ".EMSCleaned", "No",
+                location + ".BedControllerEmail", "bed.control@127.0.0.1", location + ".BedControllerDirty", "No", location + ".BedControllerCleaned", "Yes",
+                location + ".VistaGroupMail", "vista@127.0.0.1", location + ".VistaGroupDirty", "No", location + ".VistaGroupCleaned", "No");
+            Fd.Patient patient = ward.Admit(ward.Beds[0], n);
+
+            FacadeManager.BedInterface.ExportWhiteboardReportData(new List<Fd.Facility> { ward.Facility });
+            string report = Directory.GetFiles(whiteboards).Single();
+            Assert.StartsWith("F" + n + ", Springfield, " + n + " - Division_" + n + " (", Path.GetFileName(report));
+            string text = File.ReadAllText(report);
+            Assert.Contains("BedName=201-A", text);
+            Assert.Contains("Patient=D" + n.Substring(2), text);
+
+            const string pickup = "/tmp/torsatra-mail-pickup";
+            Directory.CreateDirectory(pickup);
+            TORSATRAFactory.BedManagerOperationsClient.CreateBedCleaningOperation(new BedCleaningOperation
+            {
+                Id = new II(Root, null), BedId = ward.Beds[1].Id, WardId = ward.Unit.Id, DivisionId = ward.Division.Id, VistaSiteId = ward.Facility.VistaSite.Id, RequestedDate = DateTime.UtcNow
+            });
+            Fd.BedClean dirty = FacadeManager.BedInterface.GetBedCleanByBedId(ward.Beds[1].Id, ward.Facility.Id);
+            FacadeManager.BedInterface.SendCleanDirtyBedNotifications(dirty);
+            string mail = Directory.GetFiles(pickup).Select(File.ReadAllText).Single(m => m.Contains("RoomBed: 201-B") && m.Contains("Ward " + n));
+            Assert.Contains("Subject: Dirty bed", mail);
+            Assert.Contains("ems.staff@127.0.0.1", mail);
+            Assert.DoesNotContain("bed.control@127.0.0.1", mail);
+            // The dirty bed is marked as notified.
+            Assert.Equal("Yes", FacadeManager.BedInterface.GetBedCleanByBedId(ward.Beds[1].Id, ward.Facility.Id).EMSNotify);
         }
 
         static Fd.IconDetail Icon(string name, char patientOrRoomBed, int order)

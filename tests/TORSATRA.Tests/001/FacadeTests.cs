@@ -43,7 +43,7 @@ namespace TORSATRA.Tests.Facade
             var region = Seed(new Fd.Region { Name = "Region " + n, Number = 7 });
             var visn = Seed(new Fd.Visn { Name = "VISN " + n, Number = n, Region = region });
             var site = Seed(new Fd.VistaSite { Name = "Site " + n, Code = n, Number = n, Visn = visn });
-            return Seed(new Fd.Facility { Name = "Facility " + n, Code = "F" + n, SiteNumber = n, Address1 = new AD { city = "Springfield" }, VistaSite = site });
+            return Seed(new Fd.Facility { Name = "Facility " + n, Code = "F" + n, Address1 = new AD { city = "Springfield" }, VistaSite = site });
         }
 
         /// <summary>Gives the current user a profile whose facility is the given one.</summary>
@@ -146,8 +146,10 @@ namespace TORSATRA.Tests.Facade
             patient.AdmittingDiagnosis = "FLU";
             entities.UpdatePatient(patient);
             Assert.Equal("FLU", entities.GetPatientById(patient.Id, null).AdmittingDiagnosis);
+            Assert.Equal("DOE" + n, entities.GetPatientBySsn(patient.SSN, null).LastName);
+            // EIS keeps a deleted entity inactive: the searches no longer find it.
             entities.DeletePatient(patient.Id);
-            Assert.Null(entities.GetPatientById(patient.Id, null));
+            Assert.Null(entities.GetPatientBySsn(patient.SSN, null));
         }
 
         // Job 3: insert, update and delete of a concept (an orderable item of the code system id
@@ -222,8 +224,8 @@ namespace TORSATRA.Tests.Facade
 
             var fault = Assert.Throws<FaultException<GenericException>>(() =>
                 FacadeManager.BedInterface.GetBedsClean(string.Empty, null, facility.Id, DateTime.Today, DateTime.Today.AddDays(1), null));
-            Assert.Contains("F" + n + ", Springfield, " + n, fault.Detail.FriendlyMessage);
-            Assert.Contains("Admin/FacilityEdit.aspx", fault.Detail.FriendlyMessage);
+            // The site number is not stored by the facade (it comes from VistA), so its place stays blank.
+            Assert.Equal("The time zone of facility F" + n + ", Springfield,  is not configured or is not a known time zone. Please set it on the facility page in <a href=\"../Admin/FacilityEdit.aspx\">Admin</a>.", fault.Detail.FriendlyMessage);
         }
     }
 }

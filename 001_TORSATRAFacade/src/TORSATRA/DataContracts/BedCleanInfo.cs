@@ -79,16 +79,8 @@ namespace TORSATRA.DataContracts
         [XmlElement("Comment", Order = 15)]
         public String Comment { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "CommentedBy", Order = 16)]
-        [XmlElement("CommentedBy", Order = 16)]
-        public String CommentedBy { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "CommentedDate", Order = 17)]
-        [XmlElement("CommentedDate", Order = 17)]
-        public DateTime? CommentedDate { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "EventIen", Order = 18)]
-        [XmlElement("EventIen", Order = 18)]
+        [DataMember(EmitDefaultValue = false, Name = "EventIen", Order = 16)]
+        [XmlElement("EventIen", Order = 16)]
         public String EventIen { get; set; }
     }
 }

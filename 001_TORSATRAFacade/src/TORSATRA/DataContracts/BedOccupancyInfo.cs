@@ -22,108 +22,72 @@ namespace TORSATRA.DataContracts
         [XmlElement("Id", Order = 1)]
         public II Id { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "FlowId", Order = 2)]
-        [XmlElement("FlowId", Order = 2)]
-        public Guid FlowId { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "PatientId", Order = 3)]
-        [XmlElement("PatientId", Order = 3)]
+        [DataMember(EmitDefaultValue = false, Name = "PatientId", Order = 2)]
+        [XmlElement("PatientId", Order = 2)]
         public II PatientId { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "BedId", Order = 4)]
-        [XmlElement("BedId", Order = 4)]
+        [DataMember(EmitDefaultValue = false, Name = "BedId", Order = 3)]
+        [XmlElement("BedId", Order = 3)]
         public II BedId { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "WardId", Order = 5)]
-        [XmlElement("WardId", Order = 5)]
+        [DataMember(EmitDefaultValue = false, Name = "WardId", Order = 4)]
+        [XmlElement("WardId", Order = 4)]
         public II WardId { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "DischargeOrderText", Order = 6)]
-        [XmlElement("DischargeOrderText", Order = 6)]
+        [DataMember(EmitDefaultValue = false, Name = "DischargeOrderText", Order = 5)]
+        [XmlElement("DischargeOrderText", Order = 5)]
         public String DischargeOrderText { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "BedAvailabilityStatusCode", Order = 7)]
-        [XmlElement("BedAvailabilityStatusCode", Order = 7)]
+        [DataMember(EmitDefaultValue = false, Name = "BedAvailabilityStatusCode", Order = 6)]
+        [XmlElement("BedAvailabilityStatusCode", Order = 6)]
         public String BedAvailabilityStatusCode { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "MovementDate", Order = 8)]
-        [XmlElement("MovementDate", Order = 8)]
-        public DateTime? MovementDate { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "Reason", Order = 9)]
-        [XmlElement("Reason", Order = 9)]
+        [DataMember(EmitDefaultValue = false, Name = "Reason", Order = 7)]
+        [XmlElement("Reason", Order = 7)]
         public String Reason { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "BedCleanRequestedDate", Order = 10)]
-        [XmlElement("BedCleanRequestedDate", Order = 10)]
+        [DataMember(EmitDefaultValue = false, Name = "BedCleanRequestedDate", Order = 8)]
+        [XmlElement("BedCleanRequestedDate", Order = 8)]
         public DateTime? BedCleanRequestedDate { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "BedCleanAcceptedDate", Order = 11)]
-        [XmlElement("BedCleanAcceptedDate", Order = 11)]
+        [DataMember(EmitDefaultValue = false, Name = "BedCleanAcceptedDate", Order = 9)]
+        [XmlElement("BedCleanAcceptedDate", Order = 9)]
         public DateTime? BedCleanAcceptedDate { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "BedCleanCompletedDate", Order = 12)]
-        [XmlElement("BedCleanCompletedDate", Order = 12)]
+        [DataMember(EmitDefaultValue = false, Name = "BedCleanCompletedDate", Order = 10)]
+        [XmlElement("BedCleanCompletedDate", Order = 10)]
         public DateTime? BedCleanCompletedDate { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "IsUnavailableFromVista", Order = 13)]
-        [XmlElement("IsUnavailableFromVista", Order = 13)]
-        public Boolean IsUnavailableFromVista { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "IsVacated", Order = 14)]
-        [XmlElement("IsVacated", Order = 14)]
-        public Boolean IsVacated { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "InterwardTransfer", Order = 15)]
-        [XmlElement("InterwardTransfer", Order = 15)]
-        public Int32? InterwardTransfer { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "AdmissionDate", Order = 16)]
-        [XmlElement("AdmissionDate", Order = 16)]
-        public DateTime? AdmissionDate { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "LevelOfCare", Order = 17)]
-        [XmlElement("LevelOfCare", Order = 17)]
+        [DataMember(EmitDefaultValue = false, Name = "LevelOfCare", Order = 11)]
+        [XmlElement("LevelOfCare", Order = 11)]
         public String LevelOfCare { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "LevelOfCareDate", Order = 18)]
-        [XmlElement("LevelOfCareDate", Order = 18)]
-        public DateTime? LevelOfCareDate { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "IconFlagIdsOfBed", Order = 19)]
-        [XmlElement("IconFlagIdsOfBed", Order = 19)]
+        [DataMember(EmitDefaultValue = false, Name = "IconFlagIdsOfBed", Order = 12)]
+        [XmlElement("IconFlagIdsOfBed", Order = 12)]
         public String IconFlagIdsOfBed { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "IconFlagIdsOfPatient", Order = 20)]
-        [XmlElement("IconFlagIdsOfPatient", Order = 20)]
+        [DataMember(EmitDefaultValue = false, Name = "IconFlagIdsOfPatient", Order = 13)]
+        [XmlElement("IconFlagIdsOfPatient", Order = 13)]
         public String IconFlagIdsOfPatient { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "IconFlagFacilityIdsOfBed", Order = 21)]
-        [XmlElement("IconFlagFacilityIdsOfBed", Order = 21)]
+        [DataMember(EmitDefaultValue = false, Name = "IconFlagFacilityIdsOfBed", Order = 14)]
+        [XmlElement("IconFlagFacilityIdsOfBed", Order = 14)]
         public String IconFlagFacilityIdsOfBed { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "IconFlagFacilityIdsOfPatient", Order = 22)]
-        [XmlElement("IconFlagFacilityIdsOfPatient", Order = 22)]
+        [DataMember(EmitDefaultValue = false, Name = "IconFlagFacilityIdsOfPatient", Order = 15)]
+        [XmlElement("IconFlagFacilityIdsOfPatient", Order = 15)]
         public String IconFlagFacilityIdsOfPatient { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "WaitingListPatientId", Order = 23)]
-        [XmlElement("WaitingListPatientId", Order = 23)]
+        [DataMember(EmitDefaultValue = false, Name = "WaitingListPatientId", Order = 16)]
+        [XmlElement("WaitingListPatientId", Order = 16)]
         public II WaitingListPatientId { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "WaitingListInfo", Order = 24)]
-        [XmlElement("WaitingListInfo", Order = 24)]
+        [DataMember(EmitDefaultValue = false, Name = "WaitingListInfo", Order = 17)]
+        [XmlElement("WaitingListInfo", Order = 17)]
         public String WaitingListInfo { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "Provider", Order = 25)]
-        [XmlElement("Provider", Order = 25)]
+        [DataMember(EmitDefaultValue = false, Name = "Provider", Order = 18)]
+        [XmlElement("Provider", Order = 18)]
         public String Provider { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "IsEvacuationPatient", Order = 26)]
-        [XmlElement("IsEvacuationPatient", Order = 26)]
-        public Boolean IsEvacuationPatient { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "EvacuationDispositionStatus", Order = 27)]
-        [XmlElement("EvacuationDispositionStatus", Order = 27)]
-        public String EvacuationDispositionStatus { get; set; }
     }
 }

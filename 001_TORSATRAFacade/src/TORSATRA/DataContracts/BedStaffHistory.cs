@@ -42,16 +42,12 @@ namespace TORSATRA.DataContracts
         [XmlElement("FacilityId", Order = 6)]
         public II FacilityId { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "TransactionTypeCode", Order = 7)]
-        [XmlElement("TransactionTypeCode", Order = 7)]
-        public String TransactionTypeCode { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "CreatedDate", Order = 8)]
-        [XmlElement("CreatedDate", Order = 8)]
+        [DataMember(EmitDefaultValue = false, Name = "CreatedDate", Order = 7)]
+        [XmlElement("CreatedDate", Order = 7)]
         public DateTime? CreatedDate { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "CreatedBy", Order = 9)]
-        [XmlElement("CreatedBy", Order = 9)]
+        [DataMember(EmitDefaultValue = false, Name = "CreatedBy", Order = 8)]
+        [XmlElement("CreatedBy", Order = 8)]
         public String CreatedBy { get; set; }
     }
 }
