@@ -107,6 +107,7 @@ namespace TORSATRA.Facade.Implementation
             try
             {
                 return GetElements(domainId, EMS_NOTIFICATIONS, facilityId.extension)
+                    .Where(e => e.Key.LastIndexOf('.') > 0)
                     .GroupBy(e => e.Key.Substring(0, e.Key.LastIndexOf('.')), StringComparer.InvariantCultureIgnoreCase)
                     .Select(g => Fill(new EMSNotification { Location = g.Key }, g.Select(e => new Dc.Element { Key = e.Key.Substring(e.Key.LastIndexOf('.') + 1), Value = e.Value })))
                     .ToList();

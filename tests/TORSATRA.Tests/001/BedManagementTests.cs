@@ -56,18 +56,24 @@ namespace TORSATRA.Tests.BedManagement
         }
 
         /// <summary>
-        /// A request with a new session, as the web host gives the facade. Under Mono the first request makes
-        /// System.Web put its web configuration system in place of the process's one, and outside a web host
-        /// that one reads no settings; the tests' configuration system is put back.
+        /// Under Mono, System.Web's first use (a request, HttpUtility) puts its web configuration system in place of
+        /// the process's one, and outside a web host that one reads none of the tests' settings; the facade uses
+        /// System.Web, so the tests' configuration system is put back once System.Web has started.
         /// </summary>
+        static BedManagementTests()
+        {
+            HttpUtility.UrlPathEncode(string.Empty);
+            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            if (configSystem != null && configSystem.GetValue(null).GetType().Name == "HttpConfigurationSystem")
+                configSystem.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+        }
+
+        /// <summary>A request with a new session, as the web host gives the facade.</summary>
         static void NewSession()
         {
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(TextWriter.Null));
             SessionStateUtility.AddHttpSessionStateToContext(HttpContext.Current, new HttpSessionStateContainer(Guid.NewGuid().ToString(),
                 new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseUri, SessionStateMode.InProc, false));
-            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            if (configSystem != null && configSystem.GetValue(null).GetType().Name == "HttpConfigurationSystem")
-                configSystem.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
         /// <summary>Stores a place in the EIS stand-in as the EIS wrapper does (the facade never creates a facility).</summary>

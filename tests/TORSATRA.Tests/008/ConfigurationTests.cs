@@ -48,6 +48,7 @@ namespace TORSATRA.Tests.Configuration
         }
     }
 
+    [Collection("StandIns")]
     public class ConfigurationTests : IClassFixture<ConfigurationServiceFixture>, IDisposable
     {
         readonly ChannelFactory<IConfigurationOperations> factory = new ChannelFactory<IConfigurationOperations>("ConfigurationOperations");
