@@ -66,12 +66,23 @@ namespace TORSATRA.ServicesWrapper.EIS
             return GetPlaces(metadata);
         }
 
-        /// <summary>Reads every ward (page by page) into the cache.</summary>
+        /// <summary>
+        /// Reads every ward (page by page) into the cache. It runs on pool threads after the ward
+        /// changes, so a failure is traced, not thrown (it would end the process).
+        /// </summary>
         private IList<Ward> GetWards(int pageSize)
         {
-            List<Ward> wards = GetPlaces(new Ward()).Cast<Ward>().ToList();
-            _cache.CacheWards(wards);
-            return wards;
+            try
+            {
+                List<Ward> wards = GetPlaces(new Ward()).Cast<Ward>().ToList();
+                _cache.CacheWards(wards);
+                return wards;
+            }
+            catch (Exception ex)
+            {
+                Tracer.TraceException(ex);
+                return null;
+            }
         }
 
         /// <summary>

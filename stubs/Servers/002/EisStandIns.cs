@@ -15,9 +15,6 @@ namespace TORSATRA.StandIns
     {
         static partial void OpenEis(List<ServiceHost> hosts)
         {
-            // Under Mono each open host keeps pool threads waiting for requests; with a dozen hosts in
-            // one process the first calls wait seconds for the pool to add threads, so it starts with more.
-            System.Threading.ThreadPool.SetMinThreads(200, 200);
             Open(hosts, typeof(EisQueryFunctionsStandIn), "http://127.0.0.1:8710/EIS/QueryFunctions", typeof(IQueryFunctions));
             Open(hosts, typeof(EisEntityManagementStandIn), "http://127.0.0.1:8711/EIS/EntityManagement", typeof(IEntityManagement));
         }

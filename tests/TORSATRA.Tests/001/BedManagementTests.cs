@@ -124,6 +124,14 @@ namespace TORSATRA.Tests.BedManagement
                 foreach (Fd.Bed bed in Beds)
                     EISFactory.Instance.CreateBed(bed);
                 Configure("FacilitySettings", Facility.Id, "FacilitySiteTimeZone", "Etc/GMT+5", "LocalTimeAdjust", "0", "EMSMailSender", "ems@127.0.0.1");
+                // The user works at this facility (the facade picks a ward's division by the user's facility).
+                var factory = new ChannelFactory<IConfigurationOperations>("ConfigurationOperations");
+                factory.CreateChannel().SetUserProfile(new DataContracts.Configuration
+                {
+                    ConfigType = ConfigType.UserProfile, Domain = ConfigurationManager.AppSettings["TORSATRA_Facade_Domain"], UserName = Environment.UserName,
+                    SectionList = new Dictionary<string, List<Element>> { { "Profile", new List<Element> { new Element { Key = "FacilityCode", Value = Facility.Code } } } }
+                });
+                factory.Close();
             }
 
             /// <summary>The patient admitted to the bed, as the VistA writer records it.</summary>

@@ -207,7 +207,7 @@ namespace TORSATRA.Tests.Writer
             lock (BedManagementStore.Lock)
             {
                 string bed1Id = EIS.GetBed("131", Site.Id).Id.extension;
-                Assert.True(BedManagementStore.Admissions.Count(a => a.Ien == "5131" && a.BedId.extension == bed1Id) == 1, string.Join(";", BedManagementStore.Admissions.Select(a => a.Ien + "|" + a.BedId + "|" + bed1Id)));
+                Assert.True(BedManagementStore.Admissions.Count(a => a.Ien == "5131" && a.BedId.extension == bed1Id) == 1, string.Join(";", BedManagementStore.Admissions.Select(a => a.Ien + "|" + a.BedId + "|" + bed1Id)) + " beds: " + string.Join(";", EIS.GetBedsByVista(Site.Id).Select(b => b.Ien + "=" + b.Id.extension)));
                 Assert.Single(BedManagementStore.Movements, m => m.Ien == "5132" && m.OldBedId.extension == bed1Id);
                 Assert.Single(BedManagementStore.Discharges, d => d.Ien == "5133" && d.AdmissionIen == "5131");
                 Assert.Single(BedManagementStore.DischargeAppointments, d => d.Status == "SCHEDULED" && d.IsActive);

@@ -147,11 +147,21 @@ namespace TORSATRA.ServicesWrapper.EIS
 
         /// <summary>
         /// Replaces the beds with the whole set read from EIS (one paged query, so a single thread
-        /// does it whatever maxThreads allows).
+        /// does it whatever maxThreads allows). It runs on a pool thread, so a failure is traced,
+        /// not thrown (it would end the process).
         /// </summary>
         public void CacheBeds(int maxThreads)
         {
-            List<Bed> beds = _wrapper.GetAllPlaces(new Bed()).Cast<Bed>().ToList();
+            List<Bed> beds;
+            try
+            {
+                beds = _wrapper.GetAllPlaces(new Bed()).Cast<Bed>().ToList();
+            }
+            catch (Exception ex)
+            {
+                TORSATRA.Utils.Tracer.TraceException(ex);
+                return;
+            }
             lock (_lock)
             {
                 _beds.Clear();
