@@ -20,6 +20,15 @@ namespace TORSATRA.StandIns
             // Under Mono every open listener holds a thread-pool thread: without enough threads ready
             // the clients' calls wait for slow thread injection.
             System.Threading.ThreadPool.SetMinThreads(200, 200);
+            // Mono's pool takes the new minimum only when work items complete; where it runs already
+            // (the test host) the listeners would fill it first and the first call would wait ~30 s.
+            DateTime until = DateTime.UtcNow.AddMilliseconds(300);
+            using (var done = new System.Threading.AutoResetEvent(false))
+                while (DateTime.UtcNow < until)
+                {
+                    System.Threading.ThreadPool.QueueUserWorkItem(_ => done.Set());
+                    done.WaitOne();
+                }
             var hosts = new List<ServiceHost>();
             OpenEis(hosts);
             OpenEvs(hosts);

@@ -47,7 +47,7 @@ namespace TORSATRA.ServicesWrapper.EIS
                     }
                     else if (item.TraitIdentifier == "VISTA_SPECIALITY")
                     {
-                        // The stored specialty code is resolved against the full VistaSpecialty
+                        // The stored specialty code is resolved against the full VistA specialty
                         // vocabulary. Each read calls the vocabulary service again; the property
                         // does no caching. A code that is not found leaves Specialty null.
                         var specialityCode = TranslateStringFromANY(item.TraitValue);
@@ -1035,7 +1035,7 @@ namespace TORSATRA.ServicesWrapper.EIS
                 try
                 {
                     TORSATRA.ServicesWrapper.EVS.CodeFilterParameters param = new TORSATRA.ServicesWrapper.EVS.CodeFilterParameters();
-                    param.VocabularyDomain = Vocabulary.VistaSpecialty.ToString();
+                    param.VocabularyDomain = Vocabulary.Specialty.ToString();
                     param.MaxSelectedCodes = Int32.MaxValue;
                     return TORSATRA.ServicesWrapper.EVS.EVSFactory.InstanceFromWCF.GetCodes(param);
                 }

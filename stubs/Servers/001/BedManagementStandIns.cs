@@ -443,10 +443,10 @@ namespace TORSATRA.StandIns
                 string[] icons;
                 if (BedManagementStore.BedIcons.TryGetValue(facility + "|" + bedUid, out icons))
                     foreach (string id in BedManagementStore.List(BedManagementStore.Join(icons)))
-                        AddAssociation(result, id, new II(BedManagementStore.Domain, bedUid.ToString()), null, facility);
+                        AddAssociation(result, id);
                 if (patientUid != null && BedManagementStore.PatientIcons.TryGetValue(facility + "|" + patientUid, out icons))
                     foreach (string id in BedManagementStore.List(BedManagementStore.Join(icons)))
-                        AddAssociation(result, id, null, new II(BedManagementStore.Domain, patientUid.ToString()), facility);
+                        AddAssociation(result, id);
             }
             return result;
         }
@@ -465,12 +465,12 @@ namespace TORSATRA.StandIns
             }
         }
 
-        static void AddAssociation(List<IconAssociationInfo> result, string id, II bedId, II patientId, string facility)
+        static void AddAssociation(List<IconAssociationInfo> result, string id)
         {
             int iconId;
             IconDetail icon;
             if (int.TryParse(id, out iconId) && BedManagementStore.Icons.TryGetValue(iconId, out icon))
-                result.Add(new IconAssociationInfo { IconId = iconId, Subgroup = icon.Subgroup, BedId = bedId, PatientId = patientId, FacilityId = new II(BedManagementStore.Domain, facility) });
+                result.Add(new IconAssociationInfo { IconId = iconId, Subgroup = icon.Subgroup });
         }
     }
 
@@ -591,8 +591,7 @@ namespace TORSATRA.StandIns
         {
             BedManagementStore.BedStaffHistories.Add(new BedStaffHistory
             {
-                Id = BedManagementStore.NewId(bedStaff.BedId), BedId = bedStaff.BedId, DivisionId = bedStaff.DivisionId, Staff = staff,
-                PatientId = bedStaff.PatientId, FacilityId = bedStaff.FacilityId,
+                Id = BedManagementStore.NewId(bedStaff.BedId), BedId = bedStaff.BedId, Staff = staff,
                 CreatedDate = DateTime.UtcNow, CreatedBy = ServiceSecurityContext.Current != null && !ServiceSecurityContext.Current.IsAnonymous ? ServiceSecurityContext.Current.PrimaryIdentity.Name : null
             });
         }

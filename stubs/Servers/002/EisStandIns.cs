@@ -30,7 +30,33 @@ namespace TORSATRA.StandIns
         }
 
         internal static readonly object Lock = new object();
-        internal static readonly List<Stored> Entities = new List<Stored>();
+
+        // The organisation chart that a real EIS holds and the facade only reads: region 1 > VISN 1 >
+        // VistA site 500 > facility 500 > division 500 MAIN, in the domain the EIS wrapper keeps its
+        // entities in (the current domain of the PAP stand-in).
+        internal static readonly List<Stored> Entities = new List<Stored>
+        {
+            Place("REGION-1", "REG", "Region 1", null, new IdentifierValuePair("UID", new II("NUMBER", "1"))),
+            Place("VISN-1", "VISN", "VISN 1", "REGION-1", new IdentifierValuePair("UID", new II("NUMBER", "1"))),
+            Place("SITE-500", "VST", "Site 500", "VISN-1", new IdentifierValuePair("UID", new II("CODE", "500")), new IdentifierValuePair("UID", new II("NUMBER", "500"))),
+            Place("FACILITY-500", "FAC", "Facility 500", "SITE-500", new IdentifierValuePair("UID", new II("CODE", "500")),
+                new IdentifierValuePair("SITE_NUMBER", new ST("500")), new IdentifierValuePair("PUBLIC_ADDRESS", new AD { city = "Springfield" })),
+            Place("DIVISION-500", "WGR", "500 MAIN", "FACILITY-500", new IdentifierValuePair("UID", new II("IEN", "1")))
+        };
+
+        /// <summary>An organization of the chart: its name, kind (CODE), traits and membership (MBR) of its parent.</summary>
+        private static Stored Place(string id, string kind, string name, string parent, params IdentifierValuePair[] traits)
+        {
+            const string organization = "HL7-RIM-V3-Organization";
+            Entity entity = new Entity { DomainIdentifier = SecurityStore.CurrentDomain, EntityTypeIdentifier = organization, Identifier = id };
+            entity.TraitList.Add(new IdentifierValuePair("NAME", new ST(name)));
+            entity.TraitList.Add(new IdentifierValuePair("CODE", new CS(kind, "2.12.24.40", "OrganizationChart", null, null, null)));
+            entity.TraitList.Add(new IdentifierValuePair("IS_ACTIVE", new ST("TRUE")));
+            entity.TraitList.AddRange(traits);
+            if (parent != null)
+                entity.TraitList.Add(new IdentifierValuePair("MBR", new R_Member { Scoper = new EntityInRole { DomainIdentifier = SecurityStore.CurrentDomain, EntityTypeIdentifier = organization, Identifier = parent } }));
+            return new Stored { Entity = entity };
+        }
 
         internal static bool Same(string a, string b)
         {

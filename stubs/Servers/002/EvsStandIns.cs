@@ -4,7 +4,6 @@
 // value set holding all its concepts; the national codes the product looks for are loaded at start.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using System.ServiceModel;
 using System.Text;
@@ -88,8 +87,8 @@ namespace TORSATRA.StandIns
             FindByName(vocabulary.ToString()).Concepts.Add(code, concept);
         }
 
-        /// <summary>A vocabulary domain or value set, by the vocabulary's name (any synonym), its
-        /// description or the value set id.</summary>
+        /// <summary>A vocabulary domain or value set, by the vocabulary's name (any synonym; the
+        /// value set's name is the vocabulary's name) or the value set id.</summary>
         internal static CodeSystem FindValueSet(string nameOrId)
         {
             CodeSystem codeSystem = CodeSystems.FirstOrDefault(c => c.ValueSetId == nameOrId) ?? FindByName(nameOrId);
@@ -103,20 +102,10 @@ namespace TORSATRA.StandIns
             foreach (string member in Enum.GetNames(typeof(Vocabulary)))
             {
                 Vocabulary vocabulary = (Vocabulary)Enum.Parse(typeof(Vocabulary), member);
-                if (string.Equals(member, name, StringComparison.OrdinalIgnoreCase) || string.Equals(Description(vocabulary), name, StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(member, name, StringComparison.OrdinalIgnoreCase))
                     return CodeSystems.First(c => c.Name == vocabulary.ToString());
             }
             return null;
-        }
-
-        static string Description(Vocabulary vocabulary)
-        {
-            VocabularyCodes code;
-            if (!Enum.TryParse(vocabulary.ToString(), out code))
-                return null;
-            var field = typeof(VocabularyCodes).GetField(code.ToString());
-            var attributes = field == null ? new DescriptionAttribute[0] : (DescriptionAttribute[])field.GetCustomAttributes(typeof(DescriptionAttribute), false);
-            return attributes.Length > 0 ? attributes[0].Description : null;
         }
 
         internal static CodeSystem FindCodeSystem(string id)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.ServiceModel;
 using MinoTia.HL7.ITS;
 using TORSATRA.DataContracts;
@@ -26,24 +25,16 @@ namespace TORSATRA.Tests.Facade
         const string Root = "2.16.840.1.113883.3.57.1.3.11.11.1";
 
         /// <summary>
-        /// Stores a place in the EIS stand-in as the wrapper does (its private CreatePlace): the
-        /// facade reads the organisation chart but never creates regions, VISNs, VistA sites or
-        /// facilities, so the test makes them.
+        /// The facility of the organisation chart that the EIS stand-in starts with (region 1 >
+        /// VISN 1 > VistA site 500 > facility 500), read through the facade, which never creates one.
         /// </summary>
-        static T Seed<T>(T place) where T : Fd.Place
+        static Fd.Facility SeededFacility()
         {
-            place.Id = new II(Root, null);
-            EISFactory.Instance.GetType().GetMethod("CreatePlace", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(EISFactory.Instance, new object[] { place });
-            return place;
-        }
-
-        /// <summary>A region, VISN, VistA site and facility of their own.</summary>
-        static Fd.Facility SeedFacility(string n)
-        {
-            var region = Seed(new Fd.Region { Name = "Region " + n, Number = 7 });
-            var visn = Seed(new Fd.Visn { Name = "VISN " + n, Number = n, Region = region });
-            var site = Seed(new Fd.VistaSite { Name = "Site " + n, Code = n, Number = n, Visn = visn });
-            return Seed(new Fd.Facility { Name = "Facility " + n, Code = "F" + n, Address1 = new AD { city = "Springfield" }, VistaSite = site });
+            var entities = FacadeManager.EntityInterface;
+            Fd.Visn visn = entities.GetVisns(entities.GetRegions().Single(r => r.Name == "Region 1").Id).Single();
+            Fd.Facility facility = entities.GetFacilities(entities.GetVistaSites(visn.Id).Single().Id).Single();
+            facility.VistaSite.Visn = visn;
+            return facility;
         }
 
         /// <summary>Gives the current user a profile whose facility is the given one.</summary>
@@ -110,14 +101,11 @@ namespace TORSATRA.Tests.Facade
         {
             var entities = FacadeManager.EntityInterface;
             string n = new Random().Next(100000, 999999).ToString();
-            Fd.Facility facility = SeedFacility(n);
+            Fd.Facility facility = SeededFacility();
             Fd.VistaSite site = facility.VistaSite;
             SetUserProfile(facility.Code);
 
-            Assert.Contains(entities.GetRegions(), r => r.Name == "Region " + n);
-            Assert.Equal("Region " + n, entities.GetVisn(site.Visn.Id).Region.Name);
-            Assert.Equal(n, entities.GetVistaSites(site.Visn.Id).Single().Code);
-            Assert.Equal("F" + n, entities.GetFacilities(site.Id).Single().Code);
+            Assert.Equal(new[] { "VISN 1", "Region 1", "500" }, new[] { site.Visn.Name, entities.GetVisn(site.Visn.Id).Region.Name, facility.Code });
 
             var division = new Fd.Division { Name = "Division " + n, Ien = "0", Facility = facility };
             EISFactory.Instance.CreateDivision(division);
@@ -132,7 +120,7 @@ namespace TORSATRA.Tests.Facade
             Assert.Equal("/whiteboard/" + n, entities.GetDivisionById(division.Id).WhiteboardReportPath);
             // Deleting the last ward of a division deletes the division.
             entities.DeleteWard(ward.Id);
-            Assert.Empty(entities.GetDivisions(facility.Id));
+            Assert.Equal(new[] { "500 MAIN" }, entities.GetDivisions(facility.Id).Select(d => d.Name).ToArray());
 
             facility.Telephone = "555-0100";
             entities.SaveFacility(facility);
@@ -147,6 +135,7 @@ namespace TORSATRA.Tests.Facade
             entities.UpdatePatient(patient);
             Assert.Equal("FLU", entities.GetPatientById(patient.Id, null).AdmittingDiagnosis);
             Assert.Equal("DOE" + n, entities.GetPatientBySsn(patient.SSN, null).LastName);
+            Assert.Equal(patient.Id.extension, entities.GetPatientsByLastName("DOE" + n, null).Single().Id.extension);
             // EIS keeps a deleted entity inactive: the searches no longer find it.
             entities.DeletePatient(patient.Id);
             Assert.Null(entities.GetPatientBySsn(patient.SSN, null));
@@ -218,14 +207,12 @@ namespace TORSATRA.Tests.Facade
         [Fact]
         public void FacilityWithoutTimeZoneGivesConfigurationFault()
         {
-            string n = new Random().Next(100000, 999999).ToString();
-            Fd.Facility facility = SeedFacility(n);
-            SetFacilitySettings(facility.Id, "FacilityName", "Facility " + n);
+            Fd.Facility facility = SeededFacility();
+            SetFacilitySettings(facility.Id, "FacilityName", "Facility 500");
 
             var fault = Assert.Throws<FaultException<GenericException>>(() =>
                 FacadeManager.BedInterface.GetBedsClean(string.Empty, null, facility.Id, DateTime.Today, DateTime.Today.AddDays(1), null));
-            // The site number is not stored by the facade (it comes from VistA), so its place stays blank.
-            Assert.Equal("The time zone of facility F" + n + ", Springfield,  is not configured or is not a known time zone. Please set it on the facility page in <a href=\"../Admin/FacilityEdit.aspx\">Admin</a>.", fault.Detail.FriendlyMessage);
+            Assert.Equal("The time zone of facility 500, Springfield, 500 is not configured or is not a known time zone. Please set it on the facility page in <a href=\"../Admin/FacilityEdit.aspx\">Admin</a>.", fault.Detail.FriendlyMessage);
         }
     }
 }

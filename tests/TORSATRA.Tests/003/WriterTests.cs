@@ -24,12 +24,6 @@ namespace TORSATRA.Tests.Writer
     {
         private const string SiteCode = "640";
 
-        static WriterTests()
-        {
-            // Each opened stand-in endpoint holds a pool thread; without spare threads the calls wait.
-            System.Threading.ThreadPool.SetMinThreads(64, 64);
-        }
-
         /// <summary>The VistA site the writers work for, created once in the EIS stand-in.</summary>
         private static readonly Lazy<Fd.VistaSite> TestSite = new Lazy<Fd.VistaSite>(() =>
         {
@@ -206,10 +200,11 @@ namespace TORSATRA.Tests.Writer
 
             lock (BedManagementStore.Lock)
             {
-                string bed1Id = EIS.GetBed("131", Site.Id).Id.extension;
-                Assert.True(BedManagementStore.Admissions.Count(a => a.Ien == "5131" && a.BedId.extension == bed1Id) == 1, string.Join(";", BedManagementStore.Admissions.Select(a => a.Ien + "|" + a.BedId + "|" + bed1Id)) + " beds: " + string.Join(";", EIS.GetBedsByVista(Site.Id).Select(b => b.Ien + "=" + b.Id.extension)));
+                string bed1Id = EIS.GetBed("131", Site.Id).Id.extension, bed2Id = EIS.GetBed("132", Site.Id).Id.extension;
+                // The admission follows the patient: after the transfer it holds the new bed.
+                Assert.Single(BedManagementStore.Admissions, a => a.Ien == "5131");
                 Assert.Single(BedManagementStore.Movements, m => m.Ien == "5132" && m.OldBedId.extension == bed1Id);
-                Assert.Single(BedManagementStore.Discharges, d => d.Ien == "5133" && d.AdmissionIen == "5131");
+                Assert.Single(BedManagementStore.Discharges, d => d.Ien == "5133" && d.AdmissionIen == "5131" && d.BedId.extension == bed2Id);
                 Assert.Single(BedManagementStore.DischargeAppointments, d => d.Status == "SCHEDULED" && d.IsActive);
                 Assert.Single(BedManagementStore.ScheduledAdmissions, s => s.IEN == "5134" && s.Surgery);
                 Assert.Single(BedManagementStore.WaitingList, w => w.Problem == "KNEE");

@@ -26,28 +26,16 @@ namespace TORSATRA.DataContracts
         [XmlElement("BedId", Order = 2)]
         public II BedId { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "DivisionId", Order = 3)]
-        [XmlElement("DivisionId", Order = 3)]
-        public II DivisionId { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "Staff", Order = 4)]
-        [XmlElement("Staff", Order = 4)]
+        [DataMember(EmitDefaultValue = false, Name = "Staff", Order = 3)]
+        [XmlElement("Staff", Order = 3)]
         public String Staff { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "PatientId", Order = 5)]
-        [XmlElement("PatientId", Order = 5)]
-        public II PatientId { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "FacilityId", Order = 6)]
-        [XmlElement("FacilityId", Order = 6)]
-        public II FacilityId { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "CreatedDate", Order = 7)]
-        [XmlElement("CreatedDate", Order = 7)]
+        [DataMember(EmitDefaultValue = false, Name = "CreatedDate", Order = 4)]
+        [XmlElement("CreatedDate", Order = 4)]
         public DateTime? CreatedDate { get; set; }
 
-        [DataMember(EmitDefaultValue = false, Name = "CreatedBy", Order = 8)]
-        [XmlElement("CreatedBy", Order = 8)]
+        [DataMember(EmitDefaultValue = false, Name = "CreatedBy", Order = 5)]
+        [XmlElement("CreatedBy", Order = 5)]
         public String CreatedBy { get; set; }
     }
 }

@@ -15,7 +15,6 @@ namespace TORSATRA.DataContracts
     [DataContract(Name = @"IconAssociationInfo")]
     [Serializable]
     [XmlType(TypeName = "IconAssociationInfo")]
-    [KnownType(typeof(II))]
     public class IconAssociationInfo
     {
         [DataMember(EmitDefaultValue = false, Name = "IconId", Order = 1)]
@@ -25,17 +24,5 @@ namespace TORSATRA.DataContracts
         [DataMember(EmitDefaultValue = false, Name = "Subgroup", Order = 2)]
         [XmlElement("Subgroup", Order = 2)]
         public String Subgroup { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "BedId", Order = 3)]
-        [XmlElement("BedId", Order = 3)]
-        public II BedId { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "PatientId", Order = 4)]
-        [XmlElement("PatientId", Order = 4)]
-        public II PatientId { get; set; }
-
-        [DataMember(EmitDefaultValue = false, Name = "FacilityId", Order = 5)]
-        [XmlElement("FacilityId", Order = 5)]
-        public II FacilityId { get; set; }
     }
 }
