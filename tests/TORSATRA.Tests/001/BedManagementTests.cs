@@ -30,9 +30,17 @@ namespace TORSATRA.Tests.BedManagement
     [Collection("StandIns")]
     public class BedManagementTests : IClassFixture<ConfigurationServiceFixture>, IDisposable
     {
+        Ward made;
+
         public void Dispose()
         {
             HttpContext.Current = null;
+            // The seeded facility is shared: the test's ward goes and with it its division; so does the cached time zone.
+            if (made != null)
+            {
+                FacadeManager.EntityInterface.DeleteWard(made.Unit.Id);
+                TimeZoneUtil.RemoveTimeZoneForFacility(made.Facility.Id);
+            }
         }
 
         const string Root = "2.16.840.1.113883.3.57.1.3.11.11.1";
@@ -76,12 +84,12 @@ namespace TORSATRA.Tests.BedManagement
                 new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseUri, SessionStateMode.InProc, false));
         }
 
-        /// <summary>Stores a place in the EIS stand-in as the EIS wrapper does (the facade never creates a facility).</summary>
-        static T Seed<T>(T place) where T : Fd.Place
+        /// <summary>Facility 500 of the EIS stand-in's organisation chart (the facade never creates a facility).</summary>
+        static Fd.Facility SeededFacility()
         {
-            place.Id = new II(Root, null);
-            EISFactory.Instance.GetType().GetMethod("CreatePlace", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(EISFactory.Instance, new object[] { place });
-            return place;
+            var entities = FacadeManager.EntityInterface;
+            Fd.Visn visn = entities.GetVisns(entities.GetRegions().Single(r => r.Name == "Region 1").Id).Single();
+            return entities.GetFacilities(entities.GetVistaSites(visn.Id).Single().Id).Single();
         }
 
         /// <summary>Stores one group of a facility's application configuration in the configuration service.</summary>
@@ -98,7 +106,7 @@ namespace TORSATRA.Tests.BedManagement
             factory.Close();
         }
 
-        /// <summary>A facility (of its own region, VISN and VistA site) with a division, a ward and beds.</summary>
+        /// <summary>A division of the seeded facility with a ward and beds.</summary>
         class Ward
         {
             public Fd.Facility Facility;
@@ -108,10 +116,8 @@ namespace TORSATRA.Tests.BedManagement
 
             public Ward(string n, string whiteboardPath, params string[] beds)
             {
-                var region = Seed(new Fd.Region { Name = "Region " + n, Number = 5 });
-                var visn = Seed(new Fd.Visn { Name = "VISN " + n, Number = n, Region = region });
-                var site = Seed(new Fd.VistaSite { Name = "Site " + n, Code = n, Number = n, Visn = visn });
-                Facility = Seed(new Fd.Facility { Name = "Facility " + n, Code = "F" + n, SiteNumber = n, Address1 = new AD { city = "Springfield" }, VistaSite = site });
+                Facility = SeededFacility();
+                var site = Facility.VistaSite;
                 Division = new Fd.Division { Name = "Division " + n, Ien = "0", Facility = Facility, WhiteboardReportPath = whiteboardPath };
                 EISFactory.Instance.CreateDivision(Division);
                 Unit = new Fd.Ward { Name = "Ward " + n, Ien = "11", IsActive = true, VistaSite = site, DivisionList = new List<Fd.Division> { Division } };
@@ -158,7 +164,7 @@ namespace TORSATRA.Tests.BedManagement
         public void BedsAreOccupiedCleanedMadeUnavailableAndStaffed()
         {
             string n = Number();
-            var ward = new Ward(n, null, "101-A", "101-B", "102-A");
+            var ward = made = new Ward(n, null, "101-A", "101-B", "102-A");
             Fd.Bed occupied = ward.Beds[0], outOfService = ward.Beds[1], dirty = ward.Beds[2];
             var beds = FacadeManager.BedInterface;
             var operations = TORSATRAFactory.BedManagerOperationsClient;
@@ -208,7 +214,7 @@ namespace TORSATRA.Tests.BedManagement
             string n = Number();
             string whiteboards = Path.Combine(Path.GetTempPath(), "torsatra-whiteboard-" + n);
             Directory.CreateDirectory(whiteboards);
-            var ward = new Ward(n, whiteboards, "201-A", "201-B");
+            var ward = made = new Ward(n, whiteboards, "201-A", "201-B");
             Configure("Modules", ward.Facility.Id, "DISCH_ORD", "No", "ANTIC_DISCH", "No", "DISCH_APP", "No", "TRSF_ORD", "No", "BED_CLN", "Yes");
             string location = ward.Division.Name;
             Configure("EMSNotifications", ward.Facility.Id, location + ".EMSEmail", "ems.staff@127.0.0.1", location + ".EMSDirty", "Yes", location + ".EMSCleaned", "No",
@@ -218,7 +224,7 @@ namespace TORSATRA.Tests.BedManagement
 
             FacadeManager.BedInterface.ExportWhiteboardReportData(new List<Fd.Facility> { ward.Facility });
             string report = Directory.GetFiles(whiteboards).Single();
-            Assert.StartsWith("F" + n + ", Springfield, " + n + " - Division_" + n + " (", Path.GetFileName(report));
+            Assert.StartsWith("500, Springfield, 500 - Division_" + n + " (", Path.GetFileName(report));
             string text = File.ReadAllText(report);
             Assert.Contains("BedName=201-A", text);
             Assert.Contains("Patient=D" + n.Substring(2), text);
