@@ -33,15 +33,15 @@ namespace TORSATRA.StandIns
 
         // The organisation chart that a real EIS holds and the facade only reads: region 1 > VISN 1 >
         // VistA site 500 > facility 500 > division 500 MAIN, in the domain the EIS wrapper keeps its
-        // entities in (the current domain of the PAP stand-in).
+        // entities in (the current domain of the PAP stand-in), with GUID identifiers as EIS gives them.
         internal static readonly List<Stored> Entities = new List<Stored>
         {
-            Place("REGION-1", "REG", "Region 1", null, new IdentifierValuePair("UID", new II("NUMBER", "1"))),
-            Place("VISN-1", "VISN", "VISN 1", "REGION-1", new IdentifierValuePair("UID", new II("NUMBER", "1"))),
-            Place("SITE-500", "VST", "Site 500", "VISN-1", new IdentifierValuePair("UID", new II("CODE", "500")), new IdentifierValuePair("UID", new II("NUMBER", "500"))),
-            Place("FACILITY-500", "FAC", "Facility 500", "SITE-500", new IdentifierValuePair("UID", new II("CODE", "500")),
+            Place("00000000-0000-0000-0001-000000000001", "REG", "Region 1", null, new IdentifierValuePair("UID", new II("NUMBER", "1"))),
+            Place("00000000-0000-0000-0002-000000000001", "VISN", "VISN 1", "00000000-0000-0000-0001-000000000001", new IdentifierValuePair("UID", new II("NUMBER", "1"))),
+            Place("00000000-0000-0000-0003-000000000500", "VST", "Site 500", "00000000-0000-0000-0002-000000000001", new IdentifierValuePair("UID", new II("CODE", "500")), new IdentifierValuePair("UID", new II("NUMBER", "500"))),
+            Place("00000000-0000-0000-0004-000000000500", "FAC", "Facility 500", "00000000-0000-0000-0003-000000000500", new IdentifierValuePair("UID", new II("CODE", "500")),
                 new IdentifierValuePair("SITE_NUMBER", new ST("500")), new IdentifierValuePair("PUBLIC_ADDRESS", new AD { city = "Springfield" })),
-            Place("DIVISION-500", "WGR", "500 MAIN", "FACILITY-500", new IdentifierValuePair("UID", new II("IEN", "1")))
+            Place("00000000-0000-0000-0005-000000000500", "WGR", "500 MAIN", "00000000-0000-0000-0004-000000000500", new IdentifierValuePair("UID", new II("IEN", "1")))
         };
 
         /// <summary>An organization of the chart: its name, kind (CODE), traits and membership (MBR) of its parent.</summary>

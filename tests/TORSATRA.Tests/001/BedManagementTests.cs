@@ -355,6 +355,7 @@ namespace TORSATRA.Tests.BedManagement
             Assert.DoesNotContain(reports.GetReports(), r => r.Name == name);
             NewSession();
             Assert.Contains(reports.GetReports(), r => r.Name == name);
+            File.Delete(Path.Combine(ConfigurationManager.AppSettings["ReportServerCatalog"], "BMS", name + ".rdl"));
         }
 
         // A bed without a cleaning request has none (the service's fault is not passed on).
