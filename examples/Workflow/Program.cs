@@ -63,11 +63,12 @@ namespace TORSATRA.Examples.Workflow
             site.TraitList.Add(new IdentifierValuePair("NAME", new ST("Example Site")));
             var client = new EntityManagementClient("EIS.EntityManagement");
             var vistaSite = new VistaSite { Id = new II(domain, client.CreateEntity(site)) };
+            client.CreateEntity(new Entity { DomainIdentifier = domain, EntityTypeIdentifier = "HL7-RIM-V3-Organization", Identifier = "612" });
             client.Close();
             IEISWrapper eis = EISFactory.InstanceWindows;
             var ward = new Ward { Name = "3 WEST", VistaSite = vistaSite, IsActive = true };
             eis.CreateWard(ward);
-            var division = new Division { Name = "MAIN", Facility = new Facility { Id = new II(domain, "612") }, Ward = ward };
+            var division = new Division { Name = "MAIN", Facility = new Facility { Id = new II(domain, "612") } };
             eis.CreateDivision(division);
             var bed = new Bed { Name = "301-A", VistaSite = vistaSite, WardList = new List<Ward> { ward }, CommentList = new List<BedComment> { new BedComment { Division = division, Comment = "" } } };
             eis.CreateBed(bed);

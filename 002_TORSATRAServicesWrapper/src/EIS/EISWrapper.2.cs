@@ -167,12 +167,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         try
         {
           eisCacheSemaphore.WaitOne();
-          // Cache the division.
+          // Cache the division's facility and the division.
           ThreadPool.QueueUserWorkItem(delegate(object state)
           {
-            IList<Facility> facilityIds = GetFacilityIdsForWard(division.Ward.Id);
-            foreach (Facility facility in facilityIds)
-              _cache.CacheFacility(facility.Id);
+            if (division.Facility != null && division.Facility.Id != null) _cache.CacheFacility(division.Facility.Id);
             _cache.CacheDivision(division.Id);
           });
         }
@@ -197,18 +195,16 @@ namespace TORSATRA.ServicesWrapper.EIS
         // Update the division.
         UpdatePlace(division);
         // The division is re-cached at once so the updated values are visible immediately. The
-        // background item below then refreshes related facilities.
+        // background item below then refreshes the division's facility.
         _cache.CacheDivision(division.Id);
 
         try
         {
           eisCacheSemaphore.WaitOne();
-          // Cache the division.
+          // Cache the division's facility and the division.
           ThreadPool.QueueUserWorkItem(delegate(object state)
           {
-            IList<Facility> facilityIds = GetFacilityIdsForWard(division.Ward.Id);
-            foreach (Facility facility in facilityIds)
-              _cache.CacheFacility(facility.Id);
+            if (division.Facility != null && division.Facility.Id != null) _cache.CacheFacility(division.Facility.Id);
             _cache.CacheDivision(division.Id);
           });
         }
@@ -262,14 +258,12 @@ namespace TORSATRA.ServicesWrapper.EIS
           // Remove the division from cache
           _cache.RemoveCacheDivision(id);
 
-          // The facilities are re-cached so they no longer list the removed division. This uses
-          // the division value read before deletion.
+          // The division's facility is re-cached so it no longer lists the removed division. This
+          // uses the division value read before deletion.
           ThreadPool.QueueUserWorkItem(delegate(object state)
           {
-            // Cache all the facilities under the visit
-            IList<Facility> facilityIds = GetFacilityIdsForWard(division.Ward.Id);
-            foreach (Facility fac in facilityIds)
-              _cache.CacheFacility(fac.Id);
+            // Cache the facility of the division
+            if (division.Facility != null && division.Facility.Id != null) _cache.CacheFacility(division.Facility.Id);
           });
         }
         catch (Exception ex)

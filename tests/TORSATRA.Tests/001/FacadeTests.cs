@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading;
 using MinoTia.HL7.ITS;
 using TORSATRA.DataContracts;
 using TORSATRA.Facade;
@@ -118,6 +119,9 @@ namespace TORSATRA.Tests.Facade
             division.WhiteboardReportPath = "/whiteboard/" + n;
             entities.UpdateDivision(division);
             Assert.Equal("/whiteboard/" + n, entities.GetDivisionById(division.Id).WhiteboardReportPath);
+            // Creating and updating a division re-cache its facility in the background: the wrapper
+            // then answers the facility from its cache, the same object each time.
+            Assert.True(SpinWait.SpinUntil(() => ReferenceEquals(EISFactory.Instance.GetFacility(facility.Id), EISFactory.Instance.GetFacility(facility.Id)), 10000));
             // Deleting the last ward of a division deletes the division.
             entities.DeleteWard(ward.Id);
             Assert.Equal(new[] { "500 MAIN" }, entities.GetDivisions(facility.Id).Select(d => d.Name).ToArray());

@@ -81,11 +81,12 @@ namespace TORSATRA.Tests.Workflow
             site.TraitList.Add(new IdentifierValuePair("NAME", new ST("Workflow Site")));
             var client = new EntityManagementClient("EIS.EntityManagement");
             VistaSite vistaSite = new VistaSite { Id = new II(domain, client.CreateEntity(site)) };
+            string facilityId = client.CreateEntity(new Entity { DomainIdentifier = domain, EntityTypeIdentifier = "HL7-RIM-V3-Organization" });
             client.Close();
             IEISWrapper eis = EISFactory.InstanceWindows;
             var ward = new Ward { Name = "3 WEST", VistaSite = vistaSite, IsActive = true };
             eis.CreateWard(ward);
-            var division = new Division { Name = "MAIN", Facility = new Facility { Id = new II(domain, "F-" + Guid.NewGuid().ToString("N")) }, Ward = ward };
+            var division = new Division { Name = "MAIN", Facility = new Facility { Id = new II(domain, facilityId) } };
             eis.CreateDivision(division);
             var bed = new Bed { Name = bedName, VistaSite = vistaSite, WardList = new List<Ward> { ward }, CommentList = new List<BedComment> { new BedComment { Division = division, Comment = "" } } };
             eis.CreateBed(bed);

@@ -15,9 +15,6 @@ namespace TORSATRA.Facade.Data
         public Facility Facility { get; set; }
 
         [DataMember]
-        public Ward Ward { get; set; }
-
-        [DataMember]
         public string WhiteboardReportPath { get; set; }
     }
 }
