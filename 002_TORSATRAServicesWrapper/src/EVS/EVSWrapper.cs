@@ -229,9 +229,9 @@ namespace TORSATRA.ServicesWrapper.EVS
             try
             {
                 evsSemaphore.WaitOne();
-                // VocabularyDomain must be the exact name of a VocabularyCodes member, or
+                // VocabularyDomain must be the exact name of a Vocabulary member, or
                 // Enum.Parse throws before any call is made.
-                EVSConstants.VocabularyCodes vocabularyDomain = (EVSConstants.VocabularyCodes)Enum.Parse(typeof(EVSConstants.VocabularyCodes), parameters.VocabularyDomain);
+                EVSConstants.Vocabulary vocabularyDomain = (EVSConstants.Vocabulary)Enum.Parse(typeof(EVSConstants.Vocabulary), parameters.VocabularyDomain);
 
                 List<CDWithProperties> results = new List<CDWithProperties>();
                 List<ST> listParametersNames = new List<ST>();
