@@ -28,8 +28,8 @@ namespace TORSATRA.Examples.Writer
         {
             try
             {
-                Fd.VistaSite site = CreateVistaSite();
-                Console.WriteLine("VistA site {0} (code {1}) created in EIS", site.Name, site.Code);
+                Fd.VistaSite site = EISFactory.InstanceWindows.GetVistaSitesUsingWindowsAuthentication().FirstOrDefault(s => s.Code == SiteCode) ?? CreateVistaSite();
+                Console.WriteLine("VistA site {0} (code {1}) in EIS", site.Name, site.Code);
 
                 // The worker's part: one manager per VistA site, writers made by record type.
                 IWriterManager manager = WriterManagerFactory.CreateWriterManager();
@@ -84,6 +84,7 @@ namespace TORSATRA.Examples.Writer
                 EntityTypeIdentifier = "HL7-RIM-V3-Organization"
             };
             entity.TraitList.Add(new IdentifierValuePair("NAME", new ST("Example VistA")));
+            entity.TraitList.Add(new IdentifierValuePair("CODE", new CS("VST", "2.12.24.40", "OrganizationChart", null, "VISTA SITE", null)));
             entity.TraitList.Add(new IdentifierValuePair("UID", new II("CODE", SiteCode)));
             entity.TraitList.Add(new IdentifierValuePair("UID", new II("NUMBER", SiteCode)));
             var client = new EntityManagementClient("EIS.EntityManagement");

@@ -102,6 +102,7 @@ namespace TORSATRA.Tests.Writer
             DataContracts.BedUnavailable unavailable = TORSATRAFactory.BedManagerOperationsClientWindows.GetBedUnavailable(null, eisBed.Id);
             Assert.True(unavailable.IsUnavailableFromVista);
             Assert.Equal("PAINTING", unavailable.Reason.displayName);
+            Assert.Contains(TORSATRAFactory.BedManagerQueryClientWindows.FilterBedsDNDAndOOS(eisWard.Id.extension), a => a.BedId.extension == eisBed.Id.extension);
 
             var patient = new Patient { IEN = "41", Name = "DOE,JOHN A", SocialSecurityNumber = "666001141", Sex = Sex.M, AdmittingDiagnosis = "CHEST PAIN" };
             using (var writer = manager.MakeEntityWriter<Patient>())

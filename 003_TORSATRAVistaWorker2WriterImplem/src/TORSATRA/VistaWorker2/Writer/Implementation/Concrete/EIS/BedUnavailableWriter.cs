@@ -66,6 +66,7 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.EIS
                     Type = new CD() { code = OutOfServiceType, displayName = OutOfServiceType },
                     Reason = reason,
                     IsUnavailableFromVista = true,
+                    WardList = string.Join(",", torsatraEntity.WardList.Select(w => w.Id.extension)),
                     CreatedBy = VistAUser,
                     CreationDate = DateTime.UtcNow
                 };
