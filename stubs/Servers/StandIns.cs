@@ -42,7 +42,7 @@ namespace TORSATRA.StandIns
         public static ServiceHost Open(List<ServiceHost> hosts, Type service, string address, params Type[] contracts)
         {
             var host = new ServiceHost(service, new Uri(address));
-            var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
+            var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, HostNameComparisonMode = HostNameComparisonMode.Exact };
             foreach (Type contract in contracts)
                 host.AddServiceEndpoint(contract, binding, contracts.Length == 1 ? "" : contract.Name);
             host.Open();
