@@ -892,71 +892,41 @@ namespace TORSATRA.StandIns
 
     /// <summary>
     /// The cache service: the caches one bed-management instance keeps of users' roles and permissions, of the
-    /// organizations' policies and of vocabulary concepts, refreshed when another instance changes them.
+    /// organizations' policies and of vocabulary concepts, refreshed when another instance changes them. The
+    /// stand-in keeps no caches: each call simply returns.
     /// </summary>
     [ServiceBehavior(IncludeExceptionDetailInFaults = true)]
     public class BedManagerCacheStandIn : IBedManagerCache
     {
-        /// <summary>The cached roles of each user by user name (null: the roles are reloaded on next use).</summary>
-        public static readonly Dictionary<string, List<Role>> UserRoles = new Dictionary<string, List<Role>>(StringComparer.OrdinalIgnoreCase);
-        /// <summary>The users whose permissions are cached.</summary>
-        public static readonly HashSet<string> UserPermissions = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-        /// <summary>The concepts of the vocabulary cache, "code system|code".</summary>
-        public static readonly HashSet<string> EvsConcepts = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-        /// <summary>When the organizations' policies were last reloaded.</summary>
-        public static DateTime? PoliciesLoaded;
-
         public void UpdateUserRolesCache(User user)
         {
-            lock (UserRoles)
-            {
-                UserRoles[user.Name] = null;
-                UserPermissions.Add(user.Name);
-            }
         }
 
         public void UpdateUserRolesAndPermissions(User user, List<Role> roles, string oldUserName)
         {
-            lock (UserRoles)
-            {
-                if (!string.IsNullOrEmpty(oldUserName))
-                {
-                    UserRoles.Remove(oldUserName);
-                    UserPermissions.Remove(oldUserName);
-                }
-                UserRoles[user.Name] = roles;
-                UserPermissions.Add(user.Name);
-            }
         }
 
         public void ClearUserPermissionCache(string userName)
         {
-            lock (UserRoles)
-                UserPermissions.Remove(userName);
         }
 
         public void UpdatePoliciesForOrganizationsCache()
         {
-            lock (UserRoles)
-                PoliciesLoaded = DateTime.UtcNow;
         }
 
         public void UpdateEVSCache(string code, string codeSystemName)
         {
-            lock (EvsConcepts)
-                EvsConcepts.Add(codeSystemName + "|" + code);
         }
 
         public void RemoveEVSCache(string code, string codeSystemName)
         {
-            lock (EvsConcepts)
-                EvsConcepts.Remove(codeSystemName + "|" + code);
         }
     }
 
     /// <summary>
     /// The reporting service: its catalogue is a folder (appSettings "ReportServerCatalog", by default
-    /// /tmp/torsatra-reports) whose sub-folders are report folders and whose *.rdl files are reports.
+    /// /tmp/torsatra-reports) whose sub-folders are report folders and whose *.rdl files are reports; the
+    /// report server's address is the appSetting "ReportServerURL" (by default http://127.0.0.1:8743/ReportServer).
     /// </summary>
     [ServiceBehavior(IncludeExceptionDetailInFaults = true)]
     public class ReportingServiceStandIn : IReportingService
@@ -987,7 +957,7 @@ namespace TORSATRA.StandIns
 
         public Uri GetReportingServerURL()
         {
-            return new Uri("http://127.0.0.1:8743/ReportServer");
+            return new Uri(ConfigurationManager.AppSettings["ReportServerURL"] ?? "http://127.0.0.1:8743/ReportServer");
         }
     }
 }

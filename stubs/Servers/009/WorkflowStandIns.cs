@@ -1,6 +1,6 @@
-// Stand-in servers for the workflow flows whose activities part 009 holds (the workflow services
-// run by Workflow Foundation, which Mono lacks): transfer, bed unavailable and waiting list, in
-// memory, on 127.0.0.1. Each does the workflow runtime's part: it runs the flow's activities through
+// Stand-in server for the workflow flow whose activities part 009 holds and that the writer (003)
+// calls (a workflow service run by Workflow Foundation, which Mono lacks): the waiting list, in
+// memory, on 127.0.0.1. It does the workflow runtime's part: it runs the flow's activities through
 // the invoker, and is hosted with part 009's WFErrorHandler as a service behaviour, so that an
 // exception in an operation reaches the client as the fault WFErrorHandler makes.
 using System;
@@ -8,7 +8,6 @@ using System.Activities;
 using System.Collections.Generic;
 using System.Runtime.DurableInstancing;
 using System.ServiceModel;
-using MinoTia.HL7.ITS;
 using TORSATRA.Facade.Data;
 using TORSATRA.ServicesWrapper.Proxy.WF;
 using TORSATRA.Workflows.CustomActivities;
@@ -20,8 +19,6 @@ namespace TORSATRA.StandIns
     {
         static partial void OpenWorkflows(List<ServiceHost> hosts)
         {
-            OpenFlow(hosts, typeof(TransferFlowStandIn), "http://127.0.0.1:8760/TransferFlow", typeof(TORSATRAWorkflowsWFITransferFlow));
-            OpenFlow(hosts, typeof(BedUnavailableFlowStandIn), "http://127.0.0.1:8761/BedUnavailableFlow", typeof(TORSATRAWorkflowsWFIBedUnavailableFlow));
             OpenFlow(hosts, typeof(WaitingListFlowStandIn), "http://127.0.0.1:8762/WaitingListFlow", typeof(TORSATRAWorkflowsWFIWaitingListFlow));
         }
 
@@ -32,34 +29,6 @@ namespace TORSATRA.StandIns
             host.Description.Behaviors.Add(new WFErrorHandler());
             host.Open();
             hosts.Add(host);
-        }
-    }
-
-    /// <summary>The transfer flow: a transfer request starts a flow.</summary>
-    public class TransferFlowStandIn : TORSATRAWorkflowsWFITransferFlow
-    {
-        /// <summary>The running transfer flows: the request of each, by workflow instance id.</summary>
-        public static readonly Dictionary<Guid, Transfer> Flows = new Dictionary<Guid, Transfer>();
-
-        public II CreateTransferRequest(Transfer transferRequest)
-        {
-            IDictionary<string, object> outputs = WorkflowInvoker.Invoke(new CreateTransferRequest(), new Dictionary<string, object> { { "TransferRequest", transferRequest } });
-            transferRequest.Id = (II)outputs["TransferRequestId"];
-            transferRequest.FlowId = (Guid)outputs["WorkflowId"];
-            lock (Flows)
-                Flows[transferRequest.FlowId] = transferRequest;
-            return transferRequest.Id;
-        }
-    }
-
-    /// <summary>The bed unavailable flow: records the change, then mails the bed controllers.</summary>
-    public class BedUnavailableFlowStandIn : TORSATRAWorkflowsWFIBedUnavailableFlow
-    {
-        public void UpdateBedUnavailable(BedUnavailable bedUnavailable)
-        {
-            var inputs = new Dictionary<string, object> { { "BedUnavailable", bedUnavailable } };
-            WorkflowInvoker.Invoke(new UpdateBedUnavailableEvent(), inputs);
-            WorkflowInvoker.Invoke(new SendBedUnavailableNotifications(), inputs);
         }
     }
 

@@ -25,10 +25,6 @@ namespace TORSATRA.ServicesWrapper.Proxy.EIS
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class EntityManagementClient : ClientBase<IEntityManagement>, IEntityManagement
     {
-        public EntityManagementClient()
-        {
-        }
-
         public EntityManagementClient(string endpointConfigurationName) :
             base(endpointConfigurationName)
         {

@@ -33,10 +33,6 @@ namespace TORSATRA.ServicesWrapper.Proxy.EIS
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class QueryFunctionsClient : ClientBase<IQueryFunctions>, IQueryFunctions
     {
-        public QueryFunctionsClient()
-        {
-        }
-
         public QueryFunctionsClient(string endpointConfigurationName) :
             base(endpointConfigurationName)
         {

@@ -18,17 +18,8 @@ namespace TORSATRA.ServicesWrapper.Proxy.WF
 
     public class TORSATRAWorkflowsWFIWaitingListFlowClient : ClientBase<TORSATRAWorkflowsWFIWaitingListFlow>, TORSATRAWorkflowsWFIWaitingListFlow
     {
-        public TORSATRAWorkflowsWFIWaitingListFlowClient()
-        {
-        }
-
         public TORSATRAWorkflowsWFIWaitingListFlowClient(string endpointConfigurationName)
             : base(endpointConfigurationName)
-        {
-        }
-
-        public TORSATRAWorkflowsWFIWaitingListFlowClient(System.ServiceModel.Channels.Binding binding, EndpointAddress remoteAddress)
-            : base(binding, remoteAddress)
         {
         }
 
