@@ -31,10 +31,6 @@ namespace TORSATRA.ServicesWrapper.BMService
     /// <summary>Client of the bed-management cache service.</summary>
     public class BedManagerCacheClient : ClientBase<IBedManagerCache>, IBedManagerCache
     {
-        public BedManagerCacheClient()
-        {
-        }
-
         public BedManagerCacheClient(string endpointConfigurationName)
             : base(endpointConfigurationName)
         {

@@ -119,10 +119,6 @@ namespace TORSATRA.ServicesWrapper.BMService
     /// <summary>Client of the bed-management operations service.</summary>
     public class BedManagerOperationsClient : ClientBase<IBedManagerOperations>, IBedManagerOperations
     {
-        public BedManagerOperationsClient()
-        {
-        }
-
         public BedManagerOperationsClient(string endpointConfigurationName)
             : base(endpointConfigurationName)
         {

@@ -51,10 +51,6 @@ namespace TORSATRA.ServicesWrapper.BMService
     /// <summary>Client of the bed-management query service.</summary>
     public class BedManagerQueryClient : ClientBase<IBedManagerQuery>, IBedManagerQuery
     {
-        public BedManagerQueryClient()
-        {
-        }
-
         public BedManagerQueryClient(string endpointConfigurationName)
             : base(endpointConfigurationName)
         {

@@ -18,10 +18,6 @@ namespace TORSATRA.ServicesWrapper.RS
     /// <summary>Client of the reporting service.</summary>
     public class ReportingServiceClient : ClientBase<IReportingService>, IReportingService
     {
-        public ReportingServiceClient()
-        {
-        }
-
         public ReportingServiceClient(string endpointConfigurationName)
             : base(endpointConfigurationName)
         {
