@@ -856,7 +856,7 @@ namespace TORSATRA.ServiceImplementation
                     MTServices.Instance[Properties.Resources.MT_MasterConfig];
                 ConfigurationParPO parameters =
                     (ConfigurationParPO)em.Parameters;
-                parameters.USER_NAME.Value = userName;
+                parameters.USER_NAME.Value = userName == "ALL" ? null : userName;
                 parameters.CONFIG_TYPE.Value = configType.ToString();
                 parameters.DOMAIN_ID.Value = domainId;
                 if (!string.IsNullOrEmpty(section))

@@ -50,8 +50,8 @@ namespace TORSATRA.Examples.Workflow
             {
                 ConfigType = ConfigType.Application,
                 Domain = domain,
-                SectionList = new Dictionary<string, List<Element>> { { facility, elements } }
-            }, group, facility);
+                SectionList = new Dictionary<string, List<Element>> { { group + facility, elements } }
+            }, group, group + facility);
             factory.Close();
         }
 

@@ -36,7 +36,9 @@ namespace TORSATRA.Facade.Implementation
     /// <summary>
     /// Reads the facility, VistA, module and notification settings from the application
     /// configuration of the configuration service. Each group is a parent section; the child
-    /// section is the extension of the facility (or VistA site) id and the domain is its root.
+    /// section is the group's name followed by the extension of the facility (or VistA site) id,
+    /// e.g. "FacilitySettings500", "Modules500", so that each group of a facility is stored apart,
+    /// and the domain is the id's root.
     /// An element's key names the property it sets. Notifications are lists: the keys of EMS
     /// notifications are "location.property", e.g. "ICU.EMSEmail"; those of event notifications
     /// "division.event.property".
@@ -150,7 +152,7 @@ namespace TORSATRA.Facade.Implementation
             var client = new ConfigurationOperationsClient();
             try
             {
-                Dc.Configuration configuration = client.GetApplicationConfiguration(domainId, parentSection, childSection);
+                Dc.Configuration configuration = client.GetApplicationConfiguration(domainId, parentSection, parentSection + childSection);
                 client.Close();
                 if (configuration == null || configuration.SectionList == null)
                     return new List<Dc.Element>();

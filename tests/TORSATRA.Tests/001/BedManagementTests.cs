@@ -101,8 +101,8 @@ namespace TORSATRA.Tests.BedManagement
             var factory = new ChannelFactory<IConfigurationOperations>("ConfigurationOperations");
             factory.CreateChannel().SetApplicationConfiguration(new DataContracts.Configuration
             {
-                ConfigType = ConfigType.Application, Domain = facilityId.root, SectionList = new Dictionary<string, List<Element>> { { facilityId.extension, elements } }
-            }, group, facilityId.extension);
+                ConfigType = ConfigType.Application, Domain = facilityId.root, SectionList = new Dictionary<string, List<Element>> { { group + facilityId.extension, elements } }
+            }, group, group + facilityId.extension);
             factory.Close();
         }
 

@@ -71,8 +71,8 @@ namespace TORSATRA.Tests.Facade
                 {
                     ConfigType = ConfigType.Application,
                     Domain = facilityId.root,
-                    SectionList = new Dictionary<string, List<Element>> { { facilityId.extension, elements } }
-                }, "FacilitySettings", facilityId.extension);
+                    SectionList = new Dictionary<string, List<Element>> { { "FacilitySettings" + facilityId.extension, elements } }
+                }, "FacilitySettings", "FacilitySettings" + facilityId.extension);
             }
             finally
             {

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
+using MinoTia.HL7.ITS;
 using TORSATRA.DataContracts;
+using TORSATRA.Facade;
 using TORSATRA.FaultContracts;
 using TORSATRA.ServiceContracts;
 using TORSATRA.ServiceImplementation;
@@ -107,6 +110,35 @@ namespace TORSATRA.Tests.Configuration
             DataContracts.Configuration application = service.GetApplicationConfiguration(domain, home, facility);
             Assert.Equal(ConfigType.Application, application.ConfigType);
             Assert.Equal("Default", Value(application, facility, "Name"));
+        }
+
+        // The facade reads each group of a facility from a child section of its own (group name and
+        // facility extension): saving one group leaves another intact, even after a flush of the cache.
+        [Fact]
+        public void GroupsOfOneFacilityAreStoredApart()
+        {
+            var facilityId = new II(domain, facility);
+            service.SetApplicationConfiguration(Config(ConfigType.Application, null, "FacilitySettings" + facility, "FacilityName", "North"), "FacilitySettings", "FacilitySettings" + facility);
+            Assert.Empty(FacadeManager.ConfigurationInterface.GetModules(domain, facilityId));
+            service.SetApplicationConfiguration(Config(ConfigType.Application, null, "Modules" + facility, "BEDBOARD", "Yes"), "Modules", "Modules" + facility);
+            service.SetUserProfile(Config(ConfigType.DefaultUserProfile, "", home, "Theme", "Light"));
+            service.SetUserProfile(Config(ConfigType.UserProfile, "alice", home, "Theme", "Dark"));
+            // Resetting a user profile flushes the whole cache: the settings are read from the store.
+            service.ResetUserProfile("alice", domain);
+
+            Assert.Equal("North", FacadeManager.ConfigurationInterface.GetFacilitySettings(facilityId).FacilityName);
+            Assert.Equal(new[] { "BEDBOARD=Yes" }, FacadeManager.ConfigurationInterface.GetModules(domain, facilityId).Select(m => m.Code + "=" + m.CurrentlyInUse.code));
+        }
+
+        [Fact]
+        public void UserProfilesListEveryUsersProfile()
+        {
+            service.SetUserProfile(Config(ConfigType.DefaultUserProfile, "", home, "Theme", "Light"));
+            service.SetUserProfile(Config(ConfigType.UserProfile, "alice", home, "Theme", "Dark"));
+            service.SetUserProfile(Config(ConfigType.UserProfile, "carol", home, "Theme", "Blue"));
+
+            Assert.Equal(new[] { "alice=Dark", "carol=Blue" },
+                service.GetUserProfiles(domain).Select(c => c.UserName + "=" + Value(c, home, "Theme")).OrderBy(v => v));
         }
 
         [Fact]

@@ -65,8 +65,8 @@ namespace TORSATRA.Tests.Workflow
             {
                 ConfigType = ConfigType.Application,
                 Domain = domain,
-                SectionList = new Dictionary<string, List<Element>> { { facility, elements } }
-            }, group, facility);
+                SectionList = new Dictionary<string, List<Element>> { { group + facility, elements } }
+            }, group, group + facility);
             factory.Close();
         }
 
