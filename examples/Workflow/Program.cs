@@ -82,7 +82,7 @@ namespace TORSATRA.Examples.Workflow
         {
             List<ServiceHost> hosts = StandIns.StandIns.OpenAll();
             var configuration = new ServiceHost(typeof(ConfigurationOperationsCore));
-            configuration.AddServiceEndpoint(typeof(IConfigurationOperations), new BasicHttpBinding(), "http://127.0.0.1:8700/ConfigurationOperations");
+            configuration.AddServiceEndpoint(typeof(IConfigurationOperations), new BasicHttpBinding { HostNameComparisonMode = HostNameComparisonMode.Exact }, "http://127.0.0.1:8700/ConfigurationOperations");
             configuration.Open();
             try
             {

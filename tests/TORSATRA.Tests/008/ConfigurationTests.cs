@@ -32,7 +32,7 @@ namespace TORSATRA.Tests.Configuration
                     host = new ServiceHost(typeof(ConfigurationOperationsCore));
                     if (!host.Description.Behaviors.Contains(typeof(ErrorHandlerAttribute)))
                         host.Description.Behaviors.Add(new ErrorHandlerAttribute());
-                    host.AddServiceEndpoint(typeof(IConfigurationOperations), new BasicHttpBinding(), "http://127.0.0.1:8700/ConfigurationOperations");
+                    host.AddServiceEndpoint(typeof(IConfigurationOperations), new BasicHttpBinding { HostNameComparisonMode = HostNameComparisonMode.Exact }, "http://127.0.0.1:8700/ConfigurationOperations");
                     host.Open();
                 }
                 users++;
@@ -95,6 +95,10 @@ namespace TORSATRA.Tests.Configuration
             Assert.Equal("Dark", Value(service.GetUserProfile("alice", domain), home, "Theme"));
             // A user without a profile of their own gets the domain's default profile.
             Assert.Equal("Light", Value(service.GetUserProfile("bob", domain), home, "Theme"));
+            service.SetUserProfile(Config(ConfigType.UserProfile, "carol", home, "Theme", "Blue"));
+            // The domain's profiles: one configuration for each user with a profile of their own.
+            Assert.Equal(new[] { "alice=Dark", "carol=Blue" },
+                service.GetUserProfiles(domain).Select(c => c.UserName + "=" + Value(c, home, "Theme")).OrderBy(v => v));
 
             service.SetApplicationConfiguration(Config(ConfigType.DefaultApplication, "", facility, "Name", "Default"), string.Empty, string.Empty);
             service.SetApplicationConfiguration(Config(ConfigType.Application, null, facility, "Name", "North"), home, facility);
@@ -102,7 +106,17 @@ namespace TORSATRA.Tests.Configuration
             Assert.Equal("North", Value(service.GetApplicationConfiguration(domain, home, string.Empty), facility, "Name"));
             Assert.Equal("North", Value(service.GetApplicationConfiguration(domain, home, facility), facility, "Name"));
 
+            // The facade reads each group of a facility from a child section of its own (group name and
+            // facility extension): saving one group leaves another intact, even after a flush of the cache.
+            var facilityId = new II(domain, facility);
+            service.SetApplicationConfiguration(Config(ConfigType.Application, null, "FacilitySettings" + facility, "FacilityName", "North"), "FacilitySettings", "FacilitySettings" + facility);
+            Assert.Empty(FacadeManager.ConfigurationInterface.GetModules(domain, facilityId));
+            service.SetApplicationConfiguration(Config(ConfigType.Application, null, "Modules" + facility, "BEDBOARD", "Yes"), "Modules", "Modules" + facility);
+
+            // Resetting a user profile flushes the whole cache: what follows is read from the store.
             DataContracts.Configuration profile = service.ResetUserProfile("alice", domain);
+            Assert.Equal("North", FacadeManager.ConfigurationInterface.GetFacilitySettings(facilityId).FacilityName);
+            Assert.Equal(new[] { "BEDBOARD=Yes" }, FacadeManager.ConfigurationInterface.GetModules(domain, facilityId).Select(m => m.Code + "=" + m.CurrentlyInUse.code));
             Assert.Equal(ConfigType.UserProfile, profile.ConfigType);
             Assert.Equal("Light", Value(service.GetUserProfile("alice", domain), home, "Theme"));
 
@@ -110,35 +124,6 @@ namespace TORSATRA.Tests.Configuration
             DataContracts.Configuration application = service.GetApplicationConfiguration(domain, home, facility);
             Assert.Equal(ConfigType.Application, application.ConfigType);
             Assert.Equal("Default", Value(application, facility, "Name"));
-        }
-
-        // The facade reads each group of a facility from a child section of its own (group name and
-        // facility extension): saving one group leaves another intact, even after a flush of the cache.
-        [Fact]
-        public void GroupsOfOneFacilityAreStoredApart()
-        {
-            var facilityId = new II(domain, facility);
-            service.SetApplicationConfiguration(Config(ConfigType.Application, null, "FacilitySettings" + facility, "FacilityName", "North"), "FacilitySettings", "FacilitySettings" + facility);
-            Assert.Empty(FacadeManager.ConfigurationInterface.GetModules(domain, facilityId));
-            service.SetApplicationConfiguration(Config(ConfigType.Application, null, "Modules" + facility, "BEDBOARD", "Yes"), "Modules", "Modules" + facility);
-            service.SetUserProfile(Config(ConfigType.DefaultUserProfile, "", home, "Theme", "Light"));
-            service.SetUserProfile(Config(ConfigType.UserProfile, "alice", home, "Theme", "Dark"));
-            // Resetting a user profile flushes the whole cache: the settings are read from the store.
-            service.ResetUserProfile("alice", domain);
-
-            Assert.Equal("North", FacadeManager.ConfigurationInterface.GetFacilitySettings(facilityId).FacilityName);
-            Assert.Equal(new[] { "BEDBOARD=Yes" }, FacadeManager.ConfigurationInterface.GetModules(domain, facilityId).Select(m => m.Code + "=" + m.CurrentlyInUse.code));
-        }
-
-        [Fact]
-        public void UserProfilesListEveryUsersProfile()
-        {
-            service.SetUserProfile(Config(ConfigType.DefaultUserProfile, "", home, "Theme", "Light"));
-            service.SetUserProfile(Config(ConfigType.UserProfile, "alice", home, "Theme", "Dark"));
-            service.SetUserProfile(Config(ConfigType.UserProfile, "carol", home, "Theme", "Blue"));
-
-            Assert.Equal(new[] { "alice=Dark", "carol=Blue" },
-                service.GetUserProfiles(domain).Select(c => c.UserName + "=" + Value(c, home, "Theme")).OrderBy(v => v));
         }
 
         [Fact]
