@@ -42,12 +42,18 @@ namespace TORSATRA.StandIns
         public static ServiceHost Open(List<ServiceHost> hosts, Type service, string address, params Type[] contracts)
         {
             var host = new ServiceHost(service, new Uri(address));
-            var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, HostNameComparisonMode = HostNameComparisonMode.Exact };
+            BasicHttpBinding binding = Binding();
             foreach (Type contract in contracts)
                 host.AddServiceEndpoint(contract, binding, contracts.Length == 1 ? "" : contract.Name);
             host.Open();
             hosts.Add(host);
             return host;
+        }
+
+        /// <summary>The stand-ins' binding: basicHttpBinding answering on the address's host (127.0.0.1) only.</summary>
+        public static BasicHttpBinding Binding()
+        {
+            return new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, HostNameComparisonMode = HostNameComparisonMode.Exact };
         }
 
         public static void CloseAll(IEnumerable<ServiceHost> hosts)

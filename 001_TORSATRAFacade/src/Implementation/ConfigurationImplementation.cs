@@ -145,14 +145,15 @@ namespace TORSATRA.Facade.Implementation
         }
 
         /// <summary>
-        /// The elements of every section of the application configuration of the group.
+        /// The elements of every section of the application configuration of the group, for the
+        /// facility (or VistA site) whose id has the given extension.
         /// </summary>
-        private static List<Dc.Element> GetElements(string domainId, string parentSection, string childSection)
+        private static List<Dc.Element> GetElements(string domainId, string parentSection, string idExtension)
         {
             var client = new ConfigurationOperationsClient();
             try
             {
-                Dc.Configuration configuration = client.GetApplicationConfiguration(domainId, parentSection, parentSection + childSection);
+                Dc.Configuration configuration = client.GetApplicationConfiguration(domainId, parentSection, parentSection + idExtension);
                 client.Close();
                 if (configuration == null || configuration.SectionList == null)
                     return new List<Dc.Element>();

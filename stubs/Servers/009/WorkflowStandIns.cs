@@ -25,7 +25,7 @@ namespace TORSATRA.StandIns
         static void OpenFlow(List<ServiceHost> hosts, Type service, string address, Type contract)
         {
             var host = new ServiceHost(service, new Uri(address));
-            host.AddServiceEndpoint(contract, new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, HostNameComparisonMode = HostNameComparisonMode.Exact }, "");
+            host.AddServiceEndpoint(contract, Binding(), "");
             host.Description.Behaviors.Add(new WFErrorHandler());
             host.Open();
             hosts.Add(host);
