@@ -1329,30 +1329,37 @@ namespace TORSATRA.Facade.Implementation
                     wardGroups = FacadeManager.EntityInterface.GetDivisions(facility.Id).ToList();
                     foreach (Division wardGroup in wardGroups)
                     {
-                        // Only ward groups that have a whiteboard path configured get a report.
-                        if (!string.IsNullOrEmpty(wardGroup.WhiteboardReportPath))
+                        try
                         {
-                            whiteboardData = GetWhiteboardDataSource(facility, wardGroup);
-                            if (whiteboardData != null && whiteboardData.Count > 0)
+                            // Only ward groups that have a whiteboard path configured get a report.
+                            if (!string.IsNullOrEmpty(wardGroup.WhiteboardReportPath))
                             {
-                                objDataSource = new Sdk.ReportDataSource("DataSet1", whiteboardData);
-                                // The viewer is reused for every ward group, so its data sources
-                                // are cleared before each render.
-                                rptReportViewer.LocalReport.DataSources.Clear();
-                                rptReportViewer.LocalReport.DataSources.Add(objDataSource);
+                                whiteboardData = GetWhiteboardDataSource(facility, wardGroup);
+                                if (whiteboardData != null && whiteboardData.Count > 0)
+                                {
+                                    objDataSource = new Sdk.ReportDataSource("DataSet1", whiteboardData);
+                                    // The viewer is reused for every ward group, so its data sources
+                                    // are cleared before each render.
+                                    rptReportViewer.LocalReport.DataSources.Clear();
+                                    rptReportViewer.LocalReport.DataSources.Add(objDataSource);
 
-                                // "WORD" renders a Word document.
-                                bytes = rptReportViewer.LocalReport.Render("WORD", null, out mimeType, out encoding, out extension, out streamIds, out warnings);
+                                    // "WORD" renders a Word document.
+                                    bytes = rptReportViewer.LocalReport.Render("WORD", null, out mimeType, out encoding, out extension, out streamIds, out warnings);
 
-                                SaveWhiteboardReportFile(facility, wardGroup, bytes);
+                                    SaveWhiteboardReportFile(facility, wardGroup, bytes);
+                                }
                             }
+                        }
+                        catch (Exception exWardGroup)
+                        {
+                            Tracer.TraceException(exWardGroup);
                         }
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Tracer.TraceException(ex);
             }
             finally
             {
@@ -1432,7 +1439,7 @@ namespace TORSATRA.Facade.Implementation
                 prefix.Append(string.Format("{0:F}", currentDateTime).Replace(':', '.'));
                 prefix.Append(").doc");
 
-                string destinationPath = HttpUtility.UrlPathEncode(wardGroup.WhiteboardReportPath);
+                string destinationPath = wardGroup.WhiteboardReportPath;
                 try
                 {
                     if (Directory.Exists(destinationPath))
@@ -1446,7 +1453,7 @@ namespace TORSATRA.Facade.Implementation
                             // the new file is still written.
                             foreach (string currentFile in files)
                             {
-                                if (Path.GetFileName(currentFile).StartsWith(fileName))
+                                if (Path.GetFileName(currentFile).StartsWith(fileName + " ("))
                                     File.Delete(currentFile);
                             }
                         }
@@ -1662,9 +1669,9 @@ namespace TORSATRA.Facade.Implementation
                 if (bed.WardList != null && bed.WardList.Count > 0) wards = EISFactory.InstanceFromWCF.GetWards(bed.WardList.Select(wrd => wrd.Id).ToList());
                 if (divisions != null)
                 {
-                    // One facility entry is created per division, so a facility appears once for
-                    // each of its divisions that holds the bed.
-                    facilities = divisions.Select(division => new Facility { Id = division.Facility.Id }).ToList();
+                    // One facility entry is created per facility of the bed's divisions, so a
+                    // facility with several of them still gets one mail.
+                    facilities = divisions.GroupBy(division => division.Facility.Id.extension, StringComparer.InvariantCultureIgnoreCase).Select(group => new Facility { Id = group.First().Facility.Id }).ToList();
                     List<Module> facilityModules = null;
                     List<Facility> removeFacilities = new List<Facility>();
                     foreach (var fac in facilities)
@@ -1695,6 +1702,7 @@ namespace TORSATRA.Facade.Implementation
                         vistaTimeZone = TimeZoneInfo.Local;
                     foreach (var facility in facilities)
                     {
+                        sendMailTo = string.Empty;
                         FacilitySettings facilitySettings = FacadeManager.ConfigurationInterface.GetFacilitySettings(facility.Id);
                         List<EMSNotification> notifications = FacadeManager.ConfigurationInterface.GetEMSNotifications(requestingForeignSystem, facility.Id);
                         string sender = facilitySettings.EMSMailSender;
