@@ -231,11 +231,11 @@ namespace TORSATRA.Facade.Implementation
                 if (!string.IsNullOrWhiteSpace(prefix) && prefixLength != 0)
                 {
                     // Names shorter than the prefix are dropped first so that Substring cannot
-                    // throw. The name's start is upper-cased but the stored prefix is not, so only
-                    // an upper-case setting can match. Example: prefix "AB" keeps "abWest" and
-                    // "ABEast", but prefix "ab" keeps nothing.
+                    // throw. Both the name's start and the stored prefix are upper-cased, so the
+                    // match ignores case. Example: prefix "AB" or "ab" keeps "abWest" and
+                    // "ABEast".
                     wards = wards.Where(a => a.Name.Length >= prefixLength).ToList();
-                    wards = wards.Where(a => a.Name.Substring(0, prefixLength).ToUpper() == prefix).ToList();
+                    wards = wards.Where(a => a.Name.Substring(0, prefixLength).ToUpper() == prefix.ToUpper()).ToList();
                 }
                 if (!string.IsNullOrWhiteSpace(suffix) && suffixLength != 0)
                 {
@@ -243,7 +243,7 @@ namespace TORSATRA.Facade.Implementation
                     // compares the last two characters, so "Ward xy" is kept.
                     wards = wards.Where(a => a.Name.Length - suffixLength >= 0).ToList();
                     
-                    wards = wards.Where(a => a.Name.Substring(a.Name.Length - suffixLength, suffixLength).ToUpper() == suffix).ToList();
+                    wards = wards.Where(a => a.Name.Substring(a.Name.Length - suffixLength, suffixLength).ToUpper() == suffix.ToUpper()).ToList();
                 }
                 return wards.OrderBy(a => a.Name).ToList();
             }
