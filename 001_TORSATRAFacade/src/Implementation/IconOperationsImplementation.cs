@@ -265,7 +265,7 @@ namespace TORSATRA.Facade.Implementation
                         if (icon.Facility == null)// this case is for New Icons
                         {
                             icon.Facility = facility;
-                            BMService.TORSATRAFactory.BedManagerOperationsClient.CreateIconDetail(BMOperationsTranslator.ToIconDetailDataContract(icon));
+                            icon.IconId = BMService.TORSATRAFactory.BedManagerOperationsClient.CreateIconDetail(BMOperationsTranslator.ToIconDetailDataContract(icon));
                         }
                         else//this is the case of facilityIcons
                         {
@@ -281,9 +281,8 @@ namespace TORSATRA.Facade.Implementation
                         BMService.TORSATRAFactory.BedManagerOperationsClient.UpdateIconOrderBulk(updatingList);
 
                     // The caller's list becomes the facility cache entry as is, including the
-                    // newly created icons, whose ids are whatever the caller set, since the create
-                    // result is not read back. facility and facility.Id must be non-null when the
-                    // list is non-empty.
+                    // newly created icons, whose ids are taken from the create result.
+                    // facility and facility.Id must be non-null when the list is non-empty.
                     _cache.CacheFacilityIcons(facility.Id.extension, icons);
                 }
 
@@ -314,12 +313,15 @@ namespace TORSATRA.Facade.Implementation
                 var tmp = new List<IconInfo>();
                 // Cached data is used only when all three global groups are present. Otherwise
                 // everything is refetched and all groups are refilled.
-                if (_cache.GetGroupIcons("APPLICATION_ICON") != null
-                    && _cache.GetGroupIcons("WHITEBOARD_ICON") != null && _cache.GetGroupIcons("SITE_CONFIGURABLE_ICON") != null)
+                var appIcons = _cache.GetGroupIcons("APPLICATION_ICON");
+                var wbIcons = _cache.GetGroupIcons("WHITEBOARD_ICON");
+                var scIcons = _cache.GetGroupIcons("SITE_CONFIGURABLE_ICON");
+                if (appIcons != null
+                    && wbIcons != null && scIcons != null)
                 {
-                        tmp.AddRange(_cache.GetGroupIcons("APPLICATION_ICON"));
-                        tmp.AddRange(_cache.GetGroupIcons("WHITEBOARD_ICON"));
-                        tmp.AddRange(_cache.GetGroupIcons("SITE_CONFIGURABLE_ICON"));
+                        tmp.AddRange(appIcons);
+                        tmp.AddRange(wbIcons);
+                        tmp.AddRange(scIcons);
                 }
                 else
                 {
@@ -353,12 +355,15 @@ namespace TORSATRA.Facade.Implementation
                 var tmp = new List<IconInfo>();
                 // Only the facility's site-configurable list is taken from the facility entry. The
                 // global site-configurable group is not included here.
-                if (_cache.GetGroupIcons("APPLICATION_ICON") != null
-                    && _cache.GetGroupIcons("WHITEBOARD_ICON") != null && _cache.GetFacilityIcons(facilityUid.ToString()) != null)
+                var appIcons = _cache.GetGroupIcons("APPLICATION_ICON");
+                var wbIcons = _cache.GetGroupIcons("WHITEBOARD_ICON");
+                var facIcons = _cache.GetFacilityIcons(facilityUid.ToString());
+                if (appIcons != null
+                    && wbIcons != null && facIcons != null)
                 {
-                        tmp.AddRange(_cache.GetGroupIcons("APPLICATION_ICON"));
-                        tmp.AddRange(_cache.GetGroupIcons("WHITEBOARD_ICON"));
-                        tmp.AddRange(_cache.GetFacilityIcons(facilityUid.ToString()));
+                        tmp.AddRange(appIcons);
+                        tmp.AddRange(wbIcons);
+                        tmp.AddRange(facIcons);
                 }
                 else
                 {
@@ -393,10 +398,12 @@ namespace TORSATRA.Facade.Implementation
             {
                 
                 var tmp = new List<IconInfo>();
-                if (_cache.GetGroupIcons("WHITEBOARD_ICON") != null && _cache.GetFacilityIcons(facilityUid.ToString()) != null)
+                var wbIcons = _cache.GetGroupIcons("WHITEBOARD_ICON");
+                var facIcons = _cache.GetFacilityIcons(facilityUid.ToString());
+                if (wbIcons != null && facIcons != null)
                 {
-                        tmp.AddRange(_cache.GetGroupIcons("WHITEBOARD_ICON"));
-                        tmp.AddRange(_cache.GetFacilityIcons(facilityUid.ToString()));
+                        tmp.AddRange(wbIcons);
+                        tmp.AddRange(facIcons);
                 }
                 else
                 {
@@ -430,8 +437,9 @@ namespace TORSATRA.Facade.Implementation
             try
             {
                 var tmp = new List<IconInfo>();
-                if (_cache.GetFacilityIcons(facilityUid.ToString()) != null)
-                    tmp.AddRange(_cache.GetFacilityIcons(facilityUid.ToString()));
+                var facIcons = _cache.GetFacilityIcons(facilityUid.ToString());
+                if (facIcons != null)
+                    tmp.AddRange(facIcons);
                 else
                 {
                     // This passes an empty list type, which FillCache would ignore, so the result
@@ -507,12 +515,13 @@ namespace TORSATRA.Facade.Implementation
             try
             {
                 IconInfo iconInfo = null;
-                if (_cache.GetGroupIcons("APPLICATION_ICON") != null)
+                var appIcons = _cache.GetGroupIcons("APPLICATION_ICON");
+                if (appIcons != null)
                 {
                     // This looks only in the cached application icons. Any miss, including a code
                     // from another group, triggers a full refetch of "ALL" and a search of the
                     // whole list.
-                    iconInfo = _cache.GetGroupIcons("APPLICATION_ICON").Where(a => a.IconType.code.Equals(code, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
+                    iconInfo = appIcons.Where(a => a.IconType.code.Equals(code, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
                 }
 
                 if (iconInfo == null)
@@ -682,10 +691,17 @@ namespace TORSATRA.Facade.Implementation
 				if (string.IsNullOrEmpty(group))
 					return null;
 
-				// Reads take no lock. Only the writers below enter the write lock, so the read
-				// lock is never used.
-				if (_cacheGlobalIcons.ContainsKey(group))
-					return _cacheGlobalIcons[group];
+				// Reads take the read lock; the writers below enter the write lock.
+				_cacheIconsLock.EnterReadLock();
+				try
+				{
+					if (_cacheGlobalIcons.ContainsKey(group))
+						return _cacheGlobalIcons[group];
+				}
+				finally
+				{
+					_cacheIconsLock.ExitReadLock();
+				}
 			
 				return null;
 			}
@@ -697,8 +713,16 @@ namespace TORSATRA.Facade.Implementation
 				if (string.IsNullOrEmpty(facilityUid) || facilityUid == Guid.Empty.ToString())
 					return null;
 
-				if (_cacheFacilityIcons.ContainsKey(facilityUid))
-					return _cacheFacilityIcons[facilityUid];
+				_cacheIconsLock.EnterReadLock();
+				try
+				{
+					if (_cacheFacilityIcons.ContainsKey(facilityUid))
+						return _cacheFacilityIcons[facilityUid];
+				}
+				finally
+				{
+					_cacheIconsLock.ExitReadLock();
+				}
 
 				return null;
 			}
