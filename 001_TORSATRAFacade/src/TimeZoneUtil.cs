@@ -48,6 +48,11 @@ namespace TORSATRA.Facade
         private static Dictionary<string, TimeZoneInfo> _timeZoneInfoCache =
             new Dictionary<string, TimeZoneInfo>(StringComparer.InvariantCultureIgnoreCase);
 
+        /// <summary>
+        /// Guards the DateTime property-path cache and the facility time-zone cache above.
+        /// </summary>
+        private static readonly object _cacheLock = new object();
+
         #endregion // Members
 
         /// <summary>
@@ -74,8 +79,9 @@ namespace TORSATRA.Facade
                 // extension "34" gives "1.234". The key lookup ignores case. This method reads the
                 // cache only and never calls the service.
                 string timeZonekey = facilityId.root + facilityId.extension;
-                if (_timeZoneInfoCache.ContainsKey(timeZonekey))
-                    return _timeZoneInfoCache[timeZonekey];
+                lock (_cacheLock)
+                    if (_timeZoneInfoCache.ContainsKey(timeZonekey))
+                        return _timeZoneInfoCache[timeZonekey];
 
                 // Null here means "not cached yet", not "no time zone". Callers that need the
                 // service lookup go through GetTimeZoneInfo.
@@ -124,7 +130,8 @@ namespace TORSATRA.Facade
                     string timeZonekey = fireOrganizationIDRoot + fireOrganizationIDExtension;
                     // The indexer overwrites an existing entry, so this also replaces a zone that
                     // is already cached.
-                    _timeZoneInfoCache[timeZonekey] = tzi;
+                    lock (_cacheLock)
+                        _timeZoneInfoCache[timeZonekey] = tzi;
                 }
             }
 
@@ -165,7 +172,8 @@ namespace TORSATRA.Facade
                     string timeZonekey = fireOrganizationIDRoot + fireOrganizationIDExtension;
                     // Removing a key that is not cached does nothing. The next GetTimeZoneInfo for
                     // this facility goes back to the service.
-                    _timeZoneInfoCache.Remove(timeZonekey);
+                    lock (_cacheLock)
+                        _timeZoneInfoCache.Remove(timeZonekey);
                 }
             }
 
@@ -227,6 +235,7 @@ namespace TORSATRA.Facade
 
                 // get the propertypaths of all DateTime properties in the given object, this
                 // can be quite expensive, so check the cache first.
+                lock (_cacheLock)
                 if (!_dateTimePropertyPathsDictionary.ContainsKey(objType))
                 {
                     // Paths come from the declared property types of objType. The list is stored
@@ -357,8 +366,9 @@ namespace TORSATRA.Facade
                 var fireOrganizationIDRoot = identifier.root != null ? identifier.root : String.Empty;
                 var fireOrganizationIDExtension = identifier.extension != null ? identifier.extension : String.Empty;
                 string timeZonekey = fireOrganizationIDRoot + fireOrganizationIDExtension;
-                if (_timeZoneInfoCache.ContainsKey(timeZonekey))
-                    return _timeZoneInfoCache[timeZonekey];
+                lock (_cacheLock)
+                    if (_timeZoneInfoCache.ContainsKey(timeZonekey))
+                        return _timeZoneInfoCache[timeZonekey];
 
                 // Only a non-null result is cached. A facility without a zone is asked for again
                 // on every call.
@@ -366,7 +376,8 @@ namespace TORSATRA.Facade
 
                 // cache the TimeZones
                 if (tzi != null)
-                    _timeZoneInfoCache[timeZonekey] = tzi;
+                    lock (_cacheLock)
+                        _timeZoneInfoCache[timeZonekey] = tzi;
 
                 return tzi;
             }
@@ -489,7 +500,8 @@ namespace TORSATRA.Facade
             {
                 // After clearing, every facility zone is looked up through the service again. The
                 // cached property paths are not affected.
-                _timeZoneInfoCache.Clear();
+                lock (_cacheLock)
+                    _timeZoneInfoCache.Clear();
             }
 
             #region Exit log
