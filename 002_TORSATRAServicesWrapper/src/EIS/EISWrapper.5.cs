@@ -308,7 +308,7 @@ namespace TORSATRA.ServicesWrapper.EIS
                                     ivp = CreateParentRole(place, division);
                                     rMNT = ivp.TraitValue as R_MaintainedEntity;
                                     // Only bed official comment has added
-                                    BedComment comment = (place as Bed).CommentList.Where(a => a.FocalPoint).FirstOrDefault();
+                                    BedComment comment = (place as Bed).CommentList == null ? null : (place as Bed).CommentList.Where(a => a.FocalPoint).FirstOrDefault();
                                     rMNT.NameFamily = comment != null ? new MinoTia.HL7.ITS.ST(comment.Comment) : null;
                                     ivp.TraitValue = rMNT;
                                     // The role is added only if no trait already holds an equal
