@@ -1000,7 +1000,7 @@ namespace TORSATRA.ServicesWrapper.EVS
                         else
                         {
                             if (_orderableItemCacheCD.ContainsKey(vistaCode))
-                                return _orderableItemCacheCD[vistaCode];
+                                return new List<CD>(_orderableItemCacheCD[vistaCode]);
                         }
                     }
                     finally
