@@ -446,7 +446,7 @@ namespace TORSATRA.ServicesWrapper.EVS
                 else
                     throw new FaultException<UnknownLanguage>(new UnknownLanguage(new ST(parameters.Language)));
             }
-            return new List<CD>(searchResults);
+            return searchResults == null ? new List<CD>() : new List<CD>(searchResults);
         }
 
         public List<CDWithProperties> SearchConceptsWithPropertiesDB(CodeFilterParametersWithProperty parameters, CTSConstant limit = null)
@@ -469,9 +469,13 @@ namespace TORSATRA.ServicesWrapper.EVS
                 valueSetDescription = this.CtsMessageBrowseClient.lookupValueSetInfo(valueSetDescriptor.ValueSet_id, valueSetDescriptor.ValueSet_name);
                 codeSystemInfo = CtsVocabularyRuntimeClient.lookupCodeSystemInfo(valueSetDescription.Description.BasedOnCodeSystem.CodeSystem_id.V, null);
                                 
-                // Unlike the two search methods above, the supported language list is not
-                // lowercased here. The Contains check matches only entries already stored in lower
-                // case.
+                // As in the two search methods above, the supported language list is lowercased
+                // here so the Contains check matches regardless of the case the service used.
+                if (codeSystemInfo != null && codeSystemInfo.SupportedLanguages != null && codeSystemInfo.SupportedLanguages.Count > 0)
+                {
+                    for (int i = 0; i < codeSystemInfo.SupportedLanguages.Count; i++)
+                        codeSystemInfo.SupportedLanguages[i] = codeSystemInfo.SupportedLanguages[i].ToLower();
+                }
                 if (codeSystemInfo != null && codeSystemInfo.SupportedLanguages.Count > 0)
                     if (codeSystemInfo.SupportedLanguages.Contains(TORSATRA.Utils.Utilities.GetBaseLanguage(parameters.Language).ToLower()))
                         if (parameters.MatchProperty == MatchProperty.Code)
@@ -514,7 +518,7 @@ namespace TORSATRA.ServicesWrapper.EVS
                 else
                     throw new FaultException<UnknownLanguage>(new UnknownLanguage(new ST(parameters.Language)));
             }
-            return new List<CDWithProperties>(searchResults);
+            return searchResults == null ? new List<CDWithProperties>() : new List<CDWithProperties>(searchResults);
         }
 
         /// <summary>
