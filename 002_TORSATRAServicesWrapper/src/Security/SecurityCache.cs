@@ -135,7 +135,7 @@ namespace TORSATRA.ServicesWrapper.Security
         }
 
         /// <summary>
-        /// These getters do not take the lock and return the cached objects themselves, not copies.
+        /// These getters return the cached objects themselves, not copies.
         /// </summary>
         internal List<string> GetAvailableDomains()
         {
@@ -148,8 +148,16 @@ namespace TORSATRA.ServicesWrapper.Security
         /// </summary>
         internal List<DefinitionBase> GetPermissionsByResourceType(string resourceType)
         {
-            if (_permissionsByResourceType.ContainsKey(resourceType)) return _permissionsByResourceType[resourceType];
-            else return null;
+            cacheLock.EnterReadLock();
+            try
+            {
+                if (_permissionsByResourceType.ContainsKey(resourceType)) return _permissionsByResourceType[resourceType];
+                else return null;
+            }
+            finally
+            {
+                cacheLock.ExitReadLock();
+            }
         }
 
         internal List<Role_Resource> GetPoliciesForOrganizations()
@@ -159,8 +167,16 @@ namespace TORSATRA.ServicesWrapper.Security
 
         internal Role GetRoleByName(string name)
         {
-            if (_rolesByNames.ContainsKey(name)) return _rolesByNames[name];
-            else return null;
+            cacheLock.EnterReadLock();
+            try
+            {
+                if (_rolesByNames.ContainsKey(name)) return _rolesByNames[name];
+                else return null;
+            }
+            finally
+            {
+                cacheLock.ExitReadLock();
+            }
         }
 
         /// <summary>
@@ -170,23 +186,47 @@ namespace TORSATRA.ServicesWrapper.Security
         internal List<Role> GetRoles()
         {
             List<Role> roles = new List<Role>();
-            foreach (var key in _rolesByNames.Keys)
+            cacheLock.EnterReadLock();
+            try
             {
-                roles.Add(_rolesByNames[key]);
+                foreach (var key in _rolesByNames.Keys)
+                {
+                    roles.Add(_rolesByNames[key]);
+                }
+            }
+            finally
+            {
+                cacheLock.ExitReadLock();
             }
             return roles;
         }
 
         internal List<Role> GetUserRoles(string id)
         {
-            if (_userRoles.ContainsKey(id)) return _userRoles[id];
-            else return null;
+            cacheLock.EnterReadLock();
+            try
+            {
+                if (_userRoles.ContainsKey(id)) return _userRoles[id];
+                else return null;
+            }
+            finally
+            {
+                cacheLock.ExitReadLock();
+            }
         }
 
         internal List<Permission> GetUserPermissionsCache(string userName)
         {
-            if (_userPermissionsCache.ContainsKey(userName)) return _userPermissionsCache[userName];
-            else return null;
+            cacheLock.EnterReadLock();
+            try
+            {
+                if (_userPermissionsCache.ContainsKey(userName)) return _userPermissionsCache[userName];
+                else return null;
+            }
+            finally
+            {
+                cacheLock.ExitReadLock();
+            }
         }
 
         internal List<string> GetDomainsOrWorkGroups()
@@ -322,10 +362,9 @@ namespace TORSATRA.ServicesWrapper.Security
                         // Policies are matched to a facility by extension alone, ignoring case.
                         // Only the first match is changed.
                         _policliy = _policiesByOrganizations.Where(a => a.Extension.Equals(fac.Facility.Id.extension, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
-                        // Only policies that already have at least one role are changed. A
-                        // facility with no matching policy, or one with an empty or null role
-                        // list, is skipped.
-                        if (_policliy != null && _policliy.RoleList != null && _policliy.RoleList.Count > 0)
+                        // Only policies that have a role list are changed. A facility with no
+                        // matching policy, or one with a null role list, is skipped.
+                        if (_policliy != null && _policliy.RoleList != null)
                         {
                             if (isRemove)
                             {
