@@ -1252,6 +1252,9 @@ namespace TORSATRA.ServicesWrapper.Security
 				// so index i in all three arrays describes one grant.
 				foreach (PermissionFacility pf in facilities)
 				{
+					if (!pf.ReadAccess && !pf.WriteAccess)
+						continue;
+
 					// Revoke addresses the resource as "root|extension" with no resource-type
 					// suffix. Add and Reset use the three-part id from GetResourceId.
 					if (mode == OperationMode.Revoke)
