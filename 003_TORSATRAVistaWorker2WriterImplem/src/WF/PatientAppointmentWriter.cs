@@ -67,10 +67,10 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                 AdmissionEvent eventAdm = null;
                 try
                 {
-                    // The appointment time is treated as local to the source site, then converted
-                    // to UTC for the admission lookup.
-                    var dateTime = DateTime.SpecifyKind(result.AppointmentDate.Value, DateTimeKind.Unspecified);
-                    eventAdm = TORSATRA.ServicesWrapper.BMService.TORSATRAFactory.BedManagerOperationsClientWindows.GetAdmissionEventForPatient(result.PatientId, VistaSite.Id, null, TimeZoneInfo.ConvertTimeToUtc(dateTime, VistATimeZone)); 
+                    // The appointment time is already in UTC after Translate and is used as is
+                    // for the admission lookup.
+                    var dateTime = DateTime.SpecifyKind(result.AppointmentDate.Value, DateTimeKind.Utc);
+                    eventAdm = TORSATRA.ServicesWrapper.BMService.TORSATRAFactory.BedManagerOperationsClientWindows.GetAdmissionEventForPatient(result.PatientId, VistaSite.Id, null, dateTime); 
                 }
                 catch (System.ServiceModel.FaultException<TORSATRA.FaultContracts.EntityNotFoundException>)
                 { }
