@@ -95,9 +95,9 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                             mods = modulesByFacility[facility.Id.extension];
                             // Only the BED_CLN module's CurrentlyInUse code "No" drops the
                             // facility's divisions from the cleaning request. A facility whose
-                            // cached module list has no BED_CLN entry makes FirstOrDefault return
-                            // null and throws here; the catch below then skips the whole request.
-                            if (mods.Where(a => a.Code.Equals("BED_CLN", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault().CurrentlyInUse.code.Equals("No", StringComparison.InvariantCultureIgnoreCase))
+                            // cached module list has no BED_CLN entry keeps its divisions.
+                            var bedClnModule = mods.Where(a => a.Code.Equals("BED_CLN", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
+                            if (bedClnModule != null && bedClnModule.CurrentlyInUse.code.Equals("No", StringComparison.InvariantCultureIgnoreCase))
                                 divisionsOfBed.RemoveAll(division => division.Facility.Id.extension.Equals(facility.Id.extension, StringComparison.InvariantCultureIgnoreCase));
                         }
                     }
@@ -488,9 +488,9 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                     {
                         mods = modulesByFacility[facility.Id.extension];
                         // Same shape as the bed-clean check: a facility whose cached modules lack
-                        // the flag's module throws on null here, and since SendMailNotification
-                        // has no catch, the exception reaches its caller.
-                        if (mods.Where(a =>a.Code.Equals(flagCode, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault().CurrentlyInUse.code.Equals("No", StringComparison.InvariantCultureIgnoreCase))
+                        // the flag's module is kept.
+                        var flagModule = mods.Where(a =>a.Code.Equals(flagCode, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
+                        if (flagModule != null && flagModule.CurrentlyInUse.code.Equals("No", StringComparison.InvariantCultureIgnoreCase))
                             tempFacilities.Add(facility);
                     }
                 }
