@@ -50,9 +50,8 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WaitingList
             {
                 facilityListForWard = EIS.GetFacilityIdsForWard(ward.Id);
 
-                // A non-null list that is empty gives null here without falling back to the site's
-                // first facility.
-                if (facilityListForWard != null)
+                // A non-null list that is empty falls back to the site's first facility.
+                if (facilityListForWard != null && facilityListForWard.Count > 0)
                     return facilityListForWard.FirstOrDefault();
             }
 
