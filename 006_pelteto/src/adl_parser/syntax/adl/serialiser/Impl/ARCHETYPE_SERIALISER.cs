@@ -67,7 +67,7 @@ namespace pelteto.adl_parser.syntax.adl.serialiser.Impl {
 		#endregion
 		#region Basic operations
 
-		public override void initialise_any_serialiser() {
+		public virtual void initialise_any_serialiser() {
 			pelteto.common_libs.structures.syntax.serialiser.Impl.ANY_SERIALISER.bwe(this);
 		}
 
