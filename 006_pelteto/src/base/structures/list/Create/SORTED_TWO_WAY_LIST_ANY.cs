@@ -6,7 +6,7 @@ namespace pelteto.@base.structures.list.Create {
         /// The generic type is set before make_sublist, so the sorted list knows its element type
         /// before it links the given cells.
         /// </summary>
-        public static list.SORTED_TWO_WAY_LIST_ANY make_sublist(BI_LINKABLE_ANY a, BI_LINKABLE_ANY b, int c, RT_GENERIC_TYPE d) {
+        public static list.SORTED_TWO_WAY_LIST_ANY make_sublist(list.BI_LINKABLE_ANY a, list.BI_LINKABLE_ANY b, int c, RT_GENERIC_TYPE d) {
             Impl.SORTED_TWO_WAY_LIST_ANY result = new Impl.SORTED_TWO_WAY_LIST_ANY();
             result.____set_type(d);
             result.make_sublist(a, b, c);
