@@ -6,7 +6,7 @@ namespace pelteto.@base.structures.list.Create {
         /// The type argument comes last here but is applied first, before make_sublist uses the two
         /// linkables and the count.
         /// </summary>
-        public static list.TWO_WAY_LIST_ANY make_sublist(BI_LINKABLE_ANY a, BI_LINKABLE_ANY b, int c, RT_GENERIC_TYPE d) {
+        public static list.TWO_WAY_LIST_ANY make_sublist(list.BI_LINKABLE_ANY a, list.BI_LINKABLE_ANY b, int c, RT_GENERIC_TYPE d) {
             Impl.TWO_WAY_LIST_ANY result = new Impl.TWO_WAY_LIST_ANY();
             result.____set_type(d);
             result.make_sublist(a, b, c);
