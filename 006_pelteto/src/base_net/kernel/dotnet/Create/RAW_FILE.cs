@@ -126,30 +126,30 @@ namespace pelteto.base_net.kernel.dotnet.Create
 		}
 	}
 	/// <summary>
-	/// Factories for CONSOLE; the stdin and stdout variants use the general file open routines.
+	/// Factories for CONSOLE; each variant uses the open routine of its own stream.
 	/// </summary>
 	public class CONSOLE
 	{
 		/// <summary>
-		/// Standard input is opened through make_open_read with the given name.
+		/// Standard input is opened through make_open_stdin with the given name.
 		/// </summary>
 		public static global::pelteto.base_net.kernel.dotnet.CONSOLE make_open_stdin(global::pelteto.@base.kernel.STRING filename)
 			{
 			global::pelteto.base_net.kernel.dotnet.Impl.CONSOLE Result = new global::pelteto.base_net.kernel.dotnet.Impl.CONSOLE();
-			Result.make_open_read(filename);
+			((global::pelteto.base_net.kernel.dotnet.CONSOLE)Result).make_open_stdin(filename);
 			return Result;
 		}
 		/// <summary>
-		/// Standard output is opened through make_open_write with the given name.
+		/// Standard output is opened through make_open_stdout with the given name.
 		/// </summary>
 		public static global::pelteto.base_net.kernel.dotnet.CONSOLE make_open_stdout(global::pelteto.@base.kernel.STRING filename)
 			{
 			global::pelteto.base_net.kernel.dotnet.Impl.CONSOLE Result = new global::pelteto.base_net.kernel.dotnet.Impl.CONSOLE();
-			Result.make_open_write(filename);
+			((global::pelteto.base_net.kernel.dotnet.CONSOLE)Result).make_open_stdout(filename);
 			return Result;
 		}
 		/// <summary>
-		/// Only stderr uses a routine of its own, make_open_stderr, reached through a cast.
+		/// Stderr uses its own routine, make_open_stderr, reached through a cast.
 		/// </summary>
 		public static global::pelteto.base_net.kernel.dotnet.CONSOLE make_open_stderr(global::pelteto.@base.kernel.STRING filename)
 			{
