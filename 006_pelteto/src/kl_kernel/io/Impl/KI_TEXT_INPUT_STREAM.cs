@@ -14,7 +14,7 @@ namespace pelteto.kl_kernel.io.Impl {
         }
         [global::System.CLSCompliant(false)]
         protected global::EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE lmk;
-        public override bool valid_unread_character(
+        public virtual bool valid_unread_character(
                 [global::System.Runtime.InteropServices.In()]char a_character)
  {
             // Validity of a character to push back is decided by the shared character-stream
