@@ -54,7 +54,7 @@ namespace pelteto.pelteto.am.archetype.constraint_model.Impl {
         /// <summary>
         /// Runs the general serialiser initialisation only; it does not touch the ontology.
         /// </summary>
-        public override void initialise_any_serialiser() {
+        public virtual void initialise_any_serialiser() {
             global::pelteto.common_libs.structures.syntax.serialiser.Impl.ANY_SERIALISER.bwe(this);
         }
         
