@@ -11,7 +11,7 @@ namespace pelteto.pelteto.rm.data_types.text.Create
 
 
 
-	public static  text.DV_CODED_TEXT make(@base.kernel.STRING a, CODE_PHRASE b)
+	public static  text.DV_CODED_TEXT make(@base.kernel.STRING a, text.CODE_PHRASE b)
 	{ 
 	
 			text.DV_CODED_TEXT answer = new Impl.DV_CODED_TEXT();
