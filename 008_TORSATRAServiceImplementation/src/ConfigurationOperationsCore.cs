@@ -219,7 +219,7 @@ namespace TORSATRA.ServiceImplementation
             {
                 if (string.IsNullOrEmpty(domainId)) { throw new FaultException<NullParameterException>(new NullParameterException { ParameterName = "domainId", MethodType = MethodType.Get, ErrorMessage = Properties.Resources.ERR_CONFIG_NULL_PARAMETER }); }
 
-                Configuration val = GetCachedConfiguration(parentSection, childSection);
+                Configuration val = GetCachedConfiguration(CacheKey(domainId, parentSection), childSection);
 
                 if (val == null)
                 {
@@ -249,7 +249,8 @@ namespace TORSATRA.ServiceImplementation
                 else
                     // Translate MasterConfigBO to Configuration
                     TranslatorConfiguration.CopyTo(configMasterBO, val);
-                Cache(parentSection, val);
+                if (string.IsNullOrEmpty(childSection))
+                    Cache(CacheKey(domainId, parentSection), val);
                 return val;
             }
             finally
@@ -541,7 +542,7 @@ namespace TORSATRA.ServiceImplementation
         /// <summary>
         /// Caches the specified parent section.
         /// </summary>
-        /// <param name="parentSection">The parent section.</param>
+        /// <param name="parentSection">The parent section's cache key (see CacheKey).</param>
         /// <param name="configuration">The configuration.</param>
         internal void Cache(string parentSection, Configuration configuration)
         {
@@ -602,7 +603,7 @@ namespace TORSATRA.ServiceImplementation
             try
             {
                 if (!string.IsNullOrEmpty(parentSection) || !string.IsNullOrEmpty(childSection))
-                    RemoveCache(parentSection, childSection);
+                    RemoveCache(CacheKey(configuration.Domain, parentSection), childSection);
                 MasterConfigBO config = GetConfigurationBOs(configuration.ConfigType, configuration.UserName, configuration.Domain,
                     string.IsNullOrEmpty(childSection) ? parentSection : childSection);
                 ConfigBO newConfigBO = null;
@@ -675,7 +676,7 @@ namespace TORSATRA.ServiceImplementation
                 // Save changes to database
                 config.Save();
                 if (!string.IsNullOrEmpty(parentSection) || !string.IsNullOrEmpty(childSection))
-                    Cache(parentSection, configuration);
+                    Cache(CacheKey(configuration.Domain, parentSection), configuration);
             }
             finally
             {
@@ -712,7 +713,7 @@ namespace TORSATRA.ServiceImplementation
         /// We need to remove the cache if we are going to save a new one because on save
         /// we might actually save a different subset of child nodes.
         /// </summary>
-        /// <param name="parentSection">The parent section.</param>
+        /// <param name="parentSection">The parent section's cache key (see CacheKey).</param>
         /// <param name="childSection">The child section.</param>
         static void RemoveCache(string parentSection, string childSection)
         {
@@ -744,7 +745,7 @@ namespace TORSATRA.ServiceImplementation
         /// <summary>
         /// Caches the specified parent section.
         /// </summary>
-        /// <param name="parentSection">The parent section.</param>
+        /// <param name="parentSection">The parent section's cache key (see CacheKey).</param>
         /// <param name="childSection">The child section.</param>
         /// <param name="configuration">The configuration.</param>
         static void Cache(string parentSection, string childSection, Configuration configuration)
@@ -779,7 +780,7 @@ namespace TORSATRA.ServiceImplementation
         /// <summary>
         /// Gets the cached configuration.
         /// </summary>
-        /// <param name="parentSection">The parent section.</param>
+        /// <param name="parentSection">The parent section's cache key (see CacheKey).</param>
         /// <param name="childSection">The child section.</param>
         /// <returns></returns>
         static Configuration GetCachedConfiguration(string parentSection, string childSection)
@@ -788,12 +789,12 @@ namespace TORSATRA.ServiceImplementation
 
             if (!string.IsNullOrEmpty(parentSection))
             {
-                // check to see if we have it its a section?
-                if (_applicationConfigurationCache.ContainsKey(parentSection))
+                if (cacheLock.TryEnterReadLock(0))
                 {
-                    if (cacheLock.TryEnterReadLock(0))
+                    try
                     {
-                        try
+                        // check to see if we have it its a section?
+                        if (_applicationConfigurationCache.ContainsKey(parentSection))
                         {
                             if (!string.IsNullOrEmpty(childSection))
                             {
@@ -820,15 +821,23 @@ namespace TORSATRA.ServiceImplementation
                                 }
                             }
                         }
-                        finally
-                        {
-                            cacheLock.ExitReadLock();
-                        }
+                    }
+                    finally
+                    {
+                        cacheLock.ExitReadLock();
                     }
                 }
             }
 
             return config;
+        }
+
+        /// <summary>
+        /// Builds the cache key for a section of a domain.
+        /// </summary>
+        private static string CacheKey(string domainId, string parentSection)
+        {
+            return string.IsNullOrEmpty(parentSection) ? parentSection : domainId + "|" + parentSection;
         }
 
         /// <summary>
