@@ -100,7 +100,7 @@ namespace TORSATRA.Workflows.CustomActivities
 						string body = string.Format(bodyMessage,
 													(list != null && list.Count > 0) ? string.Join("; ", list.Select((Ward w) => w.Name)) : string.Empty,
 													bedUnavailable.Bed.Name,
-                                                    (bedUnavailable.EditedDate ?? bedUnavailable.CreationDate).Value.ToString("MM/dd/yy hh:mm"),
+                                                    (bedUnavailable.EditedDate ?? bedUnavailable.CreationDate).Value.ToString("MM/dd/yy HH:mm"),
 													string.IsNullOrWhiteSpace(bedUnavailable.EditedBy) ? bedUnavailable.CreatedBy : bedUnavailable.EditedBy,
 													(bedUnavailable.Reason != null) ? bedUnavailable.Reason.displayName : string.Empty,
 													(bedUnavailable.Type != null) ? bedUnavailable.Type.displayName : string.Empty);
