@@ -166,7 +166,7 @@ namespace TORSATRA.Facade.Implementation
         /// <summary>
         /// Returns the wards of a VistA site. For an integrated facility, the list is narrowed to
         /// names that carry the facility's ward prefix and/or suffix. A setting that is blank or
-        /// "NONE" means no filter on that end.
+        /// "NONE" (in any case) means no filter on that end.
         /// </summary>
         public IList<Ward> GetWardsByVista(II vistaSiteId)
         {
@@ -193,12 +193,12 @@ namespace TORSATRA.Facade.Implementation
                     // comparison is case-sensitive.
                     if (facilitySettings != null && facilitySettings.IntegratedFacility != null && facilitySettings.IntegratedFacility.code == "Yes")
                     {
-                        if (!string.IsNullOrWhiteSpace(facilitySettings.WardPrefix) && facilitySettings.WardPrefix != "NONE")
+                        if (!string.IsNullOrWhiteSpace(facilitySettings.WardPrefix) && !facilitySettings.WardPrefix.Equals("NONE", StringComparison.InvariantCultureIgnoreCase))
                         {
                             prefix = facilitySettings.WardPrefix;
                             prefixLength = prefix.Length;
                         }
-                        if (!string.IsNullOrWhiteSpace(facilitySettings.WardSuffix) && facilitySettings.WardSuffix != "NONE")
+                        if (!string.IsNullOrWhiteSpace(facilitySettings.WardSuffix) && !facilitySettings.WardSuffix.Equals("NONE", StringComparison.InvariantCultureIgnoreCase))
                         {
                             suffix = facilitySettings.WardSuffix;
                             suffixLength = suffix.Length;
