@@ -245,6 +245,59 @@ namespace TORSATRA.Tests.BedManagement
             Assert.Equal("Yes", FacadeManager.BedInterface.GetBedCleanByBedId(ward.Beds[1].Id, ward.Facility.Id).EMSNotify);
         }
 
+        // A ward group's export replaces its own earlier report, also in a folder whose name has a space, and
+        // keeps the report of a ward group whose name starts with the same name.
+        [Fact]
+        public void WhiteboardExportReplacesOnlyTheWardGroupsOwnReport()
+        {
+            string n = Number();
+            string whiteboards = Path.Combine(Path.GetTempPath(), "torsatra whiteboard " + n);
+            Directory.CreateDirectory(whiteboards);
+            var ward = made = new Ward(n, whiteboards, "301-A");
+            Configure("Modules", ward.Facility.Id, "DISCH_ORD", "No", "ANTIC_DISCH", "No", "DISCH_APP", "No", "TRSF_ORD", "No", "BED_CLN", "Yes");
+            string earlier = Path.Combine(whiteboards, "500, Springfield, 500 - Division_" + n + " (earlier).doc");
+            string other = Path.Combine(whiteboards, "500, Springfield, 500 - Division_" + n + "_B (earlier).doc");
+            File.WriteAllText(earlier, string.Empty);
+            File.WriteAllText(other, string.Empty);
+
+            FacadeManager.BedInterface.ExportWhiteboardReportData(new List<Fd.Facility> { ward.Facility });
+            Assert.False(File.Exists(earlier));
+            Assert.True(File.Exists(other));
+            Assert.Equal(2, Directory.GetFiles(whiteboards).Length);
+        }
+
+        // A dirty bed in two divisions of one facility is mailed once, to each recipient once.
+        [Fact]
+        public void DirtyBedOfTwoDivisionsIsMailedOnce()
+        {
+            string n = Number();
+            var ward = made = new Ward(n, null);
+            var second = new Fd.Division { Name = "Division " + n + " B", Ien = "0", Facility = ward.Facility };
+            EISFactory.Instance.CreateDivision(second);
+            var bed = new Fd.Bed
+            {
+                Name = "401-A", VistaSite = ward.Facility.VistaSite, WardList = new List<Fd.Ward> { ward.Unit },
+                CommentList = new List<Fd.BedComment> { new Fd.BedComment { Division = ward.Division, Comment = "" }, new Fd.BedComment { Division = second, Comment = "" } }
+            };
+            EISFactory.Instance.CreateBed(bed);
+            Configure("Modules", ward.Facility.Id, "BED_CLN", "Yes");
+            string location = ward.Division.Name;
+            Configure("EMSNotifications", ward.Facility.Id, location + ".EMSEmail", "ems.staff@127.0.0.1", location + ".EMSDirty", "Yes", location + ".EMSCleaned", "No",
+                location + ".BedControllerEmail", "bed.control@127.0.0.1", location + ".BedControllerDirty", "No", location + ".BedControllerCleaned", "No",
+                location + ".VistaGroupMail", "vista@127.0.0.1", location + ".VistaGroupDirty", "No", location + ".VistaGroupCleaned", "No");
+
+            const string pickup = "/tmp/torsatra-mail-pickup";
+            Directory.CreateDirectory(pickup);
+            TORSATRAFactory.BedManagerOperationsClient.CreateBedCleaningOperation(new BedCleaningOperation
+            {
+                Id = new II(Root, null), BedId = bed.Id, WardId = ward.Unit.Id, DivisionId = ward.Division.Id, VistaSiteId = ward.Facility.VistaSite.Id, RequestedDate = DateTime.UtcNow
+            });
+            FacadeManager.BedInterface.SendCleanDirtyBedNotifications(FacadeManager.BedInterface.GetBedCleanByBedId(bed.Id, ward.Facility.Id));
+            string mail = Directory.GetFiles(pickup).Select(File.ReadAllText).Single(m => m.Contains("RoomBed: 401-A") && m.Contains("Ward " + n));
+            Assert.Equal("To: ems.staff@127.0.0.1", mail.Split('\n').Single(line => line.StartsWith("To:")).TrimEnd());
+            EISFactory.Instance.DeleteDivision(second.Id);
+        }
+
         static Fd.IconDetail Icon(string name, char patientOrRoomBed, int order)
         {
             return new Fd.IconDetail
@@ -291,6 +344,26 @@ namespace TORSATRA.Tests.BedManagement
             withPatient = icons.FilterBedPatientIconAssociation(bedUid, patientUid, facilityUid)["STANDARD_ICON"];
             Assert.Equal("No", withPatient.Single(a => a.Icon.IconId == fallRisk).Code);
             Assert.Equal("Yes", withPatient.Single(a => a.Icon.IconId == isolation).Code);
+        }
+
+        // A new icon in a bulk order update is created and gets its id, so that it can be switched with another.
+        [Fact]
+        public void NewIconInBulkOrderGetsItsId()
+        {
+            var icons = FacadeManager.IconInterface;
+            Guid facilityUid = Guid.NewGuid();
+            var facility = new Fd.Facility { Id = Id(facilityUid) };
+            int kept = icons.CreateIconDetail(Icon("Kept " + facilityUid, 'R', 1));
+            var added = new Fd.IconInfo
+            {
+                Group = "WHITEBOARD_ICON", Subgroup = "SITE_CONFIGURABLE_ICON", IconType = new CD { code = "ADDED" }, IconName = "Added " + facilityUid,
+                Active = true, PatientOrRoomBed = 'R', OrderIndex = 2
+            };
+
+            icons.UpdateIconOrderBulk(new List<Fd.IconInfo> { new Fd.IconInfo { IconId = kept, OrderIndex = 1, Facility = facility }, added }, facility);
+            Assert.Equal("Added " + facilityUid, icons.GetIconDetail(added.IconId, null).IconName);
+            icons.SwitchIcons(kept, added.IconId, facilityUid, null);
+            Assert.Equal(2, icons.GetIconDetail(kept, facility).FacilityOrderIndex);
         }
 
         // Job 8: the new events of the wards, each with its report, and their count without the modules not in use.

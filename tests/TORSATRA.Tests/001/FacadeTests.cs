@@ -145,6 +145,24 @@ namespace TORSATRA.Tests.Facade
             Assert.Null(entities.GetPatientBySsn(patient.SSN, null));
         }
 
+        // An integrated facility's wards are filtered by its ward prefix in any case; a suffix "none" filters nothing.
+        [Fact]
+        public void WardsOfIntegratedFacilityAreFilteredByPrefixInAnyCase()
+        {
+            var entities = FacadeManager.EntityInterface;
+            string n = new Random().Next(100000, 999999).ToString();
+            Fd.Facility facility = SeededFacility();
+            SetUserProfile(facility.Code);
+            SetFacilitySettings(facility.Id, "IntegratedFacility", "Yes", "WardPrefix", "w" + n, "WardSuffix", "none");
+            var division = new Fd.Division { Name = "Division " + n, Ien = "0", Facility = facility };
+            EISFactory.Instance.CreateDivision(division);
+            var ward = new Fd.Ward { Name = "W" + n + " East", Ien = "11", IsActive = true, VistaSite = facility.VistaSite, DivisionList = new List<Fd.Division> { division } };
+            EISFactory.Instance.CreateWard(ward);
+
+            Assert.Equal(new[] { "W" + n + " East" }, entities.GetWardsByVista(facility.VistaSite.Id).Select(w => w.Name).ToArray());
+            entities.DeleteWard(ward.Id);
+        }
+
         // Job 3: insert, update and delete of a concept (an orderable item of the code system id
         // the VistA writers use), read back through the site-code search; cache clear.
         [Fact]
