@@ -143,26 +143,26 @@ namespace TORSATRA.Facade.Implementation
                 List<Module> facilityModules =
                     FacadeManager.ConfigurationInterface.GetModules(facility.Id.root, facility.Id).ToList();
                 // A module counts as inactive unless its CurrentlyInUse code is "Yes", compared
-                // case-insensitively. FirstOrDefault means each of these module codes must be
-                // configured for the facility, or the property access throws.
+                // case-insensitively, so a module that is not configured for the facility counts as
+                // inactive.
                 bool discOrdInactive =
-                    facilityModules.Where(a => a.Code.Equals("DISCH_ORD", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault().CurrentlyInUse.code.Equals("Yes", StringComparison.InvariantCultureIgnoreCase)
+                    facilityModules.Where(a => a.Code.Equals("DISCH_ORD", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault()?.CurrentlyInUse.code.Equals("Yes", StringComparison.InvariantCultureIgnoreCase) == true
                         ? false
                         : true;
                 bool anticDiscInactive =
-                    facilityModules.Where(a => a.Code.Equals("ANTIC_DISCH", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault().CurrentlyInUse.code.Equals("Yes", StringComparison.InvariantCultureIgnoreCase)
+                    facilityModules.Where(a => a.Code.Equals("ANTIC_DISCH", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault()?.CurrentlyInUse.code.Equals("Yes", StringComparison.InvariantCultureIgnoreCase) == true
                         ? false
                         : true;
                 bool discAppInactive =
-                    facilityModules.Where(a => a.Code.Equals("DISCH_APP", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault().CurrentlyInUse.code.Equals("Yes", StringComparison.InvariantCultureIgnoreCase)
+                    facilityModules.Where(a => a.Code.Equals("DISCH_APP", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault()?.CurrentlyInUse.code.Equals("Yes", StringComparison.InvariantCultureIgnoreCase) == true
                         ? false
                         : true;
                 bool trsfOrdInactive =
-                    facilityModules.Where(a => a.Code.Equals("TRSF_ORD", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault().CurrentlyInUse.code.Equals("Yes", StringComparison.InvariantCultureIgnoreCase)
+                    facilityModules.Where(a => a.Code.Equals("TRSF_ORD", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault()?.CurrentlyInUse.code.Equals("Yes", StringComparison.InvariantCultureIgnoreCase) == true
                         ? false
                         : true;
                 bool emsInactive =
-                    facilityModules.Where(a => a.Code.Equals("BED_CLN", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault().CurrentlyInUse.code.Equals("Yes", StringComparison.InvariantCultureIgnoreCase)
+                    facilityModules.Where(a => a.Code.Equals("BED_CLN", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault()?.CurrentlyInUse.code.Equals("Yes", StringComparison.InvariantCultureIgnoreCase) == true
                         ? false
                         : true;
                 // The facility time zone is passed to the translator so that occupancy times come
@@ -1677,9 +1677,9 @@ namespace TORSATRA.Facade.Implementation
                     foreach (var fac in facilities)
                     {
                         facilityModules = FacadeManager.ConfigurationInterface.GetModules(fac.Id.root, fac.Id).ToList();
-                        // A facility is skipped when its bed-cleaning module is explicitly "No".
-                        // The module must be configured for the facility.
-                        if (facilityModules.Where(a => a.Code.Equals("BED_CLN", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault().CurrentlyInUse.code.Equals("No", StringComparison.InvariantCultureIgnoreCase)) removeFacilities.Add(fac);
+                        // A facility is skipped when its bed-cleaning module is explicitly "No"; one
+                        // without that module is kept.
+                        if (facilityModules.Where(a => a.Code.Equals("BED_CLN", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault()?.CurrentlyInUse.code.Equals("No", StringComparison.InvariantCultureIgnoreCase) == true) removeFacilities.Add(fac);
 
                     }
                     if (removeFacilities != null || removeFacilities.Count > 0)
@@ -1752,7 +1752,7 @@ namespace TORSATRA.Facade.Implementation
                             // RequestedDate is treated as UTC. When there is no requested date,
                             // the current time is used.
                             DateTime requestedDateTime = bedClean.RequestedDate.HasValue ? DateTime.SpecifyKind(bedClean.RequestedDate.Value, DateTimeKind.Unspecified) : DateTime.UtcNow;
-                            string messageContent = string.Format(messageBody, bed.Name, (wards != null && wards.Count > 0) ? string.Join("; ", wards.Select(w => w.Name)) : string.Empty, TimeZoneInfo.ConvertTimeFromUtc(requestedDateTime, vistaTimeZone).ToString(@"MM/dd/yy hh:mm"), isIsolationBed, bedClean.CompletedBy);
+                            string messageContent = string.Format(messageBody, bed.Name, (wards != null && wards.Count > 0) ? string.Join("; ", wards.Select(w => w.Name)) : string.Empty, TimeZoneInfo.ConvertTimeFromUtc(requestedDateTime, vistaTimeZone).ToString(@"MM/dd/yy HH:mm"), isIsolationBed, bedClean.CompletedBy);
                             // Mail goes through the SmtpHost app setting on port 25.
                             SendMail.Execute(sender, sendMailTo, subject, messageContent, ConfigurationManager.AppSettings["SmtpHost"], 25, null);
                             notined++;
