@@ -435,10 +435,10 @@ namespace TORSATRA.ServicesWrapper.EVS
                 orderableItemCacheLock.EnterWriteLock();
                 try
                 {
-                    // Keeps the first stored list on a race; the list returned below is this
-                    // call's own search result, which may not be the one held in the cache.
+                    // Keeps the first stored list on a race. The cache holds its own copy, so
+                    // the list returned below is this call's own search result, never the cached one.
                     if (!_orderableItemCacheCD.ContainsKey(vistaCodeWithoutIen))
-                        _orderableItemCacheCD.Add(vistaCodeWithoutIen, list);
+                        _orderableItemCacheCD.Add(vistaCodeWithoutIen, list == null ? null : new List<CD>(list));
                 }
                 finally
                 {
