@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
 using MinoTia.HL7.ITS;
 using TORSATRA.Facade.Data;
@@ -44,6 +46,25 @@ namespace TORSATRA.Tests.EIS
             Assert.Empty(eis.GetHospitalLocations(site.Id));
             Assert.Equal("CLINIC B", eis.GetHospitalLocationDB(location.Id).Name);
             Assert.Throws<FaultException>(() => eis.GetHospitalLocationDB(new II("EIS-TEST", "unknown")));
+        }
+
+        [Fact]
+        public void BedWithoutCommentsMovesToAWardOfADivision()
+        {
+            IEISWrapper eis = EISFactory.Instance;
+            Facility facility = eis.GetFacilities().First(f => f.Name == "Facility 500");
+            VistaSite site = facility.VistaSite;
+            var division = new Division { Name = "EIS-TEST DIVISION", Ien = "0", Facility = facility };
+            eis.CreateDivision(division);
+            var ward = new Ward { Name = "EIS-TEST WARD", Ien = "21", IsActive = true, VistaSite = site, DivisionList = new List<Division> { division } };
+            eis.CreateWard(ward);
+            var bed = new Bed { Name = "EIS-TEST BED", VistaSite = site, WardList = new List<Ward>() };
+            eis.CreateBed(bed);
+
+            // The bed has no comment list; its new ward's division is linked to it all the same.
+            bed.WardList = new List<Ward> { ward };
+            eis.UpdateBed(bed);
+            Assert.Contains(eis.GetDivisionsForBed(bed.Id, site.Id), d => d.Id.extension == division.Id.extension);
         }
     }
 }

@@ -74,5 +74,12 @@ namespace TORSATRA.Tests.EVS
             Assert.DoesNotContain(Evs.GetCodes(Race()), c => c.code == concept.code);
             Assert.False(Evs.ConceptCodeExists(concept.code, concept.codeSystem));
         }
+
+        [Fact]
+        public void SearchWithoutMatchTextFindsNothing()
+        {
+            Assert.Empty(Evs.SearchConceptsDB(Race()));
+            Assert.Empty(Evs.SearchConceptsWithPropertiesDB(new CodeFilterParametersWithProperty { VocabularyDomain = Vocabulary.Race.ToString(), MatchText = "" }));
+        }
     }
 }

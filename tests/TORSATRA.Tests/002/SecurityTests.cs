@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
 using MinoTia.HL7.ITS;
 using TORSATRA.Facade.Data;
+using TORSATRA.ServicesWrapper.EIS;
 using TORSATRA.ServicesWrapper.Security;
 using Xunit;
 
@@ -61,6 +63,36 @@ namespace TORSATRA.Tests.Security
 
             Assert.True(Security.CheckTORSATRAReadPermission(user.UserName, facility.Id));
             Assert.False(Security.CheckTORSATRAWritePermission(user.UserName, facility.Id));
+        }
+
+        [Fact]
+        public void FacilityWithoutAccessIsLeftOutOfTheGrant()
+        {
+            User user = Security.GetUserByUserName(Security.GetCurrentDomain() + @"\bob.clerk");
+            var none = new Facility { Id = new II("2.16.840.1.113883.3.4", "614") };
+            var read = new Facility { Id = new II("2.16.840.1.113883.3.4", "615") };
+            Security.AddUserOperations(user.UserName, new List<PermissionFacility>
+            {
+                new PermissionFacility { Facility = none },
+                new PermissionFacility { Facility = read, ReadAccess = true }
+            });
+
+            Assert.False(Security.CheckTORSATRAReadPermission(user.UserName, none.Id));
+            Assert.True(Security.CheckTORSATRAReadPermission(user.UserName, read.Id));
+        }
+
+        [Fact]
+        public void GrantReachesTheCachedPolicyOfAFacilityWithoutRoles()
+        {
+            // The cached policy of the seeded facility has no roles until this grant.
+            Security.FillCache();
+            User user = Security.GetUserByUserName(Security.GetCurrentDomain() + @"\carol.ems");
+            Facility facility = EISFactory.Instance.GetFacilities().First(f => f.Name == "Facility 500");
+            Security.AddUserOperations(user.UserName, new List<PermissionFacility> { new PermissionFacility { Facility = facility, ReadAccess = true } });
+
+            PermissionFacility granted = Security.GetFacilitiesForReadAndWrite(user.UserName, new List<Facility> { facility }).Single();
+            Assert.True(granted.ReadAccess);
+            Assert.False(granted.WriteAccess);
         }
     }
 }
