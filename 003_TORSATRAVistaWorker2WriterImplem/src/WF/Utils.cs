@@ -230,10 +230,9 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                                 DateTime requestedDateForOlay = (bedCleaningOperation.RequestedDate != null ? DateTime.SpecifyKind((DateTime)bedCleaningOperation.RequestedDate, DateTimeKind.Unspecified) : DateTime.UtcNow);
                                 // Argument {4} (CompletedBy) is passed every time but appears in
                                 // the format only when CompletedDate is set; extra format
-                                // arguments are ignored. The "hh" in the date format is a 12-hour
-                                // clock with no AM/PM, so 14:05 prints as "02:05".
+                                // arguments are ignored.
                                 string body = string.Format(format, bed.Name, !(bedWards == null || bedWards.Count <= 0) ? string.Join("; ", bedWards.Select(w => w.Name)) : string.Empty,
-                                    TimeZoneInfo.ConvertTimeFromUtc(requestedDateForOlay, vistaTimeZone).ToString("MM/dd/yy hh:mm"), isolation, bedCleaningOperation.CompletedBy);
+                                    TimeZoneInfo.ConvertTimeFromUtc(requestedDateForOlay, vistaTimeZone).ToString("MM/dd/yy HH:mm"), isolation, bedCleaningOperation.CompletedBy);
 
                                 SendMail.Execute(mailSender, emailTo, subject, body, ConfigurationManager.AppSettings["SmtpHost"], 25);
                                 emailCount++;
@@ -535,10 +534,10 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
 
                         body = string.Format(format, orderAction.OrderId,
                                             (orderAction.Order != null && orderAction.Order.HospitalLocation != null) ? orderAction.Order.HospitalLocation.Name : string.Empty,
-                                            orderAction.DateTimeOrdered.ToString("MM/dd/yy hh:mm"),
+                                            orderAction.DateTimeOrdered.ToString("MM/dd/yy HH:mm"),
                                             orderAction.SignedBy != null ? orderAction.SignedBy.Name : string.Empty,
-                                            (orderAction.DateTimeSigned != null ? (DateTime)orderAction.DateTimeSigned : DateTime.UtcNow).ToString("MM/dd/yy hh:mm"),
-                                            (orderAction.ReleaseDateTime != null ? (DateTime)orderAction.ReleaseDateTime : DateTime.UtcNow).ToString("MM/dd/yy hh:mm"));
+                                            (orderAction.DateTimeSigned != null ? (DateTime)orderAction.DateTimeSigned : DateTime.UtcNow).ToString("MM/dd/yy HH:mm"),
+                                            (orderAction.ReleaseDateTime != null ? (DateTime)orderAction.ReleaseDateTime : DateTime.UtcNow).ToString("MM/dd/yy HH:mm"));
                         break;
 
                     case "DISCH_ORDER":
@@ -552,10 +551,10 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                                  "DT Released: {5}";
                         body = string.Format(format, orderAction.OrderId,
                                             (orderAction.Order != null && orderAction.Order.HospitalLocation != null) ? orderAction.Order.HospitalLocation.Name : string.Empty,
-                                            orderAction.DateTimeOrdered.ToString("MM/dd/yy hh:mm"),
+                                            orderAction.DateTimeOrdered.ToString("MM/dd/yy HH:mm"),
                                             orderAction.SignedBy != null ? orderAction.SignedBy.Name : string.Empty,
-                                            (orderAction.DateTimeSigned != null ? (DateTime)orderAction.DateTimeSigned : DateTime.UtcNow).ToString("MM/dd/yy hh:mm"),
-                                            (orderAction.ReleaseDateTime != null ? (DateTime)orderAction.ReleaseDateTime : DateTime.UtcNow).ToString("MM/dd/yy hh:mm"));
+                                            (orderAction.DateTimeSigned != null ? (DateTime)orderAction.DateTimeSigned : DateTime.UtcNow).ToString("MM/dd/yy HH:mm"),
+                                            (orderAction.ReleaseDateTime != null ? (DateTime)orderAction.ReleaseDateTime : DateTime.UtcNow).ToString("MM/dd/yy HH:mm"));
                         break;
 
                     case "TRSF_ORDER":
@@ -569,10 +568,10 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                                  "DT Released: {5}";
                         body = string.Format(format, orderAction.OrderId,
                                             (orderAction.Order != null && orderAction.Order.HospitalLocation != null) ? orderAction.Order.HospitalLocation.Name : string.Empty,
-                                            orderAction.DateTimeOrdered.ToString("MM/dd/yy hh:mm"),
+                                            orderAction.DateTimeOrdered.ToString("MM/dd/yy HH:mm"),
                                             orderAction.SignedBy != null ? orderAction.SignedBy.Name : string.Empty,
-                                            (orderAction.DateTimeSigned != null ? (DateTime)orderAction.DateTimeSigned : DateTime.UtcNow).ToString("MM/dd/yy hh:mm"),
-                                            (orderAction.ReleaseDateTime != null ? (DateTime)orderAction.ReleaseDateTime : DateTime.UtcNow).ToString("MM/dd/yy hh:mm"));
+                                            (orderAction.DateTimeSigned != null ? (DateTime)orderAction.DateTimeSigned : DateTime.UtcNow).ToString("MM/dd/yy HH:mm"),
+                                            (orderAction.ReleaseDateTime != null ? (DateTime)orderAction.ReleaseDateTime : DateTime.UtcNow).ToString("MM/dd/yy HH:mm"));
                         break;
 
                     case "ANTIC_DISCH_ORDER":
@@ -589,10 +588,10 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                                  "Ward: {1}";
                         body = string.Format(format, orderAction.OrderId,
                                             (orderAction.Order != null && orderAction.Order.HospitalLocation != null) ? orderAction.Order.HospitalLocation.Name : string.Empty,
-                                            orderAction.DateTimeOrdered.ToString("MM/dd/yy hh:mm"),
+                                            orderAction.DateTimeOrdered.ToString("MM/dd/yy HH:mm"),
                                             orderAction.SignedBy != null ? orderAction.SignedBy.Name : string.Empty,
-                                            (orderAction.DateTimeSigned != null ? (DateTime)orderAction.DateTimeSigned : DateTime.UtcNow).ToString("MM/dd/yy hh:mm"),
-                                            (orderAction.ReleaseDateTime != null ? (DateTime)orderAction.ReleaseDateTime : DateTime.UtcNow).ToString("MM/dd/yy hh:mm"));
+                                            (orderAction.DateTimeSigned != null ? (DateTime)orderAction.DateTimeSigned : DateTime.UtcNow).ToString("MM/dd/yy HH:mm"),
+                                            (orderAction.ReleaseDateTime != null ? (DateTime)orderAction.ReleaseDateTime : DateTime.UtcNow).ToString("MM/dd/yy HH:mm"));
                         break;
 
                     case "BED_SWITCH":
@@ -626,7 +625,7 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                             wardAppt = EISFactory.InstanceWindows.GetWard(admission.WardId);
                         }
 
-                        body = string.Format(format, appointmentRequest.CurrentStatus, appointmentRequest.AppointmentDateTime.ToString("MM/dd/yy hh:mm"),
+                        body = string.Format(format, appointmentRequest.CurrentStatus, appointmentRequest.AppointmentDateTime.ToString("MM/dd/yy HH:mm"),
                                                       appointmentRequest.HospitalLocation != null ? appointmentRequest.HospitalLocation.Name : string.Empty,
                                                       bedAppt != null ? bedAppt.Name : string.Empty,
                                                       wardAppt != null ? wardAppt.Name : string.Empty);
