@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using MinoTia.HL7.ITS;
 using MinoTia.HL7.ITS.Extension.EIS;
@@ -9,6 +10,7 @@ using TORSATRA.ServicesWrapper.EIS;
 using TORSATRA.ServicesWrapper.EVS;
 using TORSATRA.ServicesWrapper.Proxy.EIS;
 using TORSATRA.StandIns;
+using TORSATRA.Tests.Configuration;
 using TORSATRA.VistaIntegration.Data;
 using TORSATRA.VistaWorker2.Writer;
 using TORSATRA.VistaWorker2.Writer.Exceptions;
@@ -20,7 +22,7 @@ namespace TORSATRA.Tests.Writer
 {
     /// <summary>Jobs 11-13: the VistA writer, made through part 003's registration, against the stand-ins.</summary>
     [Collection("StandIns")]
-    public class WriterTests
+    public class WriterTests : IClassFixture<ConfigurationServiceFixture>
     {
         private const string SiteCode = "640";
 
@@ -213,6 +215,77 @@ namespace TORSATRA.Tests.Writer
                 Assert.Subset(new HashSet<string>(logged), new HashSet<string> { "PM:5131", "PM:5132", "PM:5133", "SA:5134", "WL:5134" });
                 Assert.Contains(logged, l => l.StartsWith("PA:43_"));
             }
+        }
+
+        [Fact]
+        public void AtASiteEastOfUtcTheAppointmentFindsTheAdmissionAndIsMailedAndTheWaitingListItemGetsTheFacility()
+        {
+            // A VistA site five hours east of UTC with one facility, its division and a ward; the
+            // facility's modules are not configured, its bed controller is mailed on DISCH_APP.
+            string domain = ServicesWrapper.Security.SecurityFactory.InstanceWindows.GetCurrentDomain();
+            const string organization = "HL7-RIM-V3-Organization";
+            var client = new EntityManagementClient("EIS.EntityManagement");
+            var siteEntity = new Entity { DomainIdentifier = domain, EntityTypeIdentifier = organization };
+            siteEntity.TraitList.Add(new IdentifierValuePair("NAME", new ST("East Site")));
+            siteEntity.TraitList.Add(new IdentifierValuePair("UID", new II("CODE", "641")));
+            siteEntity.TraitList.Add(new IdentifierValuePair("UID", new II("NUMBER", "641")));
+            Fd.VistaSite site = EIS.GetVistaSite(new II(domain, client.CreateEntity(siteEntity)));
+            var facilityEntity = new Entity { DomainIdentifier = domain, EntityTypeIdentifier = organization };
+            facilityEntity.TraitList.Add(new IdentifierValuePair("NAME", new ST("East Facility")));
+            facilityEntity.TraitList.Add(new IdentifierValuePair("CODE", new CS("FAC", "2.12.24.40", "OrganizationChart", null, null, null)));
+            facilityEntity.TraitList.Add(new IdentifierValuePair("MBR", new R_Member { Scoper = new EntityInRole { DomainIdentifier = domain, EntityTypeIdentifier = organization, Identifier = site.Id.extension } }));
+            var facility = new Fd.Facility { Id = new II(domain, client.CreateEntity(facilityEntity)) };
+            client.Close();
+            var division = new Fd.Division { Name = "EAST", Facility = facility };
+            EIS.CreateDivision(division);
+            var ward = new Fd.Ward { Name = "WARD-" + Guid.NewGuid().ToString("N"), Ien = "61", IsActive = true, VistaSite = site, DivisionList = new List<Fd.Division> { division } };
+            EIS.CreateWard(ward);
+            var bed = new Fd.Bed { Name = "611-A", VistaSite = site, WardList = new List<Fd.Ward> { ward } };
+            EIS.CreateBed(bed);
+            Workflow.WorkflowActivitiesTests.SetConfiguration(domain, "FacilitySettings", facility.Id.extension, "EventMailSender", "bms@127.0.0.1");
+            Workflow.WorkflowActivitiesTests.SetConfiguration(domain, "EventNotifications", facility.Id.extension,
+                "EAST.DISCH_APP.BedControllerNotification", "Yes", "EAST.DISCH_APP.BedControllerEmailAddress", "bed.control@127.0.0.1");
+
+            IWriterManager manager = WriterManagerFactory.CreateWriterManager();
+            manager.Open(new VistASite { Id = site.Id.extension, Name = "East Site", TimeZone = TimeZoneInfo.FindSystemTimeZoneById("Etc/GMT-5") });
+            var patient = new Patient { IEN = "46", Name = "EAST,ANN", SocialSecurityNumber = "666001146", Sex = Sex.F };
+            using (var writer = manager.MakeEntityWriter<Patient>())
+                writer.Insert(patient);
+            II patientId = EIS.GetPatientBySsn(new II("SSN", "666001146"), null).Id;
+            // Admitted at 10:00 site time, 05:00 UTC.
+            DateTime admitted = new DateTime(2024, 3, 1, 5, 0, 0, DateTimeKind.Utc);
+            TORSATRAFactory.BedManagerOperationsClientWindows.CreateAdmissionEvent(new DataContracts.AdmissionEvent
+            {
+                Id = new II(domain, null), Ien = "5161", PatientId = patientId, BedId = bed.Id, WardId = ward.Id, VistaSiteId = site.Id, AdmissionDate = admitted, EnteredDate = admitted
+            });
+            var clinic = new HospitalLocation { IEN = "26", Name = "EAST CLINIC" };
+            using (var writer = manager.MakeEntityWriter<HospitalLocation>())
+                writer.Insert(clinic);
+            TORSATRAFactory.BedManagerOperationsClientWindows.CreateHospitalLocationAppointment(new DataContracts.HospitalLocationAppointment
+            {
+                HospitalLocationId = EIS.GetHospitalLocation("26", site.Id).Id,
+                VistaSiteId = site.Id
+            });
+            const string pickup = "/tmp/torsatra-mail-pickup";
+            Directory.CreateDirectory(pickup);
+            // The appointment is at 14:30 site time, during the admission.
+            using (var writer = manager.MakeEntityWriter<PatientAppointment>())
+                writer.Insert(new PatientAppointment { Patient = patient, HospitalLocation = clinic, AppointmentDateTime = new DateTime(2024, 3, 1, 14, 30, 0), CurrentStatus = "INPATIENT" });
+            // The ward of this waiting-list item is in no division: the item goes to the site's facility.
+            using (var writer = manager.MakeEntityWriter<VistaIntegration.Data.WaitingList.WaitingListItem>())
+                writer.Insert(new VistaIntegration.Data.WaitingList.WaitingListItem
+                {
+                    ScheduledAdmission = new ScheduledAdmission { IEN = "5162", Patient = patient, WardLocationId = "62", Ward = Ward("62", "6 SOUTH"), AdmittingDiagnosis = "EAST HIP" }
+                });
+            manager.Close();
+
+            lock (BedManagementStore.Lock)
+            {
+                Assert.True(BedManagementStore.Same(ward.Id, BedManagementStore.DischargeAppointments.Single(d => BedManagementStore.Same(d.PatientId, patientId)).WardId));
+                Assert.True(BedManagementStore.Same(facility.Id, BedManagementStore.WaitingList.Single(w => w.Problem == "EAST HIP").FacilityId));
+            }
+            string mail = Directory.GetFiles(pickup, "*.eml").Select(File.ReadAllText).Single(m => m.Contains("Ward: " + ward.Name));
+            Assert.Contains("Appt Date: 03/01/24 14:30", mail);
         }
 
         [Fact]

@@ -55,7 +55,7 @@ namespace TORSATRA.Tests.Workflow
         }
 
         /// <summary>Stores one group of a facility's application configuration in the configuration service.</summary>
-        static void SetConfiguration(string domain, string group, string facility, params string[] keysAndValues)
+        internal static void SetConfiguration(string domain, string group, string facility, params string[] keysAndValues)
         {
             var elements = new List<Element>();
             for (int i = 0; i < keysAndValues.Length; i += 2)
@@ -155,6 +155,20 @@ namespace TORSATRA.Tests.Workflow
             Assert.Equal("RemoveFromWaitingList", invalid.OperationName);
             Assert.Equal("Removed", invalid.SourceStateName);
             Assert.Equal("The patient is no longer waiting.", invalid.FriendlyMessage);
+        }
+
+        [Fact]
+        public void BedUnavailableMailShowsAnAfternoonTimeOnThe24HourClock()
+        {
+            string bedName = "BED-" + Guid.NewGuid().ToString("N");
+            BedUnavailable bedUnavailable = OutOfServiceBed(bedName);
+            SetConfiguration(bedUnavailable.VistaSite.Id.root, "VistASettings", bedUnavailable.VistaSite.Id.extension, "SiteTimeZone", "UTC");
+            bedUnavailable.CreationDate = new DateTime(2024, 3, 1, 14, 30, 0, DateTimeKind.Utc);
+
+            Directory.CreateDirectory(PickupFolder);
+            Run(new SendBedUnavailableNotifications(), "BedUnavailable", bedUnavailable);
+            string mail = Directory.GetFiles(PickupFolder, "*.eml").Select(File.ReadAllText).Single(m => m.Contains(bedName));
+            Assert.Contains("DATE/TIME: 03/01/24 14:30", mail);
         }
 
         [Fact]
