@@ -127,6 +127,24 @@ namespace TORSATRA.Tests.Configuration
         }
 
         [Fact]
+        public void ApplicationConfigurationIsCachedPerDomainAndWholeParentSection()
+        {
+            string other = "domain-" + Guid.NewGuid().ToString("N");
+            DataContracts.Configuration south = Config(ConfigType.Application, null, home, "Name", "South");
+            south.Domain = other;
+            DataContracts.Configuration north = Config(ConfigType.Application, null, home, "Name", "North");
+            north.SectionList.Add(facility, new List<Element> { new Element { Key = "Name", Value = "East" } });
+            service.SetApplicationConfiguration(north, string.Empty, string.Empty);
+            service.SetApplicationConfiguration(south, string.Empty, string.Empty);
+
+            // A child section read first, then the whole parent section: the parent's own settings are there.
+            Assert.Equal("East", Value(service.GetApplicationConfiguration(domain, home, facility), facility, "Name"));
+            Assert.Equal("North", Value(service.GetApplicationConfiguration(domain, home, string.Empty), home, "Name"));
+            // Another domain reading the same section, cached now for the first one, gets its own.
+            Assert.Equal("South", Value(service.GetApplicationConfiguration(other, home, string.Empty), home, "Name"));
+        }
+
+        [Fact]
         public void NullParameterGivesNullParameterFault()
         {
             var fault = Assert.Throws<FaultException<NullParameterException>>(() => service.GetUserProfile("alice", null));
