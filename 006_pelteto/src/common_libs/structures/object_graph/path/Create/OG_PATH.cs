@@ -25,7 +25,7 @@ namespace pelteto.common_libs.structures.object_graph.path.Create
 		}
 
 
-	public static  path.OG_PATH make_relative(OG_PATH_ITEM a)
+	public static  path.OG_PATH make_relative(path.OG_PATH_ITEM a)
 	{ 
 	
 			path.OG_PATH answer = new Impl.OG_PATH();
@@ -36,7 +36,7 @@ namespace pelteto.common_libs.structures.object_graph.path.Create
 		}
 
 
-	public static  path.OG_PATH make_movable(OG_PATH_ITEM a)
+	public static  path.OG_PATH make_movable(path.OG_PATH_ITEM a)
 	{ 
 	
 			path.OG_PATH answer = new Impl.OG_PATH();
@@ -58,7 +58,7 @@ namespace pelteto.common_libs.structures.object_graph.path.Create
 		}
 
 
-	public static  path.OG_PATH make_absolute(OG_PATH_ITEM a)
+	public static  path.OG_PATH make_absolute(path.OG_PATH_ITEM a)
 	{ 
 	
 			path.OG_PATH answer = new Impl.OG_PATH();
