@@ -21,7 +21,7 @@ namespace pelteto.kl_kernel.unicode.Create
 		}
 
 
-	public static  unicode.UC_UTF8_STRING make_filled_unicode(UC_CHARACTER a, int b)
+	public static  unicode.UC_UTF8_STRING make_filled_unicode(unicode.UC_CHARACTER a, int b)
 	{ 
 	
 			unicode.UC_UTF8_STRING answer = new Impl.UC_UTF8_STRING();
