@@ -1660,7 +1660,7 @@ namespace TORSATRA.Facade.Implementation
             string sendMailTo = string.Empty;
             try
             {
-                int notined = 0;
+                int notificationsSent = 0;
                 List<Facility> facilities = null;
                 // Notifications go to the facilities of every division the bed belongs to.
                 var divisions = EISFactory.InstanceFromWCF.GetDivisionsForBed(bedClean.Bed.Id, bedClean.VistaSite.Id);
@@ -1755,11 +1755,11 @@ namespace TORSATRA.Facade.Implementation
                             string messageContent = string.Format(messageBody, bed.Name, (wards != null && wards.Count > 0) ? string.Join("; ", wards.Select(w => w.Name)) : string.Empty, TimeZoneInfo.ConvertTimeFromUtc(requestedDateTime, vistaTimeZone).ToString(@"MM/dd/yy HH:mm"), isIsolationBed, bedClean.CompletedBy);
                             // Mail goes through the SmtpHost app setting on port 25.
                             SendMail.Execute(sender, sendMailTo, subject, messageContent, ConfigurationManager.AppSettings["SmtpHost"], 25, null);
-                            notined++;
+                            notificationsSent++;
                         }
                     }
                 }
-                if (notined > 0)
+                if (notificationsSent > 0)
                 {
                     // Runs only when at least one mail was sent. A dirty bed is marked as
                     // EMS-notified, and a cleaned bed has the mark cleared.
