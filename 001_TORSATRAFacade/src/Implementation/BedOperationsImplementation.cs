@@ -338,7 +338,7 @@ namespace TORSATRA.Facade.Implementation
                     }
                 }
 
-                List<BedInfo> resut1 = new List<BedInfo>();
+                List<BedInfo> rowsWithoutBed = new List<BedInfo>();
 
                 // Rows whose bed is not among the division beds are collected and dropped after
                 // the loop. This avoids modifying result while it is being enumerated.
@@ -347,7 +347,7 @@ namespace TORSATRA.Facade.Implementation
                     Bed bed = beds.Find(b => b.Id.extension.Equals(bedInfo.BedId.extension, StringComparison.InvariantCultureIgnoreCase));
                     if (bed == null)
                     {
-                        resut1.Add(bedInfo);
+                        rowsWithoutBed.Add(bedInfo);
                     }
                     else
                     {
@@ -355,8 +355,8 @@ namespace TORSATRA.Facade.Implementation
                     }
                 }
 
-                foreach (var bed in resut1)
-                    result.Remove(bed);
+                foreach (var row in rowsWithoutBed)
+                    result.Remove(row);
 
                 //Setting Icons assigned to Beds..
 
