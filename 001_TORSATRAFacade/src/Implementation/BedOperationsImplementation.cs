@@ -375,10 +375,10 @@ namespace TORSATRA.Facade.Implementation
                 if (associationList != null)
                     patients = EISFactory.InstanceFromWCF.GetPatientsByIds(associationList.Select(bi => bi.WaitingListPatientId).Where(ii => ii != null && !string.IsNullOrEmpty(ii.extension) && ii.extension != Guid.Empty.ToString()).ToList(), null);
 
-                foreach (var bed in bedextensionlist)
+                foreach (var bedExtension in bedextensionlist)
                 {
-                    Bed Beds = beds.Find(b => b.Id.extension.Equals(bed, StringComparison.InvariantCultureIgnoreCase));
-                    if (Beds == null)
+                    Bed bed = beds.Find(b => b.Id.extension.Equals(bedExtension, StringComparison.InvariantCultureIgnoreCase));
+                    if (bed == null)
                     {
 
                     }
@@ -389,7 +389,7 @@ namespace TORSATRA.Facade.Implementation
                         {
                             if (associationList.Count > 0)
                             {
-                                var associations = associationList.Where(ic => ic.Bed.Id.extension.Equals(bed, StringComparison.InvariantCultureIgnoreCase)).ToList();
+                                var associations = associationList.Where(ic => ic.Bed.Id.extension.Equals(bedExtension, StringComparison.InvariantCultureIgnoreCase)).ToList();
                                 if (associations != null && associations.Count > 0)
                                 {
                                     // The icon id lists are taken from the first association for
@@ -430,7 +430,7 @@ namespace TORSATRA.Facade.Implementation
                         }
                         //Setting Icons assigned to Beds End
 
-                        UpdateBedInfo(bi, Beds, divisions);
+                        UpdateBedInfo(bi, bed, divisions);
                         result.Add(bi);
                     }
                 }
