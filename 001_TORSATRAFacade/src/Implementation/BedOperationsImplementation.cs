@@ -1259,9 +1259,9 @@ namespace TORSATRA.Facade.Implementation
                 {
                     ActIEN = obi.ActIEN,
                     PatientUID = obi.PatientUID.ToString(),
-                    BedIEN = bed != null ? bed.Ien : (string)null,
+                    BedIEN = bed != null ? bed.Ien : null,
                     BedName = bed != null ? bed.Name : null,
-                    WardIEN = ward != null ? ward.Ien : (string)null,
+                    WardIEN = ward != null ? ward.Ien : null,
                     WardName = ward != null ? ward.Name : null,
                     EnteredDate = obi.EnteredDate,
                     EventDate = obi.EventDate,
