@@ -73,7 +73,7 @@ namespace TORSATRA.Facade.Implementation
 
                 int actualOccurance = totalConterMaintainedByCore[0].TotalCount;
 
-                var Applications =
+                var currentDomain =
                     TORSATRA.ServicesWrapper.Security.SecurityFactory.Instance.GetCurrentDomain();
 
                 foreach (Module moduleFlag in flags)
