@@ -125,9 +125,9 @@ namespace TORSATRA.Facade
                 {
                     // A null root or extension counts as empty, so the key matches the one
                     // GetTimeZoneInfo builds for the same identifier.
-                    var fireOrganizationIDRoot = facilityId.root != null ? facilityId.root : String.Empty;
-                    var fireOrganizationIDExtension = facilityId.extension != null ? facilityId.extension : String.Empty;
-                    string timeZonekey = fireOrganizationIDRoot + fireOrganizationIDExtension;
+                    var facilityIdRoot = facilityId.root != null ? facilityId.root : String.Empty;
+                    var facilityIdExtension = facilityId.extension != null ? facilityId.extension : String.Empty;
+                    string timeZonekey = facilityIdRoot + facilityIdExtension;
                     // The indexer overwrites an existing entry, so this also replaces a zone that
                     // is already cached.
                     lock (_cacheLock)
@@ -167,9 +167,9 @@ namespace TORSATRA.Facade
             {
                 if (facilityId != null)
                 {
-                    var fireOrganizationIDRoot = facilityId.root != null ? facilityId.root : String.Empty;
-                    var fireOrganizationIDExtension = facilityId.extension != null ? facilityId.extension : String.Empty;
-                    string timeZonekey = fireOrganizationIDRoot + fireOrganizationIDExtension;
+                    var facilityIdRoot = facilityId.root != null ? facilityId.root : String.Empty;
+                    var facilityIdExtension = facilityId.extension != null ? facilityId.extension : String.Empty;
+                    string timeZonekey = facilityIdRoot + facilityIdExtension;
                     // Removing a key that is not cached does nothing. The next GetTimeZoneInfo for
                     // this facility goes back to the service.
                     lock (_cacheLock)
@@ -363,9 +363,9 @@ namespace TORSATRA.Facade
                     return null;
                 }
 
-                var fireOrganizationIDRoot = identifier.root != null ? identifier.root : String.Empty;
-                var fireOrganizationIDExtension = identifier.extension != null ? identifier.extension : String.Empty;
-                string timeZonekey = fireOrganizationIDRoot + fireOrganizationIDExtension;
+                var facilityIdRoot = identifier.root != null ? identifier.root : String.Empty;
+                var facilityIdExtension = identifier.extension != null ? identifier.extension : String.Empty;
+                string timeZonekey = facilityIdRoot + facilityIdExtension;
                 lock (_cacheLock)
                     if (_timeZoneInfoCache.ContainsKey(timeZonekey))
                         return _timeZoneInfoCache[timeZonekey];
