@@ -59,7 +59,7 @@ public class FacadeUtil
 
         // int.MaxValue so that the whole orderable item vocabulary is returned in one call.
         paramaeters.MaxSelectedCodes = int.MaxValue;
-        paramaeters.VocabularyDomain = ((Vocabulary)Vocabulary.OrderableItem).ToString();
+        paramaeters.VocabularyDomain = Vocabulary.OrderableItem.ToString();
 
         // Both properties are requested so callers can filter on them; the type filter relies on
         // these values.
@@ -141,7 +141,7 @@ public class FacadeUtil
             TimeZoneInfo timeZone = TimeZoneUtil.GetCachedTimeZone(facilityId);
             if (timeZone == null)
             {
-                FacilitySettings facility = FacadeManager.ConfigurationInterface.GetFacilitySettings((II)facilityId);
+                FacilitySettings facility = FacadeManager.ConfigurationInterface.GetFacilitySettings(facilityId);
 
                 if (facility != null)
                 {
