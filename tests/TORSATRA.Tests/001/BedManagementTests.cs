@@ -24,8 +24,8 @@ namespace TORSATRA.Tests.BedManagement
 {
     /// <summary>
     /// The bed-management groups of the facade (part 001) through FacadeManager, against the bed-management,
-    /// reporting, EIS and configuration stand-ins: beds (job 5), whiteboard export and clean/dirty bed mail
-    /// (job 6), icons (job 7), new events (job 8), reports (job 9).
+    /// reporting, EIS and configuration stand-ins: beds, whiteboard export and clean/dirty bed mail,
+    /// icons, new events, reports.
     /// </summary>
     [Collection("StandIns")]
     public class BedManagementTests : IClassFixture<ConfigurationServiceFixture>, IDisposable
@@ -159,7 +159,7 @@ namespace TORSATRA.Tests.BedManagement
             return new Random().Next(100000, 999999).ToString();
         }
 
-        // Job 5: bed info, occupancy, cleaning, unavailability and its history, bed staff.
+        // Bed info, occupancy, cleaning, unavailability and its history, bed staff.
         [Fact]
         public void BedsAreOccupiedCleanedMadeUnavailableAndStaffed()
         {
@@ -207,7 +207,7 @@ namespace TORSATRA.Tests.BedManagement
             Assert.All(history, h => Assert.Equal("101-A", h.Bed.Name));
         }
 
-        // Job 6: the whiteboard of a ward group is exported as a report file, and a dirty bed is mailed to EMS.
+        // The whiteboard of a ward group is exported as a report file, and a dirty bed is mailed to EMS.
         [Fact]
         public void WhiteboardIsExportedAndDirtyBedIsMailed()
         {
@@ -307,7 +307,7 @@ namespace TORSATRA.Tests.BedManagement
             };
         }
 
-        // Job 7: icon details, their order in a facility, and their association with a bed and a patient.
+        // Icon details, their order in a facility, and their association with a bed and a patient.
         [Fact]
         public void IconsAreOrderedAndAssociatedWithBedsAndPatients()
         {
@@ -366,7 +366,7 @@ namespace TORSATRA.Tests.BedManagement
             Assert.Equal(2, icons.GetIconDetail(kept, facility).FacilityOrderIndex);
         }
 
-        // Job 8: the new events of the wards, each with its report, and their count without the modules not in use.
+        // The new events of the wards, each with its report, and their count without the modules not in use.
         [Fact]
         public void NewEventsAreCountedWithoutModulesNotInUse()
         {
@@ -395,7 +395,7 @@ namespace TORSATRA.Tests.BedManagement
             Assert.Equal(1, FacadeManager.NewEventInterface.GetCountNewEvents(ward + ",", facilityUid, modules, 0));
         }
 
-        // Job 9: the reports and the other reports of the reporting service, and the patient inquiry report.
+        // The reports and the other reports of the reporting service, and the patient inquiry report.
         [Fact]
         public void ReportsAreListedFromTheReportingService()
         {

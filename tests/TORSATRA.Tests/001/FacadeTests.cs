@@ -18,7 +18,7 @@ namespace TORSATRA.Tests.Facade
 {
     /// <summary>
     /// The facade (part 001) through FacadeManager, against the EIS and EVS stand-ins and the
-    /// configuration service: entities (job 2), vocabulary (job 3), time zones (job 10).
+    /// configuration service: entities, vocabulary, time zones.
     /// </summary>
     [Collection("StandIns")]
     public class FacadeTests : IClassFixture<ConfigurationServiceFixture>
@@ -95,7 +95,7 @@ namespace TORSATRA.Tests.Facade
             public Stay Stay { get; set; }
         }
 
-        // Job 2: the organisation chart is read; divisions, wards, facilities, hospital locations
+        // The organisation chart is read; divisions, wards, facilities, hospital locations
         // and patients are created, updated and deleted through the facade and the EIS wrapper.
         [Fact]
         public void EntitiesAreReadCreatedUpdatedAndDeleted()
@@ -163,7 +163,7 @@ namespace TORSATRA.Tests.Facade
             entities.DeleteWard(ward.Id);
         }
 
-        // Job 3: insert, update and delete of a concept (an orderable item of the code system id
+        // Insert, update and delete of a concept (an orderable item of the code system id
         // the VistA writers use), read back through the site-code search; cache clear.
         [Fact]
         public void VocabularyConceptIsInsertedUpdatedAndDeleted()
@@ -185,7 +185,7 @@ namespace TORSATRA.Tests.Facade
             Assert.Empty(vocabulary.GetOrderableItemsDB(site));
         }
 
-        // Job 10: the facility time zone is read from the facility settings, cached, and used to
+        // The facility time zone is read from the facility settings, cached, and used to
         // convert the dates of an object from and to UTC.
         [Fact]
         public void FacilityTimeZoneIsCachedAndConvertsObjectDates()
