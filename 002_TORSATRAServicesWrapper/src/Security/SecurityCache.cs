@@ -354,23 +354,23 @@ namespace TORSATRA.ServicesWrapper.Security
                 }
                 else
                 {
-                    Role_Resource _policliy = null;
+                    Role_Resource policy = null;
                     List<string> _permissions = null;
 
                     foreach (var fac in facilities)
                     {
                         // Policies are matched to a facility by extension alone, ignoring case.
                         // Only the first match is changed.
-                        _policliy = _policiesByOrganizations.Where(a => a.Extension.Equals(fac.Facility.Id.extension, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
+                        policy = _policiesByOrganizations.Where(a => a.Extension.Equals(fac.Facility.Id.extension, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
                         // Only policies that have a role list are changed. A facility with no
                         // matching policy, or one with a null role list, is skipped.
-                        if (_policliy != null && _policliy.RoleList != null)
+                        if (policy != null && policy.RoleList != null)
                         {
                             if (isRemove)
                             {
                                 // Removes every entry for this role id, so duplicate entries for
                                 // the same role are all dropped.
-                                _policliy.RoleList.RemoveAll(a => a.Id.Equals(role.Id, StringComparison.InvariantCultureIgnoreCase));
+                                policy.RoleList.RemoveAll(a => a.Id.Equals(role.Id, StringComparison.InvariantCultureIgnoreCase));
                             }
                             else
                             {
@@ -381,7 +381,7 @@ namespace TORSATRA.ServicesWrapper.Security
                                 _permissions = new List<string>();
                                 if (fac.ReadAccess) _permissions.Add(readPermission.Id);
                                 if (fac.WriteAccess) _permissions.Add(writePermission.Id);
-                                _policliy.RoleList.Add(new Role
+                                policy.RoleList.Add(new Role
                                 {
                                     Id = role.Id,
                                     Name = role.Name,
