@@ -17,10 +17,10 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 // The entry time is taken before the try so that the exit trace in finally can
                 // report elapsed time, whether the getter returns or throws.
-                DateTime __enter = DateTime.UtcNow;
+                DateTime startTime = DateTime.UtcNow;
                 if (IWTrace.IsEntryEnabled)
                 {
-                    IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                    IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
                 }
                 try
                 {
@@ -33,7 +33,7 @@ namespace TORSATRA.ServicesWrapper.EIS
                 {
                     if (IWTrace.IsExitEnabled)
                     {
-                        IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                        IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                     }
                 }
             }
@@ -49,10 +49,10 @@ namespace TORSATRA.ServicesWrapper.EIS
 
             get
             {
-                DateTime __enter = DateTime.UtcNow;
+                DateTime startTime = DateTime.UtcNow;
                 if (IWTrace.IsEntryEnabled)
                 {
-                    IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                    IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
                 }
                 try
                 {
@@ -65,7 +65,7 @@ namespace TORSATRA.ServicesWrapper.EIS
                 {
                     if (IWTrace.IsExitEnabled)
                     {
-                        IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                        IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                     }
                 }
             }
@@ -78,10 +78,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         {
             get
             {
-                DateTime __enter = DateTime.UtcNow;
+                DateTime startTime = DateTime.UtcNow;
                 if (IWTrace.IsEntryEnabled)
                 {
-                    IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                    IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
                 }
                 try
                 {
@@ -94,7 +94,7 @@ namespace TORSATRA.ServicesWrapper.EIS
                 {
                     if (IWTrace.IsExitEnabled)
                     {
-                        IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                        IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                     }
                 }
             }
@@ -127,10 +127,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         /// </summary>
         public EISWrapper(bool isWindows)
         {
-            DateTime __enter = DateTime.UtcNow;
+            DateTime startTime = DateTime.UtcNow;
             if (IWTrace.IsEntryEnabled)
             {
-                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
             }
             try
             {
@@ -167,7 +167,7 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 if (IWTrace.IsExitEnabled)
                 {
-                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                 }
             }
         }
@@ -177,10 +177,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         /// </summary>
         public System.Collections.Generic.IList<TORSATRA.Facade.Data.Ward> GetWards(MinoTia.HL7.ITS.II divisionId)
         {
-            DateTime __enter = DateTime.UtcNow;
+            DateTime startTime = DateTime.UtcNow;
             if (IWTrace.IsEntryEnabled)
             {
-                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
             }
             try
             {
@@ -195,7 +195,7 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 if (IWTrace.IsExitEnabled)
                 {
-                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                 }
             }
         }
@@ -206,10 +206,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         /// <returns>A Collection of wards to return</returns>
         public System.Collections.Generic.IList<TORSATRA.Facade.Data.Ward> GetWards(System.Collections.Generic.List<MinoTia.HL7.ITS.II> wardIds)
         {
-            DateTime __enter = DateTime.UtcNow;
+            DateTime startTime = DateTime.UtcNow;
             if (IWTrace.IsEntryEnabled)
             {
-                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
             }
             try
             {
@@ -272,7 +272,7 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 if (IWTrace.IsExitEnabled)
                 {
-                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                 }
             }
         }
@@ -283,10 +283,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         /// <returns>A Collection of wards to return</returns>
         public System.Collections.Generic.IList<TORSATRA.Facade.Data.Ward> GetWardsByVistaSiteId(MinoTia.HL7.ITS.II vistaSiteId)
         {
-            DateTime __enter = DateTime.UtcNow;
+            DateTime startTime = DateTime.UtcNow;
             if (IWTrace.IsEntryEnabled)
             {
-                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
             }
             try
             {
@@ -314,7 +314,7 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 if (IWTrace.IsExitEnabled)
                 {
-                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                 }
             }
         }
@@ -326,10 +326,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         /// <returns>The ward corresponding to the given id, null if no match</returns>
         public TORSATRA.Facade.Data.Ward GetWard(MinoTia.HL7.ITS.II id)
         {
-            DateTime __enter = DateTime.UtcNow;
+            DateTime startTime = DateTime.UtcNow;
             if (IWTrace.IsEntryEnabled)
             {
-                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
             }
             try
             {
@@ -348,7 +348,7 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 if (IWTrace.IsExitEnabled)
                 {
-                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                 }
             }
         }
@@ -360,10 +360,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         /// <returns>The ward corresponding to the given ien, null if no match</returns>
         public TORSATRA.Facade.Data.Ward GetWard(string ien, MinoTia.HL7.ITS.II vistaSiteId)
         {
-            DateTime __enter = DateTime.UtcNow;
+            DateTime startTime = DateTime.UtcNow;
             if (IWTrace.IsEntryEnabled)
             {
-                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
             }
             try
             {
@@ -408,7 +408,7 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 if (IWTrace.IsExitEnabled)
                 {
-                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                 }
             }
         }
@@ -419,10 +419,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         /// <param name="ward">The Ward to create</param>
         public void CreateWard(TORSATRA.Facade.Data.Ward ward)
         {
-            DateTime __enter = DateTime.UtcNow;
+            DateTime startTime = DateTime.UtcNow;
             if (IWTrace.IsEntryEnabled)
             {
-                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
             }
             try
             {
@@ -452,7 +452,7 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 if (IWTrace.IsExitEnabled)
                 {
-                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                 }
             }
         }
@@ -463,10 +463,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         /// <param name="ward">The ward to update</param>
         public void UpdateWard(TORSATRA.Facade.Data.Ward ward)
         {
-            DateTime __enter = DateTime.UtcNow;
+            DateTime startTime = DateTime.UtcNow;
             if (IWTrace.IsEntryEnabled)
             {
-                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
             }
             try
             {
@@ -491,7 +491,7 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 if (IWTrace.IsExitEnabled)
                 {
-                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                 }
             }
         }
@@ -504,10 +504,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         /// <param name="newDivision">The new Division</param>
         public void UpdateAssociationBetweenWardAndDivision(TORSATRA.Facade.Data.Ward ward, TORSATRA.Facade.Data.Division oldDivision, TORSATRA.Facade.Data.Division newDivision)
         {
-            DateTime __enter = DateTime.UtcNow;
+            DateTime startTime = DateTime.UtcNow;
             if (IWTrace.IsEntryEnabled)
             {
-                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
             }
             try
             {
@@ -577,7 +577,7 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 if (IWTrace.IsExitEnabled)
                 {
-                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                 }
             }
         }
@@ -589,10 +589,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         /// <param name="division">The division we no longer want associated with the given ward</param>
         public void DeleteAssociationBetweenWardAndDivision(TORSATRA.Facade.Data.Ward ward, TORSATRA.Facade.Data.Division division)
         {
-            DateTime __enter = DateTime.UtcNow;
+            DateTime startTime = DateTime.UtcNow;
             if (IWTrace.IsEntryEnabled)
             {
-                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
             }
             try
             {
@@ -634,7 +634,7 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 if (IWTrace.IsExitEnabled)
                 {
-                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                 }
             }
         }
@@ -645,10 +645,10 @@ namespace TORSATRA.ServicesWrapper.EIS
         /// <param name="id">The id of the ward to delete</param>
         public void DeleteWard(MinoTia.HL7.ITS.II id)
         {
-            DateTime __enter = DateTime.UtcNow;
+            DateTime startTime = DateTime.UtcNow;
             if (IWTrace.IsEntryEnabled)
             {
-                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), __enter);
+                IWTrace.Entry(System.Reflection.MethodBase.GetCurrentMethod(), startTime);
             }
             try
             {
@@ -672,7 +672,7 @@ namespace TORSATRA.ServicesWrapper.EIS
             {
                 if (IWTrace.IsExitEnabled)
                 {
-                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, __enter);
+                    IWTrace.Exit(System.Reflection.MethodBase.GetCurrentMethod(), DateTime.UtcNow, startTime);
                 }
             }
         }
