@@ -285,21 +285,20 @@ namespace TORSATRA.ServicesWrapper.EIS
 
                         foreach (Place parent in parentsNotOld)
                         {
-                            Place curParent = parent;
                             IdentifierValuePair ivp;
-                            if (curParent.Id != null)
+                            if (parent.Id != null)
                             {
                                 ivp = new IdentifierValuePair()
                                 {
                                     TraitIdentifier = place.GetParentRoleType(),
-                                    TraitValue = place.GetParentRole(curParent.Id)
+                                    TraitValue = place.GetParentRole(parent.Id)
                                 };
                                 newEntity.TraitList.Add(ivp);
                             }
 
                             // The parent is always looked up as a Ward, whatever its runtime type.
-                            Entity parentEntity = GetEntityById(new Ward { Id = curParent.Id });
-                            List<II> divisionsOfParent = TraitManager.FindScopers(parentEntity, curParent.GetParentRoleType());
+                            Entity parentEntity = GetEntityById(new Ward { Id = parent.Id });
+                            List<II> divisionsOfParent = TraitManager.FindScopers(parentEntity, parent.GetParentRoleType());
                             if (divisionsOfParent != null)
                             {
                                 foreach (II addGrandFatherId in divisionsOfParent)
