@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TORSATRA.Tests.Security
 {
-    /// <summary>Job 4: the security wrapper against the PAP and PDP stand-ins.</summary>
+    /// <summary>The security wrapper against the PAP and PDP stand-ins.</summary>
     [Collection("StandIns")]
     public class SecurityTests
     {
