@@ -36,25 +36,24 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                 if (decMovementType >= 1 && decMovementType <= 1.1M)
                 {
                     //Admission event
-                    TORSATRA.DataContracts.AdmissionEvent osb = new TORSATRA.DataContracts.AdmissionEvent();
-                    osb.Id = new II(domain);
+                    TORSATRA.DataContracts.AdmissionEvent admissionEvent = new TORSATRA.DataContracts.AdmissionEvent();
+                    admissionEvent.Id = new II(domain);
 
-                    osb.PatientId = MakePatient(entity.Patient);
-                    osb.EnteredDate = entity.EnteredOnDateTime ?? DateTime.Now;
-                    osb.Ien = entity.IEN;
-                    osb.BedId = bed != null ? bed.Id : null;
-                    osb.WardId = ward != null ? ward.Id : null;
-                    osb.EnteredById = MakePerson(entity.EnteredBy);
-                    osb.AdmissionDate = entity.DateTime;
-                    osb.MovementType = facilityMovement;
-                    osb.VistaSiteId = VistaSite != null ? VistaSite.Id : null;
-                    TORSATRA.DataContracts.AdmissionEvent ae = osb;
-                    ConvertToUtc(ae);
+                    admissionEvent.PatientId = MakePatient(entity.Patient);
+                    admissionEvent.EnteredDate = entity.EnteredOnDateTime ?? DateTime.Now;
+                    admissionEvent.Ien = entity.IEN;
+                    admissionEvent.BedId = bed != null ? bed.Id : null;
+                    admissionEvent.WardId = ward != null ? ward.Id : null;
+                    admissionEvent.EnteredById = MakePerson(entity.EnteredBy);
+                    admissionEvent.AdmissionDate = entity.DateTime;
+                    admissionEvent.MovementType = facilityMovement;
+                    admissionEvent.VistaSiteId = VistaSite != null ? VistaSite.Id : null;
+                    ConvertToUtc(admissionEvent);
 
-                    TORSATRAFactory.BedManagerOperationsClientWindows.CreateAdmissionEvent(ae);
+                    TORSATRAFactory.BedManagerOperationsClientWindows.CreateAdmissionEvent(admissionEvent);
                     // A new admission takes the patient off the waiting list, so this runs only
                     // after the admission event was created.
-                    Utils.AutoRemoveWaitingListItem(ae.PatientId);
+                    Utils.AutoRemoveWaitingListItem(admissionEvent.PatientId);
                     Logger.LogFormat(TorsatraLogger.Level.Info, "Create admission event for patient {0} with succes", entity.Patient.Name);
                     return true;
                 }
@@ -62,43 +61,42 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                     if (decMovementType >= 2 && decMovementType <= 2.1M)
                     {
                         //Inter ward movement                   
-                        TORSATRA.DataContracts.MovementEvent osb = new TORSATRA.DataContracts.MovementEvent();
-                        osb.Id = new II(domain);
+                        TORSATRA.DataContracts.MovementEvent movementEvent = new TORSATRA.DataContracts.MovementEvent();
+                        movementEvent.Id = new II(domain);
 
-                        osb.PatientId = MakePatient(entity.Patient);
-                        osb.EnteredDate = entity.EnteredOnDateTime ?? DateTime.Now;
-                        osb.Ien = entity.IEN;
-                        osb.BedId = bed != null ? bed.Id : null;
-                        osb.WardId = ward != null ? ward.Id : null;
-                        osb.EnteredById = MakePerson(entity.EnteredBy);
-                        osb.MovementDate = entity.DateTime;
-                        osb.MovementType = facilityMovement;
-                        osb.VistaSiteId = VistaSite != null ? VistaSite.Id : null;
-                        osb.AdmissionIen = entity.CurrentAdmissionIen;
-                        TORSATRA.DataContracts.MovementEvent mv = osb;
+                        movementEvent.PatientId = MakePatient(entity.Patient);
+                        movementEvent.EnteredDate = entity.EnteredOnDateTime ?? DateTime.Now;
+                        movementEvent.Ien = entity.IEN;
+                        movementEvent.BedId = bed != null ? bed.Id : null;
+                        movementEvent.WardId = ward != null ? ward.Id : null;
+                        movementEvent.EnteredById = MakePerson(entity.EnteredBy);
+                        movementEvent.MovementDate = entity.DateTime;
+                        movementEvent.MovementType = facilityMovement;
+                        movementEvent.VistaSiteId = VistaSite != null ? VistaSite.Id : null;
+                        movementEvent.AdmissionIen = entity.CurrentAdmissionIen;
 
-                        ConvertToUtc(mv);
+                        ConvertToUtc(movementEvent);
 
                         TORSATRA.DataContracts.AdmissionEvent ae = null;
                         try
                         {
                             // A failed lookup is treated the same as a missing admission and ends
                             // in the exception below.
-                            ae = TORSATRAFactory.BedManagerOperationsClientWindows.GetAdmissionEventForPatient(null, mv.VistaSiteId, mv.AdmissionIen);
+                            ae = TORSATRAFactory.BedManagerOperationsClientWindows.GetAdmissionEventForPatient(null, movementEvent.VistaSiteId, movementEvent.AdmissionIen);
                         }
                         catch { }
                         if (ae == null)
                             throw new Exception("Associated admission with ien " + entity.CurrentAdmissionIen + " was not found.");
                         // The previous ward and bed come from the admission record, so the
                         // movement can be compared with where the patient was.
-                        mv.OldWardId = ae.WardId;
-                        mv.OldBedId = ae.BedId;
+                        movementEvent.OldWardId = ae.WardId;
+                        movementEvent.OldBedId = ae.BedId;
 
-                        II conflictId = (TORSATRAFactory.BedManagerOperationsClientWindows.CreateMovementEvent(mv));
+                        II conflictId = (TORSATRAFactory.BedManagerOperationsClientWindows.CreateMovementEvent(movementEvent));
                         // The icon association is dropped only when the patient actually changes
                         // bed; a move between two null beds counts as the same bed.
-                        if (!SameIdentifier(mv.BedId,mv.OldBedId))
-                            TORSATRAFactory.BedManagerOperationsClientFromWCF.DeleteIconAssociation(Guid.Parse(mv.PatientId.extension));
+                        if (!SameIdentifier(movementEvent.BedId,movementEvent.OldBedId))
+                            TORSATRAFactory.BedManagerOperationsClientFromWCF.DeleteIconAssociation(Guid.Parse(movementEvent.PatientId.extension));
 
                         //Bed Cleaning
                         if (facilityMovement == null || (facilityMovement != null &&
@@ -112,15 +110,15 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                             // for the old bed from the admission, and only when the bed changed.
                             if (conflictId.extension.Equals("-2"))
                             {
-                                if (mv.BedId != null)
-                                    UtilsInstance.GenerateBedCleanRequest(mv.Ien, mv.BedId, mv.WardId, mv.VistaSiteId, VistATimeZone, mv.EnteredDate, mv.MovementDate.Value, "TRA");
+                                if (movementEvent.BedId != null)
+                                    UtilsInstance.GenerateBedCleanRequest(movementEvent.Ien, movementEvent.BedId, movementEvent.WardId, movementEvent.VistaSiteId, VistATimeZone, movementEvent.EnteredDate, movementEvent.MovementDate.Value, "TRA");
                             }
                             else
                             {
                                 // Uses the admission's bed and ward, since those are the ones
                                 // being vacated.
-                                if (ae.BedId != null && !SameIdentifier(mv.BedId, mv.OldBedId))
-                                    UtilsInstance.GenerateBedCleanRequest(mv.Ien, ae.BedId, ae.WardId, mv.VistaSiteId, VistATimeZone, mv.EnteredDate, mv.MovementDate.Value, "TRA");
+                                if (ae.BedId != null && !SameIdentifier(movementEvent.BedId, movementEvent.OldBedId))
+                                    UtilsInstance.GenerateBedCleanRequest(movementEvent.Ien, ae.BedId, ae.WardId, movementEvent.VistaSiteId, VistATimeZone, movementEvent.EnteredDate, movementEvent.MovementDate.Value, "TRA");
                             }
                         }
 
@@ -131,7 +129,7 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                         if (decMovementType >= 6 && decMovementType <= 6.1M)
                         {
                             //Specialty transfer
-                            TORSATRA.DataContracts.SpecialtyTransfer osb = new TORSATRA.DataContracts.SpecialtyTransfer()
+                            TORSATRA.DataContracts.SpecialtyTransfer specialtyTransfer = new TORSATRA.DataContracts.SpecialtyTransfer()
                                                                             {
                                                                                 Id = new II(domain),
                                                                                 Ien = entity.IEN,
@@ -146,8 +144,8 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
 
                             // The entered date is not given a fallback here, so it may reach the
                             // service as null, unlike the other event types.
-                            ConvertToUtc(osb);
-                            TORSATRAFactory.BedManagerOperationsClientWindows.CreateSpecialtyTransfer(osb);
+                            ConvertToUtc(specialtyTransfer);
+                            TORSATRAFactory.BedManagerOperationsClientWindows.CreateSpecialtyTransfer(specialtyTransfer);
                             Logger.LogFormat(TorsatraLogger.Level.Info, "Create specialty transfer event for patient {0} with succes", entity.Patient.Name);
                             return true;
                         }
@@ -155,42 +153,41 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                             if (decMovementType >= 3 && decMovementType <= 3.1M)
                             {                                
                                 //Discharge event                                
-                               TORSATRA.DataContracts.DischargeEvent osb = new TORSATRA.DataContracts.DischargeEvent();
-                                osb.Id = new II(domain);
-                                osb.PatientId = MakePatient(entity.Patient);
-                                osb.EnteredDate = entity.EnteredOnDateTime ?? DateTime.Now;
-                                osb.Ien = entity.IEN;
-                                osb.BedId = bed != null ? bed.Id : null;
-                                osb.WardId = ward != null ? ward.Id : null;
-                                osb.EnteredById = MakePerson(entity.EnteredBy);
-                                osb.DischargedDate = entity.DateTime;
-                                osb.MovementType = facilityMovement;
-                                osb.VistaSiteId = VistaSite != null ? VistaSite.Id : null;
-                                osb.AdmissionIen = entity.CurrentAdmissionIen;
-                                TORSATRA.DataContracts.DischargeEvent de = osb;
+                               TORSATRA.DataContracts.DischargeEvent dischargeEvent = new TORSATRA.DataContracts.DischargeEvent();
+                                dischargeEvent.Id = new II(domain);
+                                dischargeEvent.PatientId = MakePatient(entity.Patient);
+                                dischargeEvent.EnteredDate = entity.EnteredOnDateTime ?? DateTime.Now;
+                                dischargeEvent.Ien = entity.IEN;
+                                dischargeEvent.BedId = bed != null ? bed.Id : null;
+                                dischargeEvent.WardId = ward != null ? ward.Id : null;
+                                dischargeEvent.EnteredById = MakePerson(entity.EnteredBy);
+                                dischargeEvent.DischargedDate = entity.DateTime;
+                                dischargeEvent.MovementType = facilityMovement;
+                                dischargeEvent.VistaSiteId = VistaSite != null ? VistaSite.Id : null;
+                                dischargeEvent.AdmissionIen = entity.CurrentAdmissionIen;
 
-                                ConvertToUtc(de);
+                                ConvertToUtc(dischargeEvent);
 
                                 TORSATRA.DataContracts.AdmissionEvent ae = null;
                                 try
                                 {
-                                    ae = TORSATRAFactory.BedManagerOperationsClientWindows.GetAdmissionEventForPatient(null, de.VistaSiteId, de.AdmissionIen);
+                                    ae = TORSATRAFactory.BedManagerOperationsClientWindows.GetAdmissionEventForPatient(null, dischargeEvent.VistaSiteId, dischargeEvent.AdmissionIen);
                                 }
                                 catch { }
                                 if (ae == null)
                                     throw new Exception("Associated admission with ien " + entity.CurrentAdmissionIen + " was not found.");
                                 // The discharge is recorded against the ward and bed from the
                                 // admission, overriding the ones on the movement record.
-                                de.WardId = ae.WardId;
-                                de.BedId = ae.BedId;
-                                TORSATRAFactory.BedManagerOperationsClientWindows.CreateDischargeEvent(de);
-                                TORSATRAFactory.BedManagerOperationsClientFromWCF.DeleteIconAssociation(Guid.Parse(de.PatientId.extension)); 
+                                dischargeEvent.WardId = ae.WardId;
+                                dischargeEvent.BedId = ae.BedId;
+                                TORSATRAFactory.BedManagerOperationsClientWindows.CreateDischargeEvent(dischargeEvent);
+                                TORSATRAFactory.BedManagerOperationsClientFromWCF.DeleteIconAssociation(Guid.Parse(dischargeEvent.PatientId.extension)); 
                                 Logger.LogFormat(TorsatraLogger.Level.Info, "Create discharge event for patient {0} with succes", entity.Patient.Name);
 
                                 //Bed Cleaning
                                 if (ae.BedId != null)
                                     if (facilityMovement == null || (facilityMovement != null && !facilityMovement.displayName.ToUpper().Contains("WHILE ASIH")))
-                                        UtilsInstance.GenerateBedCleanRequest(de.Ien, ae.BedId, ae.WardId, de.VistaSiteId, VistATimeZone, de.EnteredDate, de.DischargedDate.Value, "DIS");
+                                        UtilsInstance.GenerateBedCleanRequest(dischargeEvent.Ien, ae.BedId, ae.WardId, dischargeEvent.VistaSiteId, VistATimeZone, dischargeEvent.EnteredDate, dischargeEvent.DischargedDate.Value, "DIS");
 
                                 return true;
                             }                            
