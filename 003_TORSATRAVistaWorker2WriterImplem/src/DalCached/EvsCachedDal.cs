@@ -48,18 +48,18 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.DalCached
                 concepts = EVS.GetCodes(new TORSATRA.ServicesWrapper.EVS.CodeFilterParameters() { VocabularyDomain = codeSystemName, MaxSelectedCodes = int.MaxValue }).Where(ValidForCache).ToList();
             }
 
-            var ret1 = new Dictionary<string, MinoTia.HL7.ITS.CD>();
-            string iea = null;
+            var conceptsByIen = new Dictionary<string, MinoTia.HL7.ITS.CD>();
+            string ien = null;
             foreach (var v in concepts)
             {
-                iea = GetIen(v);
+                ien = GetIen(v);
                 // For duplicate IENs the last concept wins instead of throwing.
-                if (ret1.ContainsKey(iea))
-                    ret1[iea] = v;
+                if (conceptsByIen.ContainsKey(ien))
+                    conceptsByIen[ien] = v;
                 else
-                    ret1.Add(iea, v);
+                    conceptsByIen.Add(ien, v);
             }
-            return ret1;
+            return conceptsByIen;
         }
     }
 }
