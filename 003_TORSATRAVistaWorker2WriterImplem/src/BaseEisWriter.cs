@@ -97,7 +97,7 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete
         }
 
         /// <summary>
-        /// The variable firstTime is true when the entity already exists. The return value is the
+        /// The variable exists is true when the entity already exists. The return value is the
         /// stored entity either way, so callers can take its Id.
         /// </summary>
         public B InsertOrUpdate(T entity)
@@ -105,8 +105,8 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete
             var torsatraEntity = GetTorsatraEntity(entity);
             LoadData(entity);
 
-            var firstTime = torsatraEntity != null;
-            if (firstTime)
+            var exists = torsatraEntity != null;
+            if (exists)
                 UpdateEntity(entity, torsatraEntity);
             else
                 torsatraEntity = MakeNewEntity(entity);
