@@ -227,12 +227,12 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                                 // The stored request date is treated as UTC. Its Kind is reset to
                                 // Unspecified because ConvertTimeFromUtc throws for a Local-kind
                                 // value. Without a request date, the current UTC time is used.
-                                DateTime requestedDateForOlay = (bedCleaningOperation.RequestedDate != null ? DateTime.SpecifyKind((DateTime)bedCleaningOperation.RequestedDate, DateTimeKind.Unspecified) : DateTime.UtcNow);
+                                DateTime requestedDateTime = (bedCleaningOperation.RequestedDate != null ? DateTime.SpecifyKind((DateTime)bedCleaningOperation.RequestedDate, DateTimeKind.Unspecified) : DateTime.UtcNow);
                                 // Argument {4} (CompletedBy) is passed every time but appears in
                                 // the format only when CompletedDate is set; extra format
                                 // arguments are ignored.
                                 string body = string.Format(format, bed.Name, !(bedWards == null || bedWards.Count <= 0) ? string.Join("; ", bedWards.Select(w => w.Name)) : string.Empty,
-                                    TimeZoneInfo.ConvertTimeFromUtc(requestedDateForOlay, vistaTimeZone).ToString("MM/dd/yy HH:mm"), isolation, bedCleaningOperation.CompletedBy);
+                                    TimeZoneInfo.ConvertTimeFromUtc(requestedDateTime, vistaTimeZone).ToString("MM/dd/yy HH:mm"), isolation, bedCleaningOperation.CompletedBy);
 
                                 SendMail.Execute(mailSender, emailTo, subject, body, ConfigurationManager.AppSettings["SmtpHost"], 25);
                                 emailCount++;
