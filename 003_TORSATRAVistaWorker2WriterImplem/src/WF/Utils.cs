@@ -174,7 +174,7 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete.WF
                                 // A notification counts only when its Location matches, ignoring
                                 // case, the name of one of the bed's remaining divisions in this
                                 // facility. Divisions removed by the BED_CLN check never match.
-                                if (divisionsOfBed.Where(a => ((Facility)a.Facility).Id.extension.Equals(facility.Id.extension, StringComparison.InvariantCultureIgnoreCase) && a.Name.Equals(notification.Location, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault() != null)
+                                if (divisionsOfBed.Where(a => a.Facility.Id.extension.Equals(facility.Id.extension, StringComparison.InvariantCultureIgnoreCase) && a.Name.Equals(notification.Location, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault() != null)
                                 {
                                     // The dirty or cleaned recipient flags are chosen by
                                     // CompletedDate, which is never set on the operation built
