@@ -20,7 +20,7 @@ using Fd = TORSATRA.Facade.Data;
 
 namespace TORSATRA.Tests.Writer
 {
-    /// <summary>Jobs 11-13: the VistA writer, made through part 003's registration, against the stand-ins.</summary>
+    /// <summary>The VistA writer, made through part 003's registration, against the stand-ins.</summary>
     [Collection("StandIns")]
     public class WriterTests : IClassFixture<ConfigurationServiceFixture>
     {
