@@ -18,19 +18,19 @@ namespace TORSATRA.Workflows.CustomActivities
 	/// </summary>
 	public class CreateAdmissionForTransfer : CodeActivity
 	{
-		private InArgument<Transfer> f;
+		private InArgument<Transfer> _transferEvent;
 
-		private InArgument<Transfer> g;
+		private InArgument<Transfer> _transferRequest;
 
 		public InArgument<Transfer> TransferEvent
 		{
 			get
 			{
-				return this.f;
+				return this._transferEvent;
 			}
 			set
 			{
-				this.f = value;
+				this._transferEvent = value;
 			}
 		}
 
@@ -38,11 +38,11 @@ namespace TORSATRA.Workflows.CustomActivities
 		{
 			get
 			{
-				return this.g;
+				return this._transferRequest;
 			}
 			set
 			{
-				this.g = value;
+				this._transferRequest = value;
 			}
 		}
 

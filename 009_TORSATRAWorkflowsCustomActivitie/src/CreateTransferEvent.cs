@@ -17,19 +17,19 @@ namespace TORSATRA.Workflows.CustomActivities
 	/// </summary>
 	public class CreateTransferEvent : CodeActivity
 	{
-		private InArgument<Transfer> l;
+		private InArgument<Transfer> _transferEvent;
 
-		private OutArgument<II> m;
+		private OutArgument<II> _transferEventId;
 
 		public InArgument<Transfer> TransferEvent
 		{
 			get
 			{
-				return this.l;
+				return this._transferEvent;
 			}
 			set
 			{
-				this.l = value;
+				this._transferEvent = value;
 			}
 		}
 
@@ -37,11 +37,11 @@ namespace TORSATRA.Workflows.CustomActivities
 		{
 			get
 			{
-				return this.m;
+				return this._transferEventId;
 			}
 			set
 			{
-				this.m = value;
+				this._transferEventId = value;
 			}
 		}
 

@@ -17,20 +17,20 @@ namespace TORSATRA.Workflows.CustomActivities
 	/// </summary>
 	public class CreateTransferRequest : CodeActivity
 	{
-		private InArgument<Transfer> h;
+		private InArgument<Transfer> _transferRequest;
 
-		private OutArgument<II> i;
-		private OutArgument<Guid> j;
+		private OutArgument<II> _transferRequestId;
+		private OutArgument<Guid> _workflowId;
 
         public InArgument<Transfer> TransferRequest
 		{
 			get
 			{
-				return this.h;
+				return this._transferRequest;
 			}
 			set
 			{
-				this.h = value;
+				this._transferRequest = value;
 			}
 		}
 
@@ -38,11 +38,11 @@ namespace TORSATRA.Workflows.CustomActivities
 		{
 			get
 			{
-				return this.i;
+				return this._transferRequestId;
 			}
 			set
 			{
-				this.i = value;
+				this._transferRequestId = value;
 			}
 		}
 
@@ -50,11 +50,11 @@ namespace TORSATRA.Workflows.CustomActivities
 		{
 			get
 			{
-				return this.j;
+				return this._workflowId;
 			}
 			set
 			{
-				this.j = value;
+				this._workflowId = value;
 			}
 		}
 

@@ -17,12 +17,12 @@ namespace TORSATRA.Workflows.CustomActivities
 	/// </summary>
 	public class SendBedUnavailableNotifications : CodeActivity
 	{
-		private InArgument<BedUnavailable> a;
+		private InArgument<BedUnavailable> _bedUnavailable;
 
 		public InArgument<BedUnavailable> BedUnavailable
 		{
-			get { return this.a; }
-			set { this.a = value; }
+			get { return this._bedUnavailable; }
+			set { this._bedUnavailable = value; }
 		}
 
 		protected override void Execute(CodeActivityContext context)

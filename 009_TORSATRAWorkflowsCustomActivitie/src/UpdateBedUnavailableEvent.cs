@@ -18,17 +18,17 @@ namespace TORSATRA.Workflows.CustomActivities
 	/// </summary>
 	public class UpdateBedUnavailableEvent : CodeActivity
 	{
-		private InArgument<BedUnavailable> n;
+		private InArgument<BedUnavailable> _bedUnavailable;
 
 		public InArgument<BedUnavailable> BedUnavailable
 		{
 			get
 			{
-				return this.n;
+				return this._bedUnavailable;
 			}
 			set
 			{
-				this.n = value;
+				this._bedUnavailable = value;
 			}
 		}
 

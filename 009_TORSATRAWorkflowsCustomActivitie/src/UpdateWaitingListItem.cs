@@ -17,17 +17,17 @@ namespace TORSATRA.Workflows.CustomActivities
 	/// </summary>
 	public class UpdateWaitingListItem : CodeActivity
 	{
-		private InArgument<WaitingListItem> k;
+		private InArgument<WaitingListItem> _waitingListItem;
 
 		public InArgument<WaitingListItem> WaitingListItem
 		{
 			get
 			{
-				return this.k;
+				return this._waitingListItem;
 			}
 			set
 			{
-				this.k = value;
+				this._waitingListItem = value;
 			}
 		}
 

@@ -13,21 +13,21 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
     /// </summary>
     public class HandleInvalidOperationFault : CodeActivity
     {
-        private InArgument<string> o;
-        private InArgument<string> p;
-        private InArgument<string> q;
+        private InArgument<string> _operationName;
+        private InArgument<string> _sourceStateName;
+        private InArgument<string> _errorMessage;
 
-        private OutArgument<FaultException<GenericWFServiceFault>> r;
+        private OutArgument<FaultException<GenericWFServiceFault>> _faultResult;
 
         public InArgument<string> OperationName
         {
             get
             {
-                return this.o;
+                return this._operationName;
             }
             set
             {
-                this.o = value;
+                this._operationName = value;
             }
         }
 
@@ -35,11 +35,11 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
         {
             get
             {
-                return this.p;
+                return this._sourceStateName;
             }
             set
             {
-                this.p = value;
+                this._sourceStateName = value;
             }
         }
 
@@ -47,11 +47,11 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
         {
             get
             {
-                return this.q;
+                return this._errorMessage;
             }
             set
             {
-                this.q = value;
+                this._errorMessage = value;
             }
         }
 
@@ -59,11 +59,11 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
         {
             get
             {
-                return this.r;
+                return this._faultResult;
             }
             set
             {
-                this.r = value;
+                this._faultResult = value;
             }
         }
 
