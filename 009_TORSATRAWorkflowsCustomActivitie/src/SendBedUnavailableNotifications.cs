@@ -44,24 +44,24 @@ namespace TORSATRA.Workflows.CustomActivities
 				VistASettings vistaSettings = FacadeManager.ConfigurationInterface.GetVistASettings(bedUnavailable.VistaSite.Id);
 				// Dates are shifted into the site's time zone for the mail body, falling back to
 				// the server's local zone when the site has no zone configured.
-				TimeZoneInfo iana;
+				TimeZoneInfo vistaTimeZone;
 				if (vistaSettings != null && vistaSettings.SiteTimeZone != null)
 				{
-					iana = TimeZoneInfo.FindSystemTimeZoneById(vistaSettings.SiteTimeZone.displayName);
+					vistaTimeZone = TimeZoneInfo.FindSystemTimeZoneById(vistaSettings.SiteTimeZone.displayName);
 				}
 				else
 				{
-					iana = TimeZoneInfo.Local;
+					vistaTimeZone = TimeZoneInfo.Local;
 				}
 				// This converts the bed's dates in place. The reverse conversion below undoes it,
 				// but an exception in between leaves the object converted.
-				TimeZoneUtil.ConvertObjectDates(bedUnavailable, true, iana);
+				TimeZoneUtil.ConvertObjectDates(bedUnavailable, true, vistaTimeZone);
 				IList<Division> divisionsForBed = ServicesWrapper.EIS.EISFactory.InstanceFromWCF.GetDivisionsForBed(bedUnavailable.Bed.Id, bedUnavailable.VistaSite.Id);
 				Bed bed = ServicesWrapper.EIS.EISFactory.InstanceFromWCF.GetBed(bedUnavailable.Bed.Id, bedUnavailable.VistaSite.Id);
-				IList<Ward> list = new List<Ward>();
+				IList<Ward> wards = new List<Ward>();
 				if (bed.WardList != null && bed.WardList.Count > 0)
 				{
-					list = ServicesWrapper.EIS.EISFactory.InstanceFromWCF.GetWards(bed.WardList.Select((Ward wrd) => wrd.Id).ToList());
+					wards = ServicesWrapper.EIS.EISFactory.InstanceFromWCF.GetWards(bed.WardList.Select((Ward wrd) => wrd.Id).ToList());
 				}
 				// With no divisions there is nobody to notify. The early return also skips the
 				// reverse date conversion.
@@ -75,39 +75,39 @@ namespace TORSATRA.Workflows.CustomActivities
 					FacilitySettings facilitySettings = FacadeManager.ConfigurationInterface.GetFacilitySettings(division.Facility.Id);
 					IList<EventNotification> eventNotification = FacadeManager.ConfigurationInterface.GetEventNotification(division.Name, currentDomain, division.Facility.Id);
 					string eventMailSender = facilitySettings.EventMailSender;
-					string text = string.Empty;
+					string emailTo = string.Empty;
 					// Only the first "BED_OOS" entry counts; the loop stops there whether or not
 					// bed controller mail is enabled.
-					foreach (EventNotification current in eventNotification)
+					foreach (EventNotification notification in eventNotification)
 					{
-						if (current.Name.Equals("BED_OOS"))
+						if (notification.Name.Equals("BED_OOS"))
 						{
-							if (current.BedControllerNotification.code == "Yes")
+							if (notification.BedControllerNotification.code == "Yes")
 							{
-								text = text + (string.IsNullOrEmpty(text) ? "" : ",") + current.BedControllerEmailAddress;
+								emailTo = emailTo + (string.IsNullOrEmpty(emailTo) ? "" : ",") + notification.BedControllerEmailAddress;
 							}
 							break;
 						}
 					}
 					// Mail goes out only when both a recipient and a configured sender exist for
 					// the facility.
-					if (!string.IsNullOrWhiteSpace(text) && !string.IsNullOrWhiteSpace(eventMailSender))
+					if (!string.IsNullOrWhiteSpace(emailTo) && !string.IsNullOrWhiteSpace(eventMailSender))
 					{
 						string subject = "BED OUT OF SERVICE";
 						string bodyMessage = "WARD: {0} " + Environment.NewLine + "BED: {1} " + Environment.NewLine + "DATE/TIME: {2} " + Environment.NewLine + "BY: {3} " + Environment.NewLine + "REASON: {4} " + Environment.NewLine + "TYPE: {5}";
 						// The edited date and editor take precedence over the creation values when
 						// present.
 						string body = string.Format(bodyMessage,
-													(list != null && list.Count > 0) ? string.Join("; ", list.Select((Ward w) => w.Name)) : string.Empty,
+													(wards != null && wards.Count > 0) ? string.Join("; ", wards.Select((Ward w) => w.Name)) : string.Empty,
 													bedUnavailable.Bed.Name,
                                                     (bedUnavailable.EditedDate ?? bedUnavailable.CreationDate).Value.ToString("MM/dd/yy HH:mm"),
 													string.IsNullOrWhiteSpace(bedUnavailable.EditedBy) ? bedUnavailable.CreatedBy : bedUnavailable.EditedBy,
 													(bedUnavailable.Reason != null) ? bedUnavailable.Reason.displayName : string.Empty,
 													(bedUnavailable.Type != null) ? bedUnavailable.Type.displayName : string.Empty);
-						TORSATRA.Utils.SendMail.Execute(eventMailSender, text, subject, body, System.Configuration.ConfigurationManager.AppSettings["SmtpHost"], 25, null);
+						TORSATRA.Utils.SendMail.Execute(eventMailSender, emailTo, subject, body, System.Configuration.ConfigurationManager.AppSettings["SmtpHost"], 25, null);
 					}
 				}
-				TimeZoneUtil.ConvertObjectDates(bedUnavailable, false, iana);
+				TimeZoneUtil.ConvertObjectDates(bedUnavailable, false, vistaTimeZone);
 			}
 			catch (Exception ex)
 			{
