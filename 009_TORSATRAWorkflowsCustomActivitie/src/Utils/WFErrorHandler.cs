@@ -36,15 +36,15 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
 			{
 				// One shared handler instance is added to all dispatchers, so the handler must
 				// hold no per-call state.
-				IErrorHandler item = new WFErrorHandler();
-				foreach (ChannelDispatcherBase current in serviceHostBase.ChannelDispatchers)
+				IErrorHandler errorHandler = new WFErrorHandler();
+				foreach (ChannelDispatcherBase dispatcher in serviceHostBase.ChannelDispatchers)
 				{
                     // Only ChannelDispatcher exposes ErrorHandlers; other dispatcher kinds are
                     // skipped.
-                    ChannelDispatcher channelDispatcher = current as ChannelDispatcher;
+                    ChannelDispatcher channelDispatcher = dispatcher as ChannelDispatcher;
                     if (channelDispatcher != null)
 					{
-						channelDispatcher.ErrorHandlers.Add(item);
+						channelDispatcher.ErrorHandlers.Add(errorHandler);
 					}
 				}
 			}
@@ -98,9 +98,9 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
             }
             try
             {
-                WFInvalidOperation serviceFault = null;
-                FaultException<GenericWFServiceFault> fault2 = null;
-                WfOtherException serviceFault2 = null;
+                WFInvalidOperation invalidOperation = null;
+                FaultException<GenericWFServiceFault> faultException = null;
+                WfOtherException otherException = null;
                 MessageFault messageFault = null;
 
                 // if error is invalid operation exception we need to return a user friendly message
@@ -114,17 +114,17 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
                         // count as an invalid operation.
                         if (error.InnerException.Message.Contains(Resources.WF_ERROR_INSTANCE_PART))
                         {
-                            serviceFault = new WFInvalidOperation
+                            invalidOperation = new WFInvalidOperation
                             {
                                 ErrorMessage = GetExceptionMessage(error),
                                 StackTrace = GetStackTrace(error),
                                 FriendlyMessage = GetFriendlyMessage(error)
                             };
 
-                            fault2 = new FaultException<GenericWFServiceFault>(new GenericWFServiceFault { ServiceFault = serviceFault });
+                            faultException = new FaultException<GenericWFServiceFault>(new GenericWFServiceFault { ServiceFault = invalidOperation });
 
-                            messageFault = fault2.CreateMessageFault();
-                            fault = Message.CreateMessage(version, messageFault, fault2.Action);
+                            messageFault = faultException.CreateMessageFault();
+                            fault = Message.CreateMessage(version, messageFault, faultException.Action);
                         }
 
                         // This returns for every persistence-command inner exception. When the
@@ -134,16 +134,16 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
                     }
                 }
 
-                serviceFault2 = new WfOtherException
+                otherException = new WfOtherException
                 {
                     ErrorMessage = GetExceptionMessage(error),
                     StackTrace = GetStackTrace(error)
                 };
 
-                fault2 = new FaultException<GenericWFServiceFault>(new GenericWFServiceFault { ServiceFault = serviceFault2 });
+                faultException = new FaultException<GenericWFServiceFault>(new GenericWFServiceFault { ServiceFault = otherException });
 
-                messageFault = fault2.CreateMessageFault();
-                fault = Message.CreateMessage(version, messageFault, fault2.Action);
+                messageFault = faultException.CreateMessageFault();
+                fault = Message.CreateMessage(version, messageFault, faultException.Action);
             }
             finally
             {
@@ -194,11 +194,11 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
 				StringBuilder stringBuilder = new StringBuilder();
 				if (ex != null)
 				{
-					Exception ex2 = ex;
-					while (ex2 != null)
+					Exception current = ex;
+					while (current != null)
 					{
-						stringBuilder.AppendLine(ex2.Message);
-						ex2 = ex2.InnerException;
+						stringBuilder.AppendLine(current.Message);
+						current = current.InnerException;
 					}
 				}
 				return stringBuilder.ToString();
