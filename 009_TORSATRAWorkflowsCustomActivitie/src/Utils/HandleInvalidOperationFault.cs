@@ -79,7 +79,7 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
             {
                 // The caller's error message becomes the friendly text shown to users. No stack
                 // trace is attached because no exception occurred.
-                var whOpException = new TORSATRA.Facade.Fault.WFInvalidOperation
+                var invalidOperation = new TORSATRA.Facade.Fault.WFInvalidOperation
                 {
                     OperationName = this.OperationName.Get<string>(context),
                     SourceStateName = this.SourceStateName.Get<string>(context),
@@ -89,7 +89,7 @@ namespace TORSATRA.Workflows.CustomActivities.Utils
                 this.FaultResult.Set(context, 
                     new FaultException<GenericWFServiceFault>(new GenericWFServiceFault
                     { 
-                        ServiceFault = whOpException 
+                        ServiceFault = invalidOperation 
                     }));
             }
             finally
