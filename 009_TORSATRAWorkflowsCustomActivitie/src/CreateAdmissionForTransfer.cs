@@ -55,31 +55,31 @@ namespace TORSATRA.Workflows.CustomActivities
 			}
 			try
 			{
-				Transfer transfer = this.TransferRequest.Get<Transfer>(context);
-				Transfer transfer2 = this.TransferEvent.Get<Transfer>(context);
+				Transfer transferRequest = this.TransferRequest.Get<Transfer>(context);
+				Transfer transferEvent = this.TransferEvent.Get<Transfer>(context);
                 DateTime now = DateTime.UtcNow;
 				// Any other disposition, or none, adds nothing.
-				if (transfer2.Disposition != null && transfer2.Disposition.code != null && transfer2.Disposition.code == "VAAdmission")
+				if (transferEvent.Disposition != null && transferEvent.Disposition.code != null && transferEvent.Disposition.code == "VAAdmission")
 				{
 					// The entry reuses the event's id root under a new identifier. It keeps the
 					// request's flow so both stay in the same workflow, and carries the request's
 					// comment as the bed/ward type.
 					WaitingListItem newWaitingListItem = new WaitingListItem
 					{
-						Id = new II(transfer2.Id.root, null),
-						Patient = transfer2.Patient,
+						Id = new II(transferEvent.Id.root, null),
+						Patient = transferEvent.Patient,
 						Parent = new Act
                         {
-                            Id = transfer2.Id
+                            Id = transferEvent.Id
                         },
-                        FlowId = transfer.FlowId,
+                        FlowId = transferRequest.FlowId,
                         CreationDate = now,
                         RequestedDate = now,
-						Problem = transfer.Diagnosis,
-						TypeOfBedWard = transfer.Comment,
-						Facility = transfer2.FacilityTo,
-						VistaSite = transfer2.FacilityTo.VistaSite,
-						LastEditBy = transfer2.LastEditBy,
+						Problem = transferRequest.Diagnosis,
+						TypeOfBedWard = transferRequest.Comment,
+						Facility = transferEvent.FacilityTo,
+						VistaSite = transferEvent.FacilityTo.VistaSite,
+						LastEditBy = transferEvent.LastEditBy,
 						IsCommunityLivingCenter = false
 					};
 					WFFactory.WaitingListFlowClientFromWCF.CreateWaitingListItem(newWaitingListItem);
