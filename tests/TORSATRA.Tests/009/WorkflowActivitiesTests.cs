@@ -26,7 +26,7 @@ using WaitingListItem = TORSATRA.Facade.Data.WaitingListItem;
 
 namespace TORSATRA.Tests.Workflow
 {
-    /// <summary>Job 14: part 009's activities, run as the workflow runtime runs them, against the stand-ins.</summary>
+    /// <summary>Part 009's activities, run as the workflow runtime runs them, against the stand-ins.</summary>
     [Collection("StandIns")]
     public class WorkflowActivitiesTests : IClassFixture<ConfigurationServiceFixture>
     {
