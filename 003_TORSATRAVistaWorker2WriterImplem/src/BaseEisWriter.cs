@@ -97,7 +97,7 @@ namespace TORSATRA.VistaWorker2.Writer.Implementation.Concrete
         }
 
         /// <summary>
-        /// The variable exists is true when the entity already exists. The return value is the
+        /// Updates the entity when it is already stored, else creates it. The return value is the
         /// stored entity either way, so callers can take its Id.
         /// </summary>
         public B InsertOrUpdate(T entity)
