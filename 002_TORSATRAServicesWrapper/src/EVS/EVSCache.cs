@@ -999,8 +999,9 @@ namespace TORSATRA.ServicesWrapper.EVS
                         }
                         else
                         {
-                            if (_orderableItemCacheCD.ContainsKey(vistaCode))
-                                return new List<CD>(_orderableItemCacheCD[vistaCode]);
+                            List<CD> cached;
+                            if (_orderableItemCacheCD.TryGetValue(vistaCode, out cached))
+                                return cached == null ? null : new List<CD>(cached);
                         }
                     }
                     finally
