@@ -319,13 +319,7 @@ namespace TORSATRA.ServicesWrapper.EVS
 
                     valueSetDescription = this.CtsMessageBrowseClient.lookupValueSetInfo(valueSetDescriptor.ValueSet_id, valueSetDescriptor.ValueSet_name);
                     codeSystemInfo = CtsVocabularyRuntimeClient.lookupCodeSystemInfo(valueSetDescription.Description.BasedOnCodeSystem.CodeSystem_id.V, null);
-                    // Language codes are lowercased in place so that the Contains check below
-                    // matches regardless of the case the service used.
-                    if (codeSystemInfo != null && codeSystemInfo.SupportedLanguages != null && codeSystemInfo.SupportedLanguages.Count > 0)
-                    {
-                        for (int i = 0; i < codeSystemInfo.SupportedLanguages.Count; i++)
-                            codeSystemInfo.SupportedLanguages[i] = codeSystemInfo.SupportedLanguages[i].ToLower();
-                    }
+                    LowerCaseSupportedLanguages(codeSystemInfo);
                     if (codeSystemInfo != null && codeSystemInfo.SupportedLanguages.Count > 0)
                     {
                         string preferedLanguage = null;
@@ -401,11 +395,7 @@ namespace TORSATRA.ServicesWrapper.EVS
 
                 valueSetDescription = this.CtsMessageBrowseClient.lookupValueSetInfo(valueSetDescriptor.ValueSet_id, valueSetDescriptor.ValueSet_name);
                 codeSystemInfo = CtsVocabularyRuntimeClient.lookupCodeSystemInfo(valueSetDescription.Description.BasedOnCodeSystem.CodeSystem_id.V, null);
-                if (codeSystemInfo != null && codeSystemInfo.SupportedLanguages != null && codeSystemInfo.SupportedLanguages.Count > 0)
-                {
-                    for (int i = 0; i < codeSystemInfo.SupportedLanguages.Count; i++)
-                        codeSystemInfo.SupportedLanguages[i] = codeSystemInfo.SupportedLanguages[i].ToLower();
-                }
+                LowerCaseSupportedLanguages(codeSystemInfo);
                 // With a supported language, code matches use MaxExpansionSize and designation
                 // matches use MaxSearchSize. With the fallback language, both use MaxSearchSize.
                 if (codeSystemInfo != null && codeSystemInfo.SupportedLanguages.Count > 0)
@@ -469,13 +459,7 @@ namespace TORSATRA.ServicesWrapper.EVS
                 valueSetDescription = this.CtsMessageBrowseClient.lookupValueSetInfo(valueSetDescriptor.ValueSet_id, valueSetDescriptor.ValueSet_name);
                 codeSystemInfo = CtsVocabularyRuntimeClient.lookupCodeSystemInfo(valueSetDescription.Description.BasedOnCodeSystem.CodeSystem_id.V, null);
                                 
-                // As in the two search methods above, the supported language list is lowercased
-                // here so the Contains check matches regardless of the case the service used.
-                if (codeSystemInfo != null && codeSystemInfo.SupportedLanguages != null && codeSystemInfo.SupportedLanguages.Count > 0)
-                {
-                    for (int i = 0; i < codeSystemInfo.SupportedLanguages.Count; i++)
-                        codeSystemInfo.SupportedLanguages[i] = codeSystemInfo.SupportedLanguages[i].ToLower();
-                }
+                LowerCaseSupportedLanguages(codeSystemInfo);
                 if (codeSystemInfo != null && codeSystemInfo.SupportedLanguages.Count > 0)
                     if (codeSystemInfo.SupportedLanguages.Contains(TORSATRA.Utils.Utilities.GetBaseLanguage(parameters.Language).ToLower()))
                         if (parameters.MatchProperty == MatchProperty.Code)
@@ -853,6 +837,19 @@ namespace TORSATRA.ServicesWrapper.EVS
             }
 
             return results;
+        }
+
+        /// <summary>
+        /// Lowercases the supported language codes in place, so that a Contains check matches
+        /// regardless of the case the service used.
+        /// </summary>
+        private static void LowerCaseSupportedLanguages(ctsVAPIproxy.CodeSystemInfo codeSystemInfo)
+        {
+            if (codeSystemInfo != null && codeSystemInfo.SupportedLanguages != null && codeSystemInfo.SupportedLanguages.Count > 0)
+            {
+                for (int i = 0; i < codeSystemInfo.SupportedLanguages.Count; i++)
+                    codeSystemInfo.SupportedLanguages[i] = codeSystemInfo.SupportedLanguages[i].ToLower();
+            }
         }
 
         #endregion Private Methods
